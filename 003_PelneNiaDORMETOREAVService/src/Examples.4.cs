@@ -1,0 +1,19 @@
+using PelneNia.DORMETOR.Contracts;
+using Swashbuckle.AspNetCore.Filters;
+
+namespace PelneNia.DORMETOR.EAV.Service;
+
+public partial class Examples
+{
+    public partial class LiefereArztbriefeResultatExample : IExamplesProvider<LiefereArztbriefeResultat>
+    {
+        /// <summary>
+        /// Parameterless and stateless, so the example provider can be created without
+        /// dependencies.
+        /// </summary>
+        public LiefereArztbriefeResultatExample()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,246 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.XPath;
+using System.Xml.Xsl;
+using Fonet;
+using Fonet.Render.Pdf;
+using PelneNia.DORMETOR.Contracts;
+using PelneNia.DORMETOR.EAV.Domain.Shared;
+using PelneNia.DORMETOR.EAV.Domain.Validator;
+using PdfSharpCore.Pdf;
+using PdfSharpCore.Pdf.IO;
+using PelneNia.DORMETOR.Validation;
+
+namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
+{
+    internal static class ErzeugePdfAusCdaDokumentWebMethod
+    {
+        /// <summary>
+        /// The document is read before validation so that a missing or unreadable document is
+        /// reported as a message.
+        /// </summary>
+        internal static ErzeugePdfAusCdaDokumentResultat Execute(ErzeugePdfAusCdaDokumentContainer container, IConfiguration configuration)
+        {
+            CdaDocument? cdaDokument = GetCdaDokument(container);
+
+            List<Meldung> intermeldungen = Validate(cdaDokument, container);
+
+            if (intermeldungen.Any())
+            {
+                return new ErzeugePdfAusCdaDokumentResultat
+                {
+                    Meldungen = intermeldungen.ToArray(),
+                    Status = ResultatStatus.Fehler
+                };
+            }
+
+            // The author is set from this literal text, not from container data.
+            byte[] pdf = CreatePdf(cdaDokument!, "container.Vertragsarzt.Nachname", configuration);
+
+            return new ErzeugePdfAusCdaDokumentResultat
+            {
+                ErzeugtesPdf = pdf,
+                Status = ResultatStatus.Erfolg,
+                UebermittlungsStatus = UebermittlungsStatus.Erfolg
+            };
+        }
+
+        internal static List<Meldung> Validate(CdaDocument? cdaDokument, ErzeugePdfAusCdaDokumentContainer container)
+        {
+            List<Meldung> meldungen = [];
+            meldungen.AddRange(PelneNia.DORMETOR.Validation.Validator.ValidateSoftwareInformation(container.ArztInformationsSystem));
+
+            // Stops after a software-information error, before the document is checked.
+            if (meldungen.Any())
+            {
+                return meldungen;
+            }
+
+            if (cdaDokument is null)
+            {
+                return [Meldungen.GetMeldung(ErrorCode.ValidatorErrorCdaEncodingSystem)]; // help:ValidatorErrorCdaEncodingSystem
+            }
+
+            // Only these three template IDs have a stylesheet in GetTransformedXmlFo; this check
+            // must stay in step with that switch, or the stylesheet stream stays null.
+            if (cdaDokument.TemplateIdOfDocument != "1.2.276.0.76.10.1020" &&
+                cdaDokument.TemplateIdOfDocument != "1.2.276.0.76.10.1035" &&
+                cdaDokument.TemplateIdOfDocument != "1.2.276.0.76.10.1034")
+            {
+                return [Meldungen.GetMeldung(ErrorCode.ValidatorUnbekanntertypTemplateId)]; // help:UnbekanntertypTemplateId
+            }
+
+            meldungen.AddRange(new SchemaValidator().Validate(cdaDokument.XDocument, "CDA_Pharm_SDTC.xsd"));
+
+            return meldungen;
+        }
+
+        /// <summary>
+        /// Plain XML takes precedence over the HTML-escaped form; both input fields are cleared
+        /// afterwards so the container no longer holds the document.
+        /// </summary>
+        internal static CdaDocument? GetCdaDokument(ErzeugePdfAusCdaDokumentContainer container)
+        {
+            CdaDocument? cdaDokument = null;
+
+            if (container.CdaDokument is not null)
+            {
+                cdaDokument = new CdaDocument(container.CdaDokument.OuterXml);
+            }
+            else if (!string.IsNullOrEmpty(container.MaskiertesCdaDokument))
+            {
+                cdaDokument = new CdaDocument(WebUtility.HtmlDecode(container.MaskiertesCdaDokument)); // maskiertes String zu unmaskierter Legacy Objekt
+            }
+
+            container.CdaDokument = null;
+            container.MaskiertesCdaDokument = null;
+
+            return cdaDokument;
+        }
+
+        private static byte[] CreatePdf(CdaDocument xmlDocument,
+                                        string arztname,
+                                        IConfiguration configuration)
+        {
+            byte[] mainPdfFromXsl = TransformXmlToPdf(xmlDocument, arztname, configuration);
+            List<byte[]> attachedPdfs = ExtractAttachedPdfs(xmlDocument);
+
+            // Without embedded PDFs the rendered letter is returned unchanged, with no second PDF
+            // pass.
+            return attachedPdfs.Any()
+                       ? MergePdfs(mainPdfFromXsl, attachedPdfs, configuration)
+                       : mainPdfFromXsl;
+        }
+
+        private static byte[] MergePdfs(byte[] mainPdf, List<byte[]> attachedPdfs, IConfiguration configuration)
+        {
+            using MemoryStream ms = new MemoryStream(mainPdf);
+            using MemoryStream ms2 = new MemoryStream();
+
+            var pdf = PdfReader.Open(ms);
+            // The producer is set again because the merge rewrites the document metadata.
+            string producerDescription = $"{"NORRONEX-Prüfmodul"} {configuration.SoftwareVersionJahr}-Q{configuration.SoftwareVersionQuartal}";
+
+            pdf.Info.Producer = producerDescription;
+
+            try
+            {
+                // Attachments are appended in document order after the letter's pages; an
+                // unreadable attachment fails the whole request as invalid input.
+                attachedPdfs.ForEach(file =>
+                {
+                    using MemoryStream mss = new MemoryStream(file);
+                    var pdf2 = PdfReader.Open(mss, PdfDocumentOpenMode.Import);
+
+                    foreach (var page in pdf2.Pages)
+                    {
+                        pdf.AddPage(page);
+                    }
+
+                    pdf2.Close();
+                });
+            }
+            catch (PdfReaderException ioException)
+            {
+                throw new DormetorException(ioException, ExceptionCode.PdfErzeugungWorkerInvalidInputData);
+            }
+            finally
+            {
+                pdf.Close();
+            }
+
+            // Saves after Close in the finally block, so the document must still be savable once
+            // closed.
+            pdf.Save(ms2);
+
+            return ms2.ToArray();
+        }
+
+        private static List<byte[]> ExtractAttachedPdfs(CdaDocument cdaDoc)
+        {
+            List<byte[]> allPdfs = [];
+            // Only Base64-encoded PDF media values are taken; invalid Base64 throws
+            // FormatException here.
+            const string xpath = "//*/hl7:observationMedia/hl7:value[@mediaType='application/pdf' and @representation='B64']";
+
+            foreach (var xElement in cdaDoc.XDocument.XPathSelectElements(xpath, cdaDoc.Hl7NamespaceManager))
+            {
+                var byteContent = Convert.FromBase64String(xElement.Value);
+                allPdfs.Add(byteContent);
+            }
+
+            return allPdfs;
+        }
+
+        private static byte[] TransformXmlToPdf(CdaDocument cdaDoc, string arztname, IConfiguration configuration)
+        {
+            byte[] transformedXmlFo = GetTransformedXmlFo(cdaDoc);
+            string producerDescription = $"{"NORRONEX-Prüfmodul"} {configuration.SoftwareVersionJahr}-Q{configuration.SoftwareVersionQuartal}";
+
+            using (var fonetDriver = FonetDriver.Make())
+            {
+                fonetDriver.Options = new PdfRendererOptions
+                {
+                    Title = cdaDoc.DokumentTitel,
+                    Author = arztname,
+                    Kerning = true,
+                    Producer = producerDescription
+                };
+
+                using (var inputStream = new MemoryStream(transformedXmlFo))
+                using (var outputStream = new MemoryStream())
+                {
+                    fonetDriver.Render(inputStream, outputStream);
+                    return outputStream.ToArray();
+                }
+            }
+        }
+
+        private static byte[] GetTransformedXmlFo(CdaDocument cdaDoc)
+        {
+            // Both streams are disposed in finally, including when loading or transforming fails.
+            Stream? xslStream = null;
+            MemoryStream? outstream = null;
+
+            try
+            {
+                switch (cdaDoc.TemplateIdOfDocument)
+                {
+                    // Electronic letter and admission-letter templates share one stylesheet;
+                    // template 1020x35 uses the TeleScan stylesheet.
+                    case "1.2.276.0.76.10.1020":
+                    case "1.2.276.0.76.10.1034":
+                        xslStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("PelneNia.DORMETOR.EAV.Domain.Stylesheet.eArztbrief_eEinweisungsbrief_FO.xsl");
+                        break;
+                    case "1.2.276.0.76.10.1035":
+                        xslStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("PelneNia.DORMETOR.EAV.Domain.Stylesheet.Stylesheet_TeleScan_FO.xsl");
+                        break;
+                }
+
+                XslCompiledTransform xslt = new XslCompiledTransform();
+
+                using (XmlReader xr = XmlReader.Create(xslStream!))
+                {
+                    xslt.Load(xr);
+                }
+
+                using (outstream = new MemoryStream())
+                {
+                    xslt.Transform(cdaDoc.XDocument.CreateReader(), null, outstream);
+                    return outstream.ToArray();
+                }
+            }
+            finally
+            {
+                xslStream?.Dispose();
+                outstream?.Dispose();
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using PelneNia.DORMETOR.Contracts;
+
+namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung
+{
+	/// <summary>
+	/// CertificateRevocationList may be null even when Status is WEITER.
+	/// </summary>
+	public class LiefereCertificateRevocationListFrontendResult: AbstractResultat
+	{
+		public byte[] CertificateRevocationList { get; set; }
+	}
+}

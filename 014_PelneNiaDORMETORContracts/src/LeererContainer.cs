@@ -1,0 +1,7 @@
+namespace PelneNia.DORMETOR.Contracts
+{
+    /// <summary>
+    /// Body for operations that take no input.
+    /// </summary>
+    public class LeererContainer { }
+}

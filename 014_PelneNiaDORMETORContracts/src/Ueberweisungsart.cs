@@ -1,0 +1,17 @@
+using System.Text.Json.Serialization;
+
+namespace PelneNia.DORMETOR.Contracts
+{
+	/// <summary>
+	/// KeineAngabe is the default value 0.
+	/// </summary>
+	[JsonConverter(typeof(JsonStringEnumConverter))]
+	public enum Ueberweisungsart
+	{
+		KeineAngabe,
+		Kurativ,
+		Praeventiv,
+		Belegaerztlich,
+		Paragraph116b
+	}
+}

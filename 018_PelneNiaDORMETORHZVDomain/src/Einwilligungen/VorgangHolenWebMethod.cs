@@ -1,0 +1,334 @@
+using PelneNia.DORMETOR.Contracts;
+using PelneNia.DORMETOR.Contracts.Einwilligungen;
+using PelneNia.DORMETOR.Validation;
+using Microsoft.Extensions.Logging;
+using System.Text.Json;
+
+namespace PelneNia.DORMETOR.HZV.Domain.Einwilligungen;
+
+/// <summary>
+/// Fetches one procedure from the backend and shapes the result according to the requested response
+/// restriction. Missing or unusable data leads to an error result rather than an exception; only
+/// failures of the HTTP call or deserialization throw.
+/// </summary>
+internal static class VorgangHolenWebMethod
+{
+    public static VorgangHolenResultat Execute(
+        DateTime now,
+        string vorgangsidentifikator,
+        string encodedSecret,
+        string systemOid,
+        Antworteinschraenkung antwortEinschraenkung,
+        IBackendService backendService,
+        IHeaderService headerService,
+        IConfiguration configuration,
+        ILogger logger)
+    {
+        // The decoded secret is used twice: hashed for the request, and as the key for decrypting
+        // document contents later on.
+        var (secret, valid) = ConvertHelper.DecodeBase64StringToByteArray(encodedSecret);
+
+        // An undecodable secret stops the call before any header is read or backend request is
+        // made.
+        if (!valid)
+        {
+            return new VorgangHolenResultat()
+            {
+                Meldungen = [Meldungen.GetMeldung(ErrorCode.VorgangHolenSecretUngueltig)],
+                Status = ResultatStatus.Fehler,
+            };
+        }
+
+        var vertragspartneridentifikator = headerService.GetHeader("X-Vertragspartneridentifikator");
+        var bsnr = headerService.GetHeader("X-Bsnr7");
+        // Only the hash of the secret goes into the request body; the raw secret stays local for
+        // decryption.
+        var secretHash = backendService.GenerateHash(secret);
+
+        var request = new BackendAnfrageVorgangHolen() 
+        { 
+            SystemOid = systemOid, 
+            Vorgangsidentifikator = vorgangsidentifikator, 
+            SecretHash = secretHash, 
+            Vertragspartneridentifikator = vertragspartneridentifikator, 
+            InkludiereDokumente = false, 
+        };
+
+        // Documents are requested only for restrictions that read them later.
+        // NurUeberweisungsdaten and NurEinwilligungsstatus never touch Dokumente, so they leave
+        // InkludiereDokumente false.
+        if (antwortEinschraenkung == Antworteinschraenkung.Keine ||
+            antwortEinschraenkung == Antworteinschraenkung.NurQuestionnaireResponseDaten ||
+            antwortEinschraenkung == Antworteinschraenkung.NurBefullteDokumente ||
+            antwortEinschraenkung == Antworteinschraenkung.NurRoheningaben)
+        {
+            request.InkludiereDokumente = true;
+        }
+
+        var httpClient = backendService.CreateDeteBackendHttpRequest("get-procedure", configuration.IstTest);
+
+        httpClient.AddStandardHeaders(configuration.IstTest, Guid.NewGuid(), vertragspartneridentifikator, bsnr, systemOid);
+
+        BackendAntwortVorgangHolen? response;
+
+        try
+        {
+            var httpResponse = httpClient.Post(request);
+
+            if (httpResponse == null)
+            {
+                var meldung = Meldungen.GetMeldung(ErrorCode.BackendVorgangHolenAntwortUngueltig);
+
+                return new VorgangHolenResultat()
+                {
+                    Meldungen = [meldung],
+                    Status = ResultatStatus.Fehler,
+                };
+            }
+
+            // Property matching ignores case, so backend JSON names may differ in case from the C#
+            // properties.
+            response = JsonSerializer.Deserialize<BackendAntwortVorgangHolen>(httpResponse.ContentString,
+                new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+        }
+        catch (Exception ex)
+        {
+            // Any failure inside the try, including a JSON parse error, is wrapped as
+            // HttpCallFailed. The null-response and status checks below are outside it and do not
+            // throw.
+            throw new DormetorException(ex, ExceptionCode.HttpCallFailed);
+        }
+
+        // A body that deserializes to null, for example the literal "null", gives status Unbekannt
+        // without Meldungen and without an explicit Status.
+        if (response == null)
+        {
+            return new VorgangHolenResultat()
+            {
+                Vorgangsstatus = Vorgangsstatus.Unbekannt,
+            };
+        }
+
+        // A backend error message takes priority over all deadline checks.
+        if (!string.IsNullOrEmpty(response.Fehler))
+        {
+            logger.LogError("Fehlermeldung von DETE Cloud: {0}", response.Fehler);
+
+            return new VorgangHolenResultat()
+            {
+                Meldungen = [Meldungen.GetMeldung(ErrorCode.BackendVorgangHolenAntwortFehlermeldung, response.Fehler)],
+                Status = ResultatStatus.Fehler,
+            };
+        }
+
+        // The deadline checks run in a fixed order, and the first match wins. A processing period
+        // that has already expired is reported even if the acceptance window is also off. Each of
+        // these outcomes counts as Erfolgreich, not Fehler.
+        if (response.BearbeitungszeitraumBis < now)
+        {
+            return new VorgangHolenResultat(response)
+            {
+                Vorgangsstatus = Vorgangsstatus.AbgelaufenBearbeitungsfristAbgelaufen,
+                Status = ResultatStatus.Erfolgreich,
+            };
+        }
+
+        // This result means the acceptance window has not opened yet.
+        if (response.AnnahmezeitraumVon > now)
+        {
+            return new VorgangHolenResultat(response)
+            {
+                Vorgangsstatus = Vorgangsstatus.AbgelaufenAnnahmefristNichtBeachtet,
+                Status = ResultatStatus.Erfolgreich,
+            };
+        }
+
+        if (response.AnnahmezeitraumBis < now)
+        {
+            return new VorgangHolenResultat(response)
+            {
+                Vorgangsstatus = Vorgangsstatus.AbgelaufenAnnahmefristAbgelaufen,
+                Status = ResultatStatus.Erfolgreich,
+            };
+        }
+
+        // Template id and version are required only once all deadline checks pass. An expired
+        // procedure missing them is still returned as successful.
+        if (response.Vorgangsvorlagenidentifikator == null || response.Vorgangsvorlagenversion == null)
+        {
+            logger.LogError("Ungültige Antwort von DETE Cloud: Vorgangsvorlagenidentifikator oder Vorgangsvorlagenversion fehlt.");
+
+            return new VorgangHolenResultat()
+            {
+                Meldungen = [Meldungen.GetMeldung(ErrorCode.BackendVorgangHolenAntwortUngueltig)],
+                Status = ResultatStatus.Fehler,
+            };
+        }
+
+        switch (antwortEinschraenkung)
+        {
+            // For each document, the questionnaire is decrypted as UTF-8 text and rendered to a
+            // PDF. Documents without a questionnaire are skipped, so the list may be shorter than
+            // the backend's list.
+            case Antworteinschraenkung.NurBefullteDokumente:
+                var container4 = new VorausgefuellteDokumenteResultat()
+                {
+                    Status = ResultatStatus.Erfolgreich,
+                    Dokumente = [],
+                };
+
+                if (response.Dokumente != null)
+                {
+                    foreach (var dokument in response.Dokumente)
+                    {
+                        if (dokument.InhaltQuestionnaire != null)
+                        {
+                            var decryptedQuestionnaireResponse = backendService.Decrypt(dokument.InhaltQuestionnaire, secret);
+
+                            container4.Dokumente.Add(new Dokument()
+                            {
+                                InhaltPdf = PdfUtilities.GenerierePdfAusQuestionnaire(System.Text.Encoding.UTF8.GetString(decryptedQuestionnaireResponse)),
+                                Dokumentenvorlagenidentifikator = dokument.Dokumentenvorlagenidentifikator,
+                            });
+                        }
+                    }
+                }
+
+                return container4;
+
+            case Antworteinschraenkung.NurUeberweisungsdaten:
+
+                return new VorgangHolenResultat()
+                {
+                    Status = ResultatStatus.Erfolgreich,
+                    Vorgangsstatus = response.Vorgangsstatus,
+                };
+
+            case Antworteinschraenkung.NurEinwilligungsstatus:
+
+                return new VorgangHolenResultat()
+                {
+                    Status = ResultatStatus.Erfolgreich,
+                    BearbeitungszeitraumVon = response.BearbeitungszeitraumVon,
+                    BearbeitungszeitraumBis = response.BearbeitungszeitraumBis,
+                    Vorgangsstatus = response.Vorgangsstatus,
+                };
+
+            case Antworteinschraenkung.NurQuestionnaireResponseDaten:
+
+                var container3 = new VorgangHolenResultat()
+                {
+                    Status = ResultatStatus.Erfolgreich,
+                    Vorgangsstatus = response.Vorgangsstatus,
+                    Dokumente = [],
+                };
+
+                // Cancelled or rejected procedures have no response data to return, so this
+                // restriction reports an error for them.
+                if (response.Vorgangsstatus == Vorgangsstatus.Abgebrochen ||
+                    response.Vorgangsstatus == Vorgangsstatus.Abgelehnt)
+                {
+                    return new VorgangHolenResultat()
+                    {
+                        Meldungen = [Meldungen.GetMeldung(ErrorCode.VorgangHolenNurEinwilligungErforderlich)],
+                        Status = ResultatStatus.Fehler,
+                    };
+                }
+
+                if (response.Vorgangsstatus == Vorgangsstatus.InPruefungKontaktdatenSperre)
+                {
+                    return new VorgangHolenResultat()
+                    {
+                        Meldungen = [Meldungen.GetMeldung(ErrorCode.VorgangHolenNoResult)],
+                        Status = ResultatStatus.Fehler,
+                    };
+                }
+
+                if (response.Dokumente != null)
+                {
+                    foreach (var dokument in response.Dokumente)
+                    {
+                        var blubbi = new Dokument()
+                        {
+                            Dokumentenvorlagenidentifikator = dokument.Dokumentenvorlagenidentifikator,
+                            Signaturdatum = dokument.Signaturdatum,
+                            Patienteneingaben = dokument.Patienteneingaben,
+                        };
+
+                        // IstUnterschrieben is set only for "Muss" or "Kann" and is left at its
+                        // default otherwise. The comparison is exact, including case.
+                        if (dokument.Unterschriftenleistung == "Muss" || dokument.Unterschriftenleistung == "Kann")
+                        {
+                            blubbi.IstUnterschrieben = dokument.Signaturdatum != null;
+                        }
+
+                        if (dokument.InhaltPdfResponse != null)
+                        {
+                            blubbi.InhaltPdfResponse = backendService.Decrypt(dokument.InhaltPdfResponse, secret);
+                        }
+
+                        if (dokument.InhaltQuestionnaireResponse != null)
+                        {
+                            blubbi.InhaltQuestionnaireResponse = backendService.Decrypt(dokument.InhaltQuestionnaireResponse, secret);
+                        }
+
+                        container3.Dokumente.Add(blubbi);
+                    }
+                }
+
+                // This repeats the Status already set in the initializer.
+                container3.Status = ResultatStatus.Erfolgreich;
+
+                return container3;
+
+            // An unknown restriction value is handled like Keine.
+            case Antworteinschraenkung.Keine:
+            default:
+
+                // Full data is returned only for procedures that are no longer being checked.
+                if (response.Vorgangsstatus == Vorgangsstatus.InPruefungAllgemein ||
+                    response.Vorgangsstatus == Vorgangsstatus.InPruefungKontaktdatenSperre)
+                {
+                    return new VorgangHolenResultat()
+                    {
+                        Meldungen = [Meldungen.GetMeldung(ErrorCode.VorgangHolenNochNichtAbgeschlossen)],
+                        Status = ResultatStatus.Fehler,
+                    };
+                }
+
+                // Dokumente is the backend's own list, not a copy. The loop below changes these
+                // objects in place, so the container sees the decrypted content.
+                var container = new VorgangHolenResultat()
+                {
+                    AnnahmezeitraumVon = response.AnnahmezeitraumVon,
+                    AnnahmezeitraumBis = response.AnnahmezeitraumBis,
+                    Anzeigename = response.Anzeigename,
+                    BearbeitungszeitraumVon = response.BearbeitungszeitraumVon,
+                    BearbeitungszeitraumBis = response.BearbeitungszeitraumBis,
+                    Vorgangsstatus = response.Vorgangsstatus,
+                    Vorgangstyp = response.Vorgangstyp,
+                    Vorgangsvorlagenidentifikator = response.Vorgangsvorlagenidentifikator,
+                    Mindestsignaturebene = response.Mindestsignaturebene ?? null,
+                    Unterschriftenleistung = response.Unterschriftenleistung ?? null,
+                    Dokumente = response.Dokumente,
+                };
+
+                foreach (var dokument in response.Dokumente ?? [])
+                {
+                    // The template version is cleared on every document before it is returned.
+                    dokument.Dokumentenvorlagenversion = null;
+
+                    // Only InhaltQuestionnaire is decrypted here. Any other encrypted fields pass
+                    // through as the backend sent them.
+                    if (dokument.InhaltQuestionnaire != null)
+                    {
+                        dokument.InhaltQuestionnaire = backendService.Decrypt(dokument.InhaltQuestionnaire, secret);
+                    }
+                }
+
+                container.Status = ResultatStatus.Erfolgreich;
+
+                return container;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using PelneNia.DORMETOR.Contracts;
+
+namespace PelneNia.DORMETOR.HZV.Domain.Vertragspartner;
+
+/// <summary>
+/// Runs the full partner query and passes on only status, messages and contract participations.
+/// Failures and validation behave exactly as in the full query.
+/// </summary>
+internal class LiefereVertragspartnerVertragsteilnahmen
+{
+    internal static VertragspartnerVertragsteilnahmenResultat Execute(string vertragspartneridentifikator,
+        IConfiguration configuration,
+        IBackendService backendService,
+        IHeaderService headerService)
+    {
+        var vertragspartnerResultat = LiefereVertragspartner.Execute(vertragspartneridentifikator, configuration, backendService, headerService);
+
+        return new VertragspartnerVertragsteilnahmenResultat
+        {
+            Status = vertragspartnerResultat.Status,
+            Meldungen = vertragspartnerResultat.Meldungen,
+            Vertragsteilnahmen = vertragspartnerResultat.Vertragsteilnahmen,
+        };
+    }
+}

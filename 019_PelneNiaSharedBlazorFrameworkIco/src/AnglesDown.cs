@@ -1,0 +1,222 @@
+namespace PelneNia.Shared.Blazor.Framework.Icons
+{
+    /// <summary>
+    /// One double-arrow glyph in sixteen style variants. CompositeIcon forwards to whichever
+    /// variant the configured default style selected at construction.
+    /// </summary>
+    public sealed class AnglesDown : FontAwesomeIconBase
+    {
+        /// <summary>
+        /// This is set once in the constructor and never changes. To switch the default style,
+        /// create a new instance.
+        /// </summary>
+        private readonly FontAwesomeIconBase _default;
+    
+        public override string CompositeIcon => _default.CompositeIcon;
+
+        /// <summary>
+        /// Only code in this assembly can create the icon, so the default style always comes from
+        /// the library's own configuration.
+        /// </summary>
+        internal AnglesDown(DefaultIconStyle defaultIconStyle)
+        {
+            // This is the code point as hexadecimal text. Convert.ToInt32 with base 16 turns
+            // "f103" into 0xF103 (61699).
+            var unicode = "f103";
+            // Casting to char keeps only 16 bits. A code point above 0xFFFF would be cut off
+            // silently, so values written here must stay at or below "ffff".
+            Unicode = ((char)Convert.ToInt32(unicode, 16)).ToString();
+    
+            // Unicode must already be set here, because the variant getters below pass it into the
+            // icons they create. An enum value not listed, such as a cast integer, falls back to
+            // Solid.
+            _default = defaultIconStyle switch
+                {
+                    DefaultIconStyle.Solid => Solid,
+                    DefaultIconStyle.Regular => Regular,
+                    DefaultIconStyle.Light => Light,
+                    DefaultIconStyle.Thin => Thin,
+                    DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+                    DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+                    DefaultIconStyle.DuotoneLight => DuotoneLight,
+                    DefaultIconStyle.DuotoneThin => DuotoneThin,
+                    DefaultIconStyle.SharpSolid => SharpSolid,
+                    DefaultIconStyle.SharpRegular => SharpRegular,
+                    DefaultIconStyle.SharpLight => SharpLight,
+                    DefaultIconStyle.SharpThin => SharpThin,
+                    DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+                    DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+                    DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+                    DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+                    _ => Solid
+                };
+        }
+
+        /// <summary>
+        /// Each backing field is static, so every AnglesDown instance shares the first variant
+        /// object built. Unicode never differs between instances, so sharing is harmless.
+        /// </summary>
+        private static ClassicFontAwesomeIcon? _Solid;
+    
+        /// <summary>
+        /// The variant is built on first read and cached. ??= is not atomic, so two threads could
+        /// each build one, and the later write replaces the earlier one.
+        /// </summary>
+        public ClassicFontAwesomeIcon Solid =>
+            _Solid ??= new ClassicFontAwesomeIcon(
+                "solid",
+                "angles-down",
+                Unicode
+            );
+                
+    
+        private static ClassicFontAwesomeIcon? _Regular;
+    
+        public ClassicFontAwesomeIcon Regular =>
+            _Regular ??= new ClassicFontAwesomeIcon(
+                "regular",
+                "angles-down",
+                Unicode
+            );
+                
+    
+        private static ClassicFontAwesomeIcon? _Light;
+    
+        public ClassicFontAwesomeIcon Light =>
+            _Light ??= new ClassicFontAwesomeIcon(
+                "light",
+                "angles-down",
+                Unicode
+            );
+                
+    
+        private static ClassicFontAwesomeIcon? _Thin;
+    
+        public ClassicFontAwesomeIcon Thin =>
+            _Thin ??= new ClassicFontAwesomeIcon(
+                "thin",
+                "angles-down",
+                Unicode
+            );
+            
+    
+        private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+    
+        public DuotoneFontAwesomeIcon DuotoneSolid =>
+            _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
+                "solid",
+                "angles-down",
+                Unicode
+            );
+                
+    
+        private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+    
+        public DuotoneFontAwesomeIcon DuotoneRegular =>
+            _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
+                "regular",
+                "angles-down",
+                Unicode
+            );
+                
+    
+        private static DuotoneFontAwesomeIcon? _DuotoneLight;
+    
+        public DuotoneFontAwesomeIcon DuotoneLight =>
+            _DuotoneLight ??= new DuotoneFontAwesomeIcon(
+                "light",
+                "angles-down",
+                Unicode
+            );
+                
+    
+        private static DuotoneFontAwesomeIcon? _DuotoneThin;
+    
+        public DuotoneFontAwesomeIcon DuotoneThin =>
+            _DuotoneThin ??= new DuotoneFontAwesomeIcon(
+                "thin",
+                "angles-down",
+                Unicode
+            );
+            
+    
+        private static SharpFontAwesomeIcon? _SharpSolid;
+    
+        public SharpFontAwesomeIcon SharpSolid =>
+            _SharpSolid ??= new SharpFontAwesomeIcon(
+                "solid",
+                "angles-down",
+                Unicode
+            );
+                
+    
+        private static SharpFontAwesomeIcon? _SharpRegular;
+    
+        public SharpFontAwesomeIcon SharpRegular =>
+            _SharpRegular ??= new SharpFontAwesomeIcon(
+                "regular",
+                "angles-down",
+                Unicode
+            );
+                
+    
+        private static SharpFontAwesomeIcon? _SharpLight;
+    
+        public SharpFontAwesomeIcon SharpLight =>
+            _SharpLight ??= new SharpFontAwesomeIcon(
+                "light",
+                "angles-down",
+                Unicode
+            );
+                
+    
+        private static SharpFontAwesomeIcon? _SharpThin;
+    
+        public SharpFontAwesomeIcon SharpThin =>
+            _SharpThin ??= new SharpFontAwesomeIcon(
+                "thin",
+                "angles-down",
+                Unicode
+            );
+            
+    
+        private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+    
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid =>
+            _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
+                "solid",
+                "angles-down",
+                Unicode
+            );
+                
+    
+        private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+    
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular =>
+            _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
+                "regular",
+                "angles-down",
+                Unicode
+            );
+                
+    
+        private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+    
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight =>
+            _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
+                "light",
+                "angles-down",
+                Unicode
+            );
+                
+    
+        private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+    
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin =>
+            _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
+                "thin",
+                "angles-down",
+                Unicode
+            );
+    }
+}

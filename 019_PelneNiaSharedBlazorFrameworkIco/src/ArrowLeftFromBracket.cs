@@ -1,0 +1,279 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+#nullable disable
+
+/// <summary>
+/// Free v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket">arrow-left-from-bracket</a>
+/// </summary>
+public sealed class ArrowLeftFromBracket : FontAwesomeIconBase
+{
+    /// <summary>
+    /// Chosen once in the constructor. Every read of CompositeIcon goes through this one variant.
+    /// </summary>
+    private readonly FontAwesomeIconBase _default;
+    
+    /// <inheritdoc />
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    /// <summary>
+    /// Internal constructor. The default style only decides which shared static variant this
+    /// instance points at. The variants themselves are not owned by the instance.
+    /// </summary>
+    internal ArrowLeftFromBracket(DefaultIconStyle defaultIconStyle)
+    {
+        // Base-16 parse: 0xE668 is 58984, which is within char range, so the cast is exact. A code
+        // wider than 16 bits would be truncated by this cast.
+        char unicode = (char) Convert.ToInt32("e668", 16);
+        // Must come before the switch. The variant properties read Unicode when they first create
+        // a variant, and the result stays cached for all instances.
+        Unicode = unicode.ToString();
+        // Reading a property here builds and caches that one variant if no earlier instance did.
+        // Unlisted enum values resolve to Solid.
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid
+        };
+    }
+
+#region Solid
+
+    /// <summary>
+    /// Static and shared by all instances. The first reader of Solid creates it, and every instance
+    /// passes the same code.
+    /// </summary>
+    private static ClassicFontAwesomeIcon _Solid;
+
+    /// <summary>
+    /// @font-awesome/free v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Solid Style">solid</a> <br /><em>("duotone" is an alias for "solid")</em>
+    /// </summary>
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "arrow-left-from-bracket", Unicode);
+
+#endregion Solid
+
+#region Regular
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of Regular.
+    /// </summary>
+    private static ClassicFontAwesomeIcon _Regular;
+
+    /// <summary>
+    /// @font-awesome/free v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Regular Style">regular</a> <br /><em>("duotone" is an alias for "solid")</em>
+    /// </summary>
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "arrow-left-from-bracket", Unicode);
+
+#endregion Regular
+
+#region Light
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of Light.
+    /// </summary>
+    private static ClassicFontAwesomeIcon _Light;
+
+    /// <summary>
+    /// @font-awesome/free v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Light Style">light</a> <br /><em>("duotone" is an alias for "solid")</em>
+    /// </summary>
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "arrow-left-from-bracket", Unicode);
+
+#endregion Light
+
+#region Thin
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of Thin.
+    /// </summary>
+    private static ClassicFontAwesomeIcon _Thin;
+
+    /// <summary>
+    /// @font-awesome/free v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Thin Style">thin</a> <br /><em>("duotone" is an alias for "solid")</em>
+    /// </summary>
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "arrow-left-from-bracket", Unicode);
+
+#endregion Thin
+
+#region DuotoneSolid
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of DuotoneSolid.
+    /// </summary>
+    private static DuotoneFontAwesomeIcon _DuotoneSolid;
+
+    /// <summary>
+    /// @font-awesome/free v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Solid DuoTone">solid</a>
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "arrow-left-from-bracket", Unicode);
+
+#endregion DuotoneSolid
+
+#region DuotoneRegular
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of DuotoneRegular.
+    /// </summary>
+    private static DuotoneFontAwesomeIcon _DuotoneRegular;
+
+    /// <summary>
+    /// @font-awesome/free v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Regular DuoTone">regular</a>
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "arrow-left-from-bracket", Unicode);
+
+#endregion DuotoneRegular
+
+#region DuotoneLight
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of DuotoneLight.
+    /// </summary>
+    private static DuotoneFontAwesomeIcon _DuotoneLight;
+
+    /// <summary>
+    /// @font-awesome/free v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Light DuoTone">light</a>
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "arrow-left-from-bracket", Unicode);
+
+#endregion DuotoneLight
+
+#region DuotoneThin
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of DuotoneThin.
+    /// </summary>
+    private static DuotoneFontAwesomeIcon _DuotoneThin;
+
+    /// <summary>
+    /// @font-awesome/free v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Thin DuoTone">thin</a>
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "arrow-left-from-bracket", Unicode);
+
+#endregion DuotoneThin
+
+#region SharpSolid
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of SharpSolid.
+    /// </summary>
+    private static SharpFontAwesomeIcon _SharpSolid;
+
+    /// <summary>
+    /// @font-awesome/pro v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Solid Sharp">solid</a> <br /><em>("sharp-regular" is an alias for "sharp-solid")</em>
+    /// </summary>
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "arrow-left-from-bracket", Unicode);
+
+#endregion SharpSolid
+
+#region SharpRegular
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of SharpRegular.
+    /// </summary>
+    private static SharpFontAwesomeIcon _SharpRegular;
+
+    /// <summary>
+    /// @font-awesome/pro v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Regular Sharp">regular</a> <br /><em>("sharp-regular" is an alias for "sharp-solid")</em>
+    /// </summary>
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "arrow-left-from-bracket", Unicode);
+
+#endregion SharpRegular
+
+#region SharpLight
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of SharpLight.
+    /// </summary>
+    private static SharpFontAwesomeIcon _SharpLight;
+
+    /// <summary>
+    /// @font-awesome/pro v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Light Sharp">light</a>
+    /// </summary>
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "arrow-left-from-bracket", Unicode);
+
+#endregion SharpLight
+
+#region SharpThin
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of SharpThin.
+    /// </summary>
+    private static SharpFontAwesomeIcon _SharpThin;
+
+    /// <summary>
+    /// @font-awesome/pro v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Thin Sharp">thin</a>
+    /// </summary>
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "arrow-left-from-bracket", Unicode);
+
+#endregion SharpThin
+
+#region SharpDuotoneSolid
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of SharpDuotoneSolid.
+    /// </summary>
+    private static SharpDuotoneFontAwesomeIcon _SharpDuotoneSolid;
+
+    /// <summary>
+    /// @font-awesome/pro v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Solid Sharp DuoTone">solid</a> <br /><em>("sharp-duotone-regular" is an alias for "sharp-duotone-solid")</em>
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "arrow-left-from-bracket", Unicode);
+
+#endregion SharpDuotoneSolid
+
+#region SharpDuotoneRegular
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of SharpDuotoneRegular.
+    /// </summary>
+    private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular;
+
+    /// <summary>
+    /// @font-awesome/pro v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Regular Sharp DuoTone">regular</a> <br /><em>("sharp-duotone-regular" is an alias for "sharp-duotone-solid")</em>
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "arrow-left-from-bracket", Unicode);
+
+#endregion SharpDuotoneRegular
+
+#region SharpDuotoneLight
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of SharpDuotoneLight.
+    /// </summary>
+    private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight;
+
+    /// <summary>
+    /// @font-awesome/pro v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Light Sharp DuoTone">light</a>
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "arrow-left-from-bracket", Unicode);
+
+#endregion SharpDuotoneLight
+
+#region SharpDuotoneThin
+
+    /// <summary>
+    /// Shared across instances and filled on the first read of SharpDuotoneThin.
+    /// </summary>
+    private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin;
+
+    /// <summary>
+    /// @font-awesome/pro v7.1.0 • <a href="https://fontawesome.com/icons/arrow-left-from-bracket" title="Font Awesome Icon: arrow-left-from-bracket - Thin Sharp DuoTone">thin</a>
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "arrow-left-from-bracket", Unicode);
+
+#endregion SharpDuotoneThin
+}

@@ -1,0 +1,105 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons
+{
+    /// <summary>
+    /// One icon's glyph, offered in all sixteen style variants. CompositeIcon shows whichever
+    /// variant the constructor picked as the default.
+    /// </summary>
+    public sealed class BarcodeRead : FontAwesomeIconBase
+    {
+        /// <summary>
+        /// This forwards to the variant chosen at construction, so changing the default style means
+        /// creating a new instance.
+        /// </summary>
+        public override string CompositeIcon => _default.CompositeIcon;
+
+        private readonly FontAwesomeIconBase _default;
+
+        /// <summary>
+        /// Unicode is set before the switch on purpose. Each variant getter captures Unicode when
+        /// it first creates its cached instance.
+        /// </summary>
+        internal BarcodeRead(DefaultIconStyle defaultIconStyle)
+        {
+            // The hex string parses to an integer, which is cast to a single UTF-16 char. Codes
+            // above FFFF would not survive that cast.
+            Unicode = ((char)Convert.ToInt32("f464", 16)).ToString();
+
+            // Reading a variant here builds and caches it. Unknown enum values fall back to Solid.
+            _default = defaultIconStyle switch
+            {
+                DefaultIconStyle.Solid => Solid,
+                DefaultIconStyle.Regular => Regular,
+                DefaultIconStyle.Light => Light,
+                DefaultIconStyle.Thin => Thin,
+                DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+                DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+                DefaultIconStyle.DuotoneLight => DuotoneLight,
+                DefaultIconStyle.DuotoneThin => DuotoneThin,
+                DefaultIconStyle.SharpSolid => SharpSolid,
+                DefaultIconStyle.SharpRegular => SharpRegular,
+                DefaultIconStyle.SharpLight => SharpLight,
+                DefaultIconStyle.SharpThin => SharpThin,
+                DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+                DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+                DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+                DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+                _ => Solid
+            };
+        }
+
+        /// <summary>
+        /// These static fields are shared across all BarcodeRead instances. Each variant is created
+        /// once, on first access, and is reused after that.
+        /// </summary>
+        private static ClassicFontAwesomeIcon _Solid;
+        public ClassicFontAwesomeIcon Solid => _Solid ?? (_Solid = new ClassicFontAwesomeIcon("solid", "barcode-read", Unicode));
+
+        private static ClassicFontAwesomeIcon _Regular;
+        public ClassicFontAwesomeIcon Regular => _Regular ?? (_Regular = new ClassicFontAwesomeIcon("regular", "barcode-read", Unicode));
+
+        private static ClassicFontAwesomeIcon _Light;
+        public ClassicFontAwesomeIcon Light => _Light ?? (_Light = new ClassicFontAwesomeIcon("light", "barcode-read", Unicode));
+
+        private static ClassicFontAwesomeIcon _Thin;
+        public ClassicFontAwesomeIcon Thin => _Thin ?? (_Thin = new ClassicFontAwesomeIcon("thin", "barcode-read", Unicode));
+
+        private static DuotoneFontAwesomeIcon _DuotoneSolid;
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ?? (_DuotoneSolid = new DuotoneFontAwesomeIcon("solid", "barcode-read", Unicode));
+
+        private static DuotoneFontAwesomeIcon _DuotoneRegular;
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ?? (_DuotoneRegular = new DuotoneFontAwesomeIcon("regular", "barcode-read", Unicode));
+
+        private static DuotoneFontAwesomeIcon _DuotoneLight;
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ?? (_DuotoneLight = new DuotoneFontAwesomeIcon("light", "barcode-read", Unicode));
+
+        private static DuotoneFontAwesomeIcon _DuotoneThin;
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ?? (_DuotoneThin = new DuotoneFontAwesomeIcon("thin", "barcode-read", Unicode));
+
+        private static SharpFontAwesomeIcon _SharpSolid;
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ?? (_SharpSolid = new SharpFontAwesomeIcon("solid", "barcode-read", Unicode));
+
+        private static SharpFontAwesomeIcon _SharpRegular;
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ?? (_SharpRegular = new SharpFontAwesomeIcon("regular", "barcode-read", Unicode));
+
+        private static SharpFontAwesomeIcon _SharpLight;
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ?? (_SharpLight = new SharpFontAwesomeIcon("light", "barcode-read", Unicode));
+
+        private static SharpFontAwesomeIcon _SharpThin;
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ?? (_SharpThin = new SharpFontAwesomeIcon("thin", "barcode-read", Unicode));
+
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneSolid;
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ?? (_SharpDuotoneSolid = new SharpDuotoneFontAwesomeIcon("solid", "barcode-read", Unicode));
+
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular;
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ?? (_SharpDuotoneRegular = new SharpDuotoneFontAwesomeIcon("regular", "barcode-read", Unicode));
+
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight;
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ?? (_SharpDuotoneLight = new SharpDuotoneFontAwesomeIcon("light", "barcode-read", Unicode));
+
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin;
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ?? (_SharpDuotoneThin = new SharpDuotoneFontAwesomeIcon("thin", "barcode-read", Unicode));
+
+    }
+}

@@ -1,0 +1,30 @@
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// This is a brand icon with only the "brands" variant.
+/// </summary>
+public sealed class Bimobject : FontAwesomeIconBase
+{
+    internal Bimobject(DefaultIconStyle defaultIconStyle)
+    {
+        var  unicode = Convert.ToInt32("f378",
+            16);
+        Unicode  = ((char) unicode).ToString();
+
+        // Every requested default style maps to Brands, so the argument has no effect here.
+        FontAwesomeIconBase defaultStyle = defaultIconStyle switch
+        {
+            _ => Brands
+        };
+
+        _default = defaultStyle;
+    }
+    private readonly FontAwesomeIconBase _default;
+    /// <summary>
+    /// The cache is static and shared by all instances.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Brands;
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon("brands", "bimobject", Unicode);
+
+    public override string CompositeIcon => _default.CompositeIcon;
+}

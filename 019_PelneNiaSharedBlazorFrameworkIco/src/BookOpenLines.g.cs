@@ -1,0 +1,137 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// <code>
+///   <i class="fa-solid fa-book-open-lines"></i>       <i class="fa-regular fa-book-open-lines"></i>       <i class="fa-light fa-book-open-lines"></i>       <i class="fa-thin fa-book-open-lines"></i>       <i class="fa-duotone fa-solid fa-book-open-lines"></i>       <i class="fa-duotone fa-regular fa-book-open-lines"></i>       <i class="fa-duotone fa-light fa-book-open-lines"></i>       <i class="fa-duotone fa-thin fa-book-open-lines"></i>       <i class="fa-sharp fa-solid fa-book-open-lines"></i>       <i class="fa-sharp fa-regular fa-book-open-lines"></i>       <i class="fa-sharp fa-light fa-book-open-lines"></i>       <i class="fa-sharp fa-thin fa-book-open-lines"></i>       <i class="fa-sharp fa-duotone fa-solid fa-book-open-lines"></i>       <i class="fa-sharp fa-duotone fa-regular fa-book-open-lines"></i>       <i class="fa-sharp fa-duotone fa-light fa-book-open-lines"></i>       <i class="fa-sharp fa-duotone fa-thin fa-book-open-lines"></i>
+/// </code>
+/// </summary>
+public sealed class BookOpenLines : FontAwesomeIconBase
+{
+    private readonly FontAwesomeIconBase _default;
+
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    internal BookOpenLines(DefaultIconStyle defaultIconStyle)
+    {
+        Unicode = Convert.ToChar(Convert.ToInt32("e753", 16)).ToString();
+
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid
+        };
+    }
+
+    /// <summary>
+    /// <code>&lt;i class="fa-solid fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "book-open-lines", Unicode);
+    private static ClassicFontAwesomeIcon? _Solid = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-regular fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "book-open-lines", Unicode);
+    private static ClassicFontAwesomeIcon? _Regular = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-light fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "book-open-lines", Unicode);
+    private static ClassicFontAwesomeIcon? _Light = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-thin fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "book-open-lines", Unicode);
+    private static ClassicFontAwesomeIcon? _Thin = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-duotone fa-solid fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "book-open-lines", Unicode);
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-duotone fa-regular fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "book-open-lines", Unicode);
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-duotone fa-light fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "book-open-lines", Unicode);
+    private static DuotoneFontAwesomeIcon? _DuotoneLight = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-duotone fa-thin fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "book-open-lines", Unicode);
+    private static DuotoneFontAwesomeIcon? _DuotoneThin = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-sharp fa-solid fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "book-open-lines", Unicode);
+    private static SharpFontAwesomeIcon? _SharpSolid = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-sharp fa-regular fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "book-open-lines", Unicode);
+    private static SharpFontAwesomeIcon? _SharpRegular = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-sharp fa-light fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "book-open-lines", Unicode);
+    private static SharpFontAwesomeIcon? _SharpLight = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-sharp fa-thin fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "book-open-lines", Unicode);
+    private static SharpFontAwesomeIcon? _SharpThin = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-sharp fa-duotone fa-solid fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "book-open-lines", Unicode);
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-sharp fa-duotone fa-regular fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "book-open-lines", Unicode);
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-sharp fa-duotone fa-light fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "book-open-lines", Unicode);
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight = null;
+
+    /// <summary>
+    /// <code>&lt;i class="fa-sharp fa-duotone fa-thin fa-book-open-lines"/&gt;</code>
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "book-open-lines", Unicode);
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin = null;
+}

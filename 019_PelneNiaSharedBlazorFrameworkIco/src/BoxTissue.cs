@@ -1,0 +1,124 @@
+using System.CodeDom.Compiler;
+using PelneNia.Shared.Blazor.Framework;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Icon Name: box-tissue
+/// Style: solid
+/// Label: box tissue
+/// Unicode: e05b
+/// </summary>
+public sealed class BoxTissue : FontAwesomeIconBase
+{
+	// A fallback to your DefaultIconStyle
+	private readonly FontAwesomeIconBase _default;
+
+	// Backing fields LazyLoad
+	private static ClassicFontAwesomeIcon? _Solid;
+	/// <summary>
+	/// These caches are static and shared by every instance, whatever default style each instance
+	/// was built with. An icon is created the first time its property is read and then reused for
+	/// the life of the app domain. Only the selected default, plus any style read directly, is ever
+	/// allocated.
+	/// </summary>
+	private static ClassicFontAwesomeIcon? _Regular;
+	private static ClassicFontAwesomeIcon? _Light;
+	private static ClassicFontAwesomeIcon? _Thin;
+	private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+	private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+	private static DuotoneFontAwesomeIcon? _DuotoneLight;
+	private static DuotoneFontAwesomeIcon? _DuotoneThin;
+	private static SharpFontAwesomeIcon? _SharpSolid;
+	private static SharpFontAwesomeIcon? _SharpRegular;
+	private static SharpFontAwesomeIcon? _SharpLight;
+	private static SharpFontAwesomeIcon? _SharpThin;
+	private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+	private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+	private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+	private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+
+	// ---------------------------------------------
+	// Fallback/Strategy property
+	// ---------------------------------------------
+	/// <summary>
+	/// Replicates the base of FontAwesomeIconBase,
+	/// but references <see cref="_default"/> instead of 'this'.
+	/// </summary>
+	public override string CompositeIcon => _default.CompositeIcon;
+
+	/// <summary>
+	/// Unicode must be set before the switch runs. The switch reads a style property, and that
+	/// property stores the current Unicode in the shared static cache. If the order were swapped,
+	/// the cached icon would keep the unset value for every later instance. The hex "e05b" parses
+	/// to 57435, a Basic Multilingual Plane code point, so the result is one UTF-16 char. Any enum
+	/// value not listed falls back to Solid.
+	/// </summary>
+	internal BoxTissue( DefaultIconStyle defaultIconStyle )
+	{
+		// Initialize the Unicode property to match
+		Unicode = char.ConvertFromUtf32( Convert.ToInt32( "e05b", 16 ) );
+
+		// Pick the correct icon from the property based on defaultIconStyle
+		_default = defaultIconStyle switch
+		{
+			DefaultIconStyle.Solid               => Solid,
+			DefaultIconStyle.Regular             => Regular,
+			DefaultIconStyle.Light               => Light,
+			DefaultIconStyle.Thin                => Thin,
+			DefaultIconStyle.DuotoneSolid        => DuotoneSolid,
+			DefaultIconStyle.DuotoneRegular      => DuotoneRegular,
+			DefaultIconStyle.DuotoneLight        => DuotoneLight,
+			DefaultIconStyle.DuotoneThin         => DuotoneThin,
+			DefaultIconStyle.SharpSolid          => SharpSolid,
+			DefaultIconStyle.SharpRegular        => SharpRegular,
+			DefaultIconStyle.SharpLight          => SharpLight,
+			DefaultIconStyle.SharpThin           => SharpThin,
+			DefaultIconStyle.SharpDuotoneSolid   => SharpDuotoneSolid,
+			DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+			DefaultIconStyle.SharpDuotoneLight   => SharpDuotoneLight,
+			DefaultIconStyle.SharpDuotoneThin    => SharpDuotoneThin,
+			_                                    => Solid
+		};
+	}
+
+	// ---------------------------------------------
+	// Sub-properties for each style & weight
+	// ---------------------------------------------
+
+	public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon( "solid", "box-tissue", Unicode );
+
+	/// <summary>
+	/// Each property passes the style keyword, the name "box-tissue" and Unicode. The first object
+	/// created is cached and returned to all instances afterward.
+	/// </summary>
+	public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon( "regular", "box-tissue", Unicode );
+
+	public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon( "light", "box-tissue", Unicode );
+
+	public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon( "thin", "box-tissue", Unicode );
+
+	public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon( "solid", "box-tissue", Unicode );
+
+	public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon( "regular", "box-tissue", Unicode );
+
+	public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon( "light", "box-tissue", Unicode );
+
+	public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon( "thin", "box-tissue", Unicode );
+
+	public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon( "solid", "box-tissue", Unicode );
+
+	public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon( "regular", "box-tissue", Unicode );
+
+	public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon( "light", "box-tissue", Unicode );
+
+	public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon( "thin", "box-tissue", Unicode );
+
+	public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon( "solid", "box-tissue", Unicode );
+
+	public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon( "regular", "box-tissue", Unicode );
+
+	public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon( "light", "box-tissue", Unicode );
+
+	public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon( "thin", "box-tissue", Unicode );
+}

@@ -1,0 +1,98 @@
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Icon definition for "boxes-packing" with sixteen style variants. The variant set in the
+/// constructor supplies the composite markup.
+/// </summary>
+public sealed class BoxesPacking : FontAwesomeIconBase
+{
+    private readonly FontAwesomeIconBase _default;
+    
+    /// <summary>
+    /// Delegates to the variant chosen in the constructor, so this value follows the configured
+    /// default style.
+    /// </summary>
+    public override string CompositeIcon => this._default.CompositeIcon;
+
+    internal BoxesPacking(DefaultIconStyle defaultIconStyle)
+    {
+        // Must run before the switch below, because each variant getter passes this.Unicode into
+        // its constructor. The hex text "e4c7" parses to 58567, which becomes one UTF-16 char.
+        // Convert.ToChar throws OverflowException for values above 0xFFFF.
+        Unicode = Convert.ToChar(Convert.ToInt32("e4c7", 16)).ToString();
+        // Reading a property here creates that variant and keeps it in its static field. Any enum
+        // value not listed falls back to Solid.
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid,
+        };
+    }
+        
+    /// <summary>
+    /// The backing fields are static, so every BoxesPacking instance shares one variant object per
+    /// style. The first instance to read a style creates it, and later instances reuse it.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Solid;
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "boxes-packing", this.Unicode);
+    
+    private static ClassicFontAwesomeIcon? _Regular;
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "boxes-packing", this.Unicode);
+    
+    private static ClassicFontAwesomeIcon? _Light;
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "boxes-packing", this.Unicode);
+    
+    private static ClassicFontAwesomeIcon? _Thin;
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "boxes-packing", this.Unicode);
+    
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "boxes-packing", this.Unicode);
+    
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "boxes-packing", this.Unicode);
+    
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "boxes-packing", this.Unicode);
+    
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "boxes-packing", this.Unicode);
+    
+    private static SharpFontAwesomeIcon? _SharpSolid;
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "boxes-packing", this.Unicode);
+    
+    private static SharpFontAwesomeIcon? _SharpRegular;
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "boxes-packing", this.Unicode);
+    
+    private static SharpFontAwesomeIcon? _SharpLight;
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "boxes-packing", this.Unicode);
+    
+    private static SharpFontAwesomeIcon? _SharpThin;
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "boxes-packing", this.Unicode);
+    
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "boxes-packing", this.Unicode);
+    
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "boxes-packing", this.Unicode);
+    
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "boxes-packing", this.Unicode);
+    
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "boxes-packing", this.Unicode);
+}

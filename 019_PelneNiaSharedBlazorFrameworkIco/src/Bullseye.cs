@@ -1,0 +1,87 @@
+/*
+ * AUTO GENERATED - DO NOT EDIT
+ */
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+public sealed class Bullseye : FontAwesomeIconBase
+{
+	private readonly FontAwesomeIconBase _default;
+
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    internal Bullseye(DefaultIconStyle defaultIconStyle)
+	{
+		char unicode = '\uf140'; // f140
+		Unicode = unicode.ToString();
+
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid
+        };
+    }
+
+    private static ClassicFontAwesomeIcon? _Solid;
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "bullseye", Unicode);
+
+    private static ClassicFontAwesomeIcon? _Regular;
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "bullseye", Unicode);
+
+    private static ClassicFontAwesomeIcon? _Light;
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "bullseye", Unicode);
+
+    private static ClassicFontAwesomeIcon? _Thin;
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "bullseye", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "bullseye", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "bullseye", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "bullseye", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "bullseye", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpSolid;
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "bullseye", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpRegular;
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "bullseye", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpLight;
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "bullseye", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpThin;
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "bullseye", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "bullseye", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "bullseye", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "bullseye", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "bullseye", Unicode);
+}

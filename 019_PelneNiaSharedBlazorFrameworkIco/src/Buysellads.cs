@@ -1,0 +1,40 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Brand glyph with a single variant.
+/// </summary>
+public sealed class Buysellads : FontAwesomeIconBase
+{
+    private readonly FontAwesomeIconBase _default;
+
+    /// <summary>
+    /// The style argument is ignored because brand icons have only one variant.
+    /// </summary>
+    internal Buysellads(DefaultIconStyle defaultIconStyle)
+    {
+        // Example: "f20d" parses as 0xF20D, which is 61965.
+        Unicode = Convert.ToChar(Convert.ToInt32("f20d", 16)).ToString();
+
+        // Every instance renders the brands variant.
+        _default = Brands;
+    }
+
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    #region Classic Brands
+
+    /// <summary>
+    /// This static cache is shared by all instances.
+    /// </summary>
+    private static ClassicFontAwesomeIcon _Brands;
+
+    public ClassicFontAwesomeIcon Brands
+        => _Brands ??= new ClassicFontAwesomeIcon(
+            "brands",
+            "buysellads",
+            Unicode);
+
+    #endregion
+}

@@ -1,0 +1,169 @@
+using PelneNia.Shared.Blazor.Framework.Extensions;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons
+{
+    /// <summary>
+    ///     Font Awesome Icon: <see href="https://fontawesome.com/icons/child-combatant"><c>child-combatant</c></see>
+    /// </summary>
+    public sealed class ChildCombatant : FontAwesomeIconBase
+    {
+        /// <summary>
+        /// Fixed at construction. CompositeIcon always delegates to this variant, and the other
+        /// style properties do not change it.
+        /// </summary>
+        readonly FontAwesomeIconBase _default;
+        /// <summary>
+        /// Internal, so only library code creates these. An undefined enum value falls through to
+        /// Solid.
+        /// </summary>
+        internal ChildCombatant(DefaultIconStyle defaultIconStyle)
+        {
+            // Assigned before the switch, since the style getters read Unicode when they build a
+            // variant. Example: "e4e0" in base 16 is 58592, giving the single character U+E4E0.
+            // Text that is not hex throws FormatException here.
+            Unicode = System.Convert.ToChar(System.Convert.ToInt32("e4e0", 16)).ToString();
+            // Evaluating the chosen style property builds and caches that one variant now. The
+            // rest stay null until they are first read.
+            _default = defaultIconStyle switch
+            {
+                DefaultIconStyle.Solid => Solid,
+                DefaultIconStyle.Regular => Regular,
+                DefaultIconStyle.Light => Light,
+                DefaultIconStyle.Thin => Thin,
+                DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+                DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+                DefaultIconStyle.DuotoneLight => DuotoneLight,
+                DefaultIconStyle.DuotoneThin => DuotoneThin,
+                DefaultIconStyle.SharpSolid => SharpSolid,
+                DefaultIconStyle.SharpRegular => SharpRegular,
+                DefaultIconStyle.SharpLight => SharpLight,
+                DefaultIconStyle.SharpThin => SharpThin,
+                DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+                DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+                DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+                DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+                _ => Solid
+            };
+        }
+
+        /// <inheritdoc />
+        public override string CompositeIcon => _default.CompositeIcon;
+        /// <summary>
+        /// The static caches hold one variant per style for the whole type, shared across
+        /// instances. The name passed in is nameof(Child) lowered plus "-combatant", which gives
+        /// "child-combatant". Renaming the Child class would change this string.
+        /// </summary>
+        static ClassicFontAwesomeIcon? _Solid;
+        static ClassicFontAwesomeIcon? _Regular;
+        static ClassicFontAwesomeIcon? _Light;
+        static ClassicFontAwesomeIcon? _Thin;
+        static DuotoneFontAwesomeIcon? _DuotoneSolid;
+        static DuotoneFontAwesomeIcon? _DuotoneRegular;
+        static DuotoneFontAwesomeIcon? _DuotoneLight;
+        static DuotoneFontAwesomeIcon? _DuotoneThin;
+        static SharpFontAwesomeIcon? _SharpSolid;
+        static SharpFontAwesomeIcon? _SharpRegular;
+        static SharpFontAwesomeIcon? _SharpLight;
+        static SharpFontAwesomeIcon? _SharpThin;
+        static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+        static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+        static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+        static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+
+        /// <summary>
+        ///     Classification: <c>classic</c> <br /> Term: <c>solid</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=solid">Open in Font Awesome</see>
+        /// </summary>
+        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>classic</c> <br /> Term: <c>regular</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=regular">Open in Font Awesome</see>
+        /// </summary>
+        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>classic</c> <br /> Term: <c>light</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=light">Open in Font Awesome</see>
+        /// </summary>
+        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>classic</c> <br /> Term: <c>thin</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=thin">Open in Font Awesome</see>
+        /// </summary>
+        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>duotone</c> <br /> Term: <c>solid</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=solid">Open in Font Awesome</see>
+        /// </summary>
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>duotone</c> <br /> Term: <c>regular</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=regular">Open in Font Awesome</see>
+        /// </summary>
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>duotone</c> <br /> Term: <c>light</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=light">Open in Font Awesome</see>
+        /// </summary>
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>duotone</c> <br /> Term: <c>thin</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=thin">Open in Font Awesome</see>
+        /// </summary>
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>sharp</c> <br /> Term: <c>solid</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=solid">Open in Font Awesome</see>
+        /// </summary>
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>sharp</c> <br /> Term: <c>regular</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=regular">Open in Font Awesome</see>
+        /// </summary>
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>sharp</c> <br /> Term: <c>light</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=light">Open in Font Awesome</see>
+        /// </summary>
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>sharp</c> <br /> Term: <c>thin</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=thin">Open in Font Awesome</see>
+        /// </summary>
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>sharp</c> <br /> Term: <c>solid</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=solid">Open in Font Awesome</see>
+        /// </summary>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>sharp</c> <br /> Term: <c>regular</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=regular">Open in Font Awesome</see>
+        /// </summary>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>sharp</c> <br /> Term: <c>light</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=light">Open in Font Awesome</see>
+        /// </summary>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+
+        /// <summary>
+        ///     Classification: <c>sharp</c> <br /> Term: <c>thin</c> <br /> URL:
+        ///     <see href="https://fontawesome.com/icons/child-combatant?s=thin">Open in Font Awesome</see>
+        /// </summary>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", nameof(Child).ToLower() + "-" + "combatant", Unicode);
+    }
+}

@@ -1,0 +1,112 @@
+using PelneNia.Shared.Blazor.Framework.Icons.Enums;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// circle-arrow-right
+///
+/// fasr fa-circle-arrow-right
+///
+/// <div class="fa-solid fa-circle-arrow-right"></div>
+/// </summary>
+public sealed class CircleArrowRight : FontAwesomeIconBase
+{
+    /// <summary>
+    /// The variant picked once in the constructor; CompositeIcon always forwards to it, so a later
+    /// change of default style does not affect an existing instance.
+    /// </summary>
+    private readonly FontAwesomeIconBase _default;
+
+    /// <summary>
+    /// Internal, so instances come only from inside this library, which passes in the application's
+    /// default style.
+    /// </summary>
+    internal CircleArrowRight(DefaultIconStyle defaultIconStyle)
+    {
+        // This must stay above the switch. Each style property builds its icon from Unicode on
+        // first access, and the switch touches one of them. Parsing "f0a9" as hex gives 61609,
+        // which becomes a single UTF-16 character, U+F0A9.
+        Unicode = ((char)Convert.ToInt32("f0a9", 16)).ToString();
+
+        // Only the chosen style is created here. The other fifteen stay null until read. Any value
+        // outside the sixteen listed falls back to Solid.
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+
+            _ => Solid
+        };
+    }
+
+    /// <summary>
+    /// These caches are static, so every CircleArrowRight instance shares one icon object per
+    /// style. The first one created, from that instance's Unicode, is reused afterwards.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Solid;
+    private static ClassicFontAwesomeIcon? _Regular;
+    private static ClassicFontAwesomeIcon? _Light;
+    private static ClassicFontAwesomeIcon? _Thin;
+
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+
+    private static SharpFontAwesomeIcon? _SharpSolid;
+    private static SharpFontAwesomeIcon? _SharpRegular;
+    private static SharpFontAwesomeIcon? _SharpLight;
+    private static SharpFontAwesomeIcon? _SharpThin;
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+    
+    /// <summary>
+    /// Each property creates its variant on first read and returns the cached object after that.
+    /// All sixteen pass the same name and Unicode and differ only by class and type string.
+    /// </summary>
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(type: "solid", name: "circle-arrow-right", unicode: Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(type: "regular", name: "circle-arrow-right", unicode: Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(type: "light", name: "circle-arrow-right", unicode: Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(type: "thin", name: "circle-arrow-right", unicode: Unicode);
+    
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(type: "solid", name: "circle-arrow-right", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(type: "regular", name: "circle-arrow-right", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(type: "light", name: "circle-arrow-right", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(type: "thin", name: "circle-arrow-right", unicode: Unicode);
+
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(type: "solid", name: "circle-arrow-right", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(type: "regular", name: "circle-arrow-right", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(type: "light", name: "circle-arrow-right", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(type: "thin", name: "circle-arrow-right", unicode: Unicode);
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(type: "solid", name: "circle-arrow-right", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(type: "regular", name: "circle-arrow-right", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(type: "light", name: "circle-arrow-right", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(type: "thin", name: "circle-arrow-right", unicode: Unicode);
+
+    /// <summary>
+    /// Delegates to the variant selected in the constructor, so this class adds no markup of its
+    /// own.
+    /// </summary>
+    public override string CompositeIcon => _default.CompositeIcon;
+}

@@ -1,0 +1,232 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons
+{
+    /// <summary>
+    /// Class CircleHalfStroke.
+    /// Implements the <see cref="FontAwesomeIconBase" />
+    /// </summary>
+    /// <seealso cref="FontAwesomeIconBase" />
+    public sealed class CircleHalfStroke : FontAwesomeIconBase
+    {
+        /// <summary>
+        /// The default icon style
+        /// </summary>
+        private readonly FontAwesomeIconBase _default;
+        /// <summary>
+        /// The solid icon
+        /// </summary>
+        private static ClassicFontAwesomeIcon _Solid;
+        /// <summary>
+        /// The regular icon
+        /// </summary>
+        private static ClassicFontAwesomeIcon _Regular;
+        /// <summary>
+        /// The light icon
+        /// </summary>
+        private static ClassicFontAwesomeIcon _Light;
+        /// <summary>
+        /// The thin icon
+        /// </summary>
+        private static ClassicFontAwesomeIcon _Thin;
+        /// <summary>
+        /// The duotone solid
+        /// </summary>
+        private static DuotoneFontAwesomeIcon _DuotoneSolid;
+        /// <summary>
+        /// The duotone regular
+        /// </summary>
+        private static DuotoneFontAwesomeIcon _DuotoneRegular;
+        /// <summary>
+        /// The duotone light
+        /// </summary>
+        private static DuotoneFontAwesomeIcon _DuotoneLight;
+        /// <summary>
+        /// The duotone thin
+        /// </summary>
+        private static DuotoneFontAwesomeIcon _DuotoneThin;
+        /// <summary>
+        /// The sharp solid
+        /// </summary>
+        private static SharpFontAwesomeIcon _SharpSolid;
+        /// <summary>
+        /// The sharp regular
+        /// </summary>
+        private static SharpFontAwesomeIcon _SharpRegular;
+        /// <summary>
+        /// The sharp light
+        /// </summary>
+        private static SharpFontAwesomeIcon _SharpLight;
+        /// <summary>
+        /// The sharp thin
+        /// </summary>
+        private static SharpFontAwesomeIcon _SharpThin;
+        /// <summary>
+        /// The sharp duotone solid
+        /// </summary>
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneSolid;
+        /// <summary>
+        /// The sharp duotone regular
+        /// </summary>
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular;
+        /// <summary>
+        /// The sharp duotone light
+        /// </summary>
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight;
+        /// <summary>
+        /// The sharp duotone thin
+        /// </summary>
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin;
+
+        /// <summary>
+        /// Gets the composite icon of the default icon style.
+        /// Delegates to the default icon style variant resolved on construction.
+        /// </summary>
+        /// <value>The composite icon.</value>
+        public override string CompositeIcon => _default.CompositeIcon;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CircleHalfStroke" /> class.
+        /// </summary>
+        /// <param name="defaultIconStyle">The default icon style.</param>
+        internal CircleHalfStroke(DefaultIconStyle defaultIconStyle)
+        {
+            // The hex string is parsed in base 16 and narrowed to one UTF-16 char. For example,
+            // "f042" is 61506, which becomes a one-character string. Four hex digits never exceed
+            // 0xFFFF, so the narrowing cast keeps the full value. A longer code would be silently
+            // truncated here.
+            string unicode = ((char)Convert.ToInt32("f042", 16)).ToString();
+            // This assignment has to come before the style switch. The variant getters read
+            // Unicode when they construct a variant. Because the backing fields are static, a
+            // variant built with an unset glyph would be cached and handed to every later
+            // CircleHalfStroke instance.
+            Unicode = unicode;
+
+            // Selecting a style creates just that one variant now. All other variants are created
+            // on their first property access. Unlisted or out-of-range DefaultIconStyle values
+            // resolve to Solid instead of raising an exception.
+            FontAwesomeIconBase defaultIconStyle1 = defaultIconStyle switch
+            {
+                DefaultIconStyle.Solid => Solid,
+                DefaultIconStyle.Regular => Regular,
+                DefaultIconStyle.Light => Light,
+                DefaultIconStyle.Thin => Thin,
+                DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+                DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+                DefaultIconStyle.DuotoneLight => DuotoneLight,
+                DefaultIconStyle.DuotoneThin => DuotoneThin,
+                DefaultIconStyle.SharpSolid => SharpSolid,
+                DefaultIconStyle.SharpRegular => SharpRegular,
+                DefaultIconStyle.SharpLight => SharpLight,
+                DefaultIconStyle.SharpThin => SharpThin,
+                DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+                DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+                DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+                DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+                _ => Solid
+            };
+
+            // _default is stored once and is readonly. CompositeIcon therefore always reflects the
+            // construction-time style, even if the configured style changes afterwards. Instances
+            // share the static variant objects, so two instances with the same style return the
+            // same variant.
+            _default = defaultIconStyle1;
+        }
+
+        /// <summary>
+        /// Gets the solid.
+        /// </summary>
+        /// <value>The solid.</value>
+        public ClassicFontAwesomeIcon Solid => _Solid ?? (_Solid = new ClassicFontAwesomeIcon("solid", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the regular.
+        /// </summary>
+        /// <value>The regular.</value>
+        public ClassicFontAwesomeIcon Regular => _Regular ?? (_Regular = new ClassicFontAwesomeIcon("regular", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the light.
+        /// </summary>
+        /// <value>The light.</value>
+        public ClassicFontAwesomeIcon Light => _Light ?? (_Light = new ClassicFontAwesomeIcon("light", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the thin.
+        /// </summary>
+        /// <value>The thin.</value>
+        public ClassicFontAwesomeIcon Thin => _Thin ?? (_Thin = new ClassicFontAwesomeIcon("thin", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the duotone solid.
+        /// </summary>
+        /// <value>The duotone solid.</value>
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ?? (_DuotoneSolid = new DuotoneFontAwesomeIcon("solid", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the duotone regular.
+        /// </summary>
+        /// <value>The duotone regular.</value>
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ?? (_DuotoneRegular = new DuotoneFontAwesomeIcon("regular", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the duotone light.
+        /// </summary>
+        /// <value>The duotone light.</value>
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ?? (_DuotoneLight = new DuotoneFontAwesomeIcon("light", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the duotone thin.
+        /// </summary>
+        /// <value>The duotone thin.</value>
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ?? (_DuotoneThin = new DuotoneFontAwesomeIcon("thin", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the sharp solid.
+        /// </summary>
+        /// <value>The sharp solid.</value>
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ?? (_SharpSolid = new SharpFontAwesomeIcon("solid", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the sharp regular.
+        /// </summary>
+        /// <value>The sharp regular.</value>
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ?? (_SharpRegular = new SharpFontAwesomeIcon("regular", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the sharp light.
+        /// </summary>
+        /// <value>The sharp light.</value>
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ?? (_SharpLight = new SharpFontAwesomeIcon("light", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the sharp thin.
+        /// </summary>
+        /// <value>The sharp thin.</value>
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ?? (_SharpThin = new SharpFontAwesomeIcon("thin", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the sharp duotone solid.
+        /// </summary>
+        /// <value>The sharp duotone solid.</value>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ?? (_SharpDuotoneSolid = new SharpDuotoneFontAwesomeIcon("solid", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the sharp duotone regular.
+        /// </summary>
+        /// <value>The sharp duotone regular.</value>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ?? (_SharpDuotoneRegular = new SharpDuotoneFontAwesomeIcon("regular", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the sharp duotone light.
+        /// </summary>
+        /// <value>The sharp duotone light.</value>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ?? (_SharpDuotoneLight = new SharpDuotoneFontAwesomeIcon("light", "circle-half-stroke", Unicode));
+
+        /// <summary>
+        /// Gets the sharp duotone thin.
+        /// </summary>
+        /// <value>The sharp duotone thin.</value>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ?? (_SharpDuotoneThin = new SharpDuotoneFontAwesomeIcon("thin", "circle-half-stroke", Unicode));
+    }
+}

@@ -1,0 +1,165 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons
+{
+    /// <summary>
+    /// <para>A comment texting bubble with a check mark in the middle (FontAwesome v7.0.0).</para>
+    /// <para><a href="https://fontawesome.com/icons/comment-check">Online reference</a>.</para>
+    /// </summary>
+    public sealed class CommentCheck : FontAwesomeIconBase
+    {
+        /// <summary>
+        /// This is the instance's fixed default variant. CompositeIcon delegates to it, so it is
+        /// never null after the constructor.
+        /// </summary>
+        private readonly FontAwesomeIconBase _default;
+
+        /// <summary>
+        /// <para>A comment texting bubble with a check mark in the middle.</para>
+        /// <para><a href="https://fontawesome.com/icons/comment-check">Online reference</a>.</para>
+        /// </summary>
+        /// <remarks><inheritdoc cref="CommentCheck" /></remarks>
+        public override string CompositeIcon => _default.CompositeIcon;
+
+        /// <summary>
+        /// Unicode has to be set first. The switch calls one style getter, which captures Unicode
+        /// into the cached variant.
+        /// </summary>
+        internal CommentCheck(DefaultIconStyle defaultIconStyle)
+        {
+            // "f4ac" parses as hex 0xF4AC (62636). That is within one char, so Convert.ToChar
+            // succeeds. Codes above 0xFFFF would throw.
+            Unicode = Convert.ToChar(Convert.ToInt32("f4ac", 16)).ToString();
+            // An unrecognised enum value falls back to Solid.
+            _default = defaultIconStyle switch
+            {
+                DefaultIconStyle.Solid => Solid,
+                DefaultIconStyle.Regular => Regular,
+                DefaultIconStyle.Light => Light,
+                DefaultIconStyle.Thin => Thin,
+                DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+                DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+                DefaultIconStyle.DuotoneLight => DuotoneLight,
+                DefaultIconStyle.DuotoneThin => DuotoneThin,
+                DefaultIconStyle.SharpSolid => SharpSolid,
+                DefaultIconStyle.SharpRegular => SharpRegular,
+                DefaultIconStyle.SharpLight => SharpLight,
+                DefaultIconStyle.SharpThin => SharpThin,
+                DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+                DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+                DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+                DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+                _ => Solid,
+            };
+        }
+
+        /// <summary>
+        /// The static field means all CommentCheck instances share this object. Later instances do
+        /// not rebuild it with their own arguments.
+        /// </summary>
+        private static ClassicFontAwesomeIcon? _Solid;
+        /// <summary>
+        /// <para>Style: Solid.</para>
+        /// </summary>
+        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "comment-check", Unicode);
+
+        private static ClassicFontAwesomeIcon? _Regular;
+        /// <summary>
+        /// <para>Style: Regular.</para>
+        /// </summary>
+        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "comment-check", Unicode);
+
+        private static ClassicFontAwesomeIcon? _Light;
+        /// <summary>
+        /// <para>Style: Light.</para>
+        /// </summary>
+        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "comment-check", Unicode);
+
+        private static ClassicFontAwesomeIcon? _Thin;
+        /// <summary>
+        /// <para>Style: Thin.</para>
+        /// </summary>
+        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "comment-check", Unicode);
+
+        /// <summary>
+        /// The family comes from the type and the weight from the string.
+        /// </summary>
+        private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+        /// <summary>
+        /// <para>Style: Duotone Solid.</para>
+        /// </summary>
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "comment-check", Unicode);
+
+        private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+        /// <summary>
+        /// <para>Style: Duotone Regular.</para>
+        /// </summary>
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "comment-check", Unicode);
+
+        private static DuotoneFontAwesomeIcon? _DuotoneLight;
+        /// <summary>
+        /// <para>Style: Duotone Light.</para>
+        /// </summary>
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "comment-check", Unicode);
+
+        private static DuotoneFontAwesomeIcon? _DuotoneThin;
+        /// <summary>
+        /// <para>Style: Duotone Thin.</para>
+        /// </summary>
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "comment-check", Unicode);
+
+        /// <summary>
+        /// The family comes from the type and the weight from the string.
+        /// </summary>
+        private static SharpFontAwesomeIcon? _SharpSolid;
+        /// <summary>
+        /// <para>Style: Sharp Solid.</para>
+        /// </summary>
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "comment-check", Unicode);
+
+        private static SharpFontAwesomeIcon? _SharpRegular;
+        /// <summary>
+        /// <para>Style: Sharp Regular.</para>
+        /// </summary>
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "comment-check", Unicode);
+
+        private static SharpFontAwesomeIcon? _SharpLight;
+        /// <summary>
+        /// <para>Style: Sharp Light.</para>
+        /// </summary>
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "comment-check", Unicode);
+
+        private static SharpFontAwesomeIcon? _SharpThin;
+        /// <summary>
+        /// <para>Style: Sharp Thin.</para>
+        /// </summary>
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "comment-check", Unicode);
+
+        /// <summary>
+        /// The family comes from the type and the weight from the string.
+        /// </summary>
+        private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+        /// <summary>
+        /// <para>Style: Sharp Duotone Solid.</para>
+        /// </summary>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "comment-check", Unicode);
+
+        private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+        /// <summary>
+        /// <para>Style: Sharp Duotone Regular.</para>
+        /// </summary>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "comment-check", Unicode);
+
+        private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+        /// <summary>
+        /// <para>Style: Sharp Duotone Light.</para>
+        /// </summary>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "comment-check", Unicode);
+
+        private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+        /// <summary>
+        /// <para>Style: Sharp Duotone Thin.</para>
+        /// </summary>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "comment-check", Unicode);
+    }
+}

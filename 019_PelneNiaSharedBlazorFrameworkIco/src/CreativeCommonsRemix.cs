@@ -1,0 +1,27 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Brand badge: the only variant is brands.
+/// </summary>
+public sealed class CreativeCommonsRemix : FontAwesomeIconBase
+{
+    private readonly FontAwesomeIconBase _default;
+
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    /// <summary>
+    /// defaultIconStyle is ignored. Brands is always the default.
+    /// </summary>
+    internal CreativeCommonsRemix(DefaultIconStyle defaultIconStyle)
+    {
+        Unicode =
+            char.ConvertFromUtf32(Convert.ToInt32("f4ee", 16));
+
+        _default = Brands;
+    }
+
+    public ClassicFontAwesomeIcon Brands => _Brands ?? (_Brands = new ClassicFontAwesomeIcon("brands", "creative-commons-remix", Unicode));
+    private static ClassicFontAwesomeIcon? _Brands;
+}

@@ -1,0 +1,179 @@
+using FortAwesome.Blazor.FontAwesome.Icons.FA.Native;
+
+
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Provides access to a FontAwesome icon.
+/// </summary>
+///<remarks>
+/// Slug: display-slash<br/>
+/// Unicode: e2fa<br/>
+/// Supported Icon Styles: solid, regular, light, thin<br/>
+/// Supported Duotone Icon Styles: solid, regular, light, thin<br/>
+/// Supported Sharp Icon Styles: solid, regular, light, thin<br/>
+/// Supported Sharp-Duotone Icon Styles: solid, regular, light, thin<br/>
+/// Search Terms: hidden, hide, off, unavailable, turn off<br/>
+/// </remarks>
+public sealed class  DisplaySlash: FontAwesomeIconBase
+{
+    /// <summary>
+    /// The default style that CompositeIcon forwards to. It is assigned in the constructor before
+    /// any caller can read it.
+    /// </summary>
+    private readonly FontAwesomeIconBase _default;
+
+    /// <summary>
+    /// These fields are static, so each style object is built once and then shared across all
+    /// DisplaySlash instances.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Solid;
+    private static ClassicFontAwesomeIcon? _Regular;
+    private static ClassicFontAwesomeIcon? _Light;
+    private static ClassicFontAwesomeIcon? _Thin;
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+    private static SharpFontAwesomeIcon? _SharpSolid;
+    private static SharpFontAwesomeIcon? _SharpRegular;
+    private static SharpFontAwesomeIcon? _SharpLight;
+    private static SharpFontAwesomeIcon? _SharpThin;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+
+    /// <inheritdoc />
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    /// <summary>
+    /// Creates only the requested default style; all other styles stay unbuilt until their property
+    /// is first read.
+    /// </summary>
+    internal DisplaySlash(DefaultIconStyle defaultIconStyle)
+    {
+        // This must come before the switch, because the getters it calls copy Unicode into the
+        // icon they cache. "e2fa" in base 16 is 58106, which is char U+E2FA.
+        Unicode = ((char)System.Convert.ToInt32("e2fa", 16)).ToString();
+
+        // Any enum value outside the listed cases, including an undefined cast integer, resolves
+        // to Solid.
+        _default = defaultIconStyle switch 
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid,
+        };
+    }
+    /// <summary>
+    /// Provides access to the Solid icon style.
+    /// </summary>
+    public ClassicFontAwesomeIcon Solid 
+        => _Solid ??= new ClassicFontAwesomeIcon("solid", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the Regular icon style.
+    /// </summary>
+    public ClassicFontAwesomeIcon Regular 
+        => _Regular ??= new ClassicFontAwesomeIcon("regular", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the Light icon style.
+    /// </summary>
+    public ClassicFontAwesomeIcon Light 
+        => _Light ??= new ClassicFontAwesomeIcon("light", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the Thin icon style.
+    /// </summary>
+    public ClassicFontAwesomeIcon Thin 
+        => _Thin ??= new ClassicFontAwesomeIcon("thin", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the DuotoneSolid icon style.
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneSolid 
+        => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the DuotoneRegular icon style.
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneRegular 
+        => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the DuotoneLight icon style.
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneLight 
+        => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the DuotoneThin icon style.
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneThin 
+        => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the SharpSolid icon style.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpSolid 
+        => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the SharpRegular icon style.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpRegular 
+        => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the SharpLight icon style.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpLight 
+        => _SharpLight ??= new SharpFontAwesomeIcon("light", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the SharpThin icon style.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpThin 
+        => _SharpThin ??= new SharpFontAwesomeIcon("thin", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the SharpDuotoneSolid icon style.
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid 
+        => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the SharpDuotoneRegular icon style.
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular 
+        => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the SharpDuotoneLight icon style.
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight 
+        => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "display-slash", Unicode);
+
+    /// <summary>
+    /// Provides access to the SharpDuotoneThin icon style.
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin 
+        => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "display-slash", Unicode);
+}

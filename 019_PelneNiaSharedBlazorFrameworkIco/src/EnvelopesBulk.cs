@@ -1,0 +1,202 @@
+using System;
+using PelneNia.Shared.Blazor.Framework.Icons.Duotone;
+using PelneNia.Shared.Blazor.Framework.Icons.Sharp;
+using PelneNia.Shared.Blazor.Framework.Icons.SharpDuotone;
+
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// *envelopes-bulk - Font Awesome 7 solid, regular, light, thin, duotone icon. Unicode:f674*
+/// </summary>
+/// <remarks>
+/// <a href="https://fontawesome.com/v7/icon/envelopes-bulk">More Information</a>
+/// </remarks>
+public sealed class EnvelopesBulk : FontAwesomeIconBase
+{
+    /// <summary>
+    /// The style picked at construction. CompositeIcon forwards to it, so one instance always
+    /// renders in one style, whatever other style properties a caller reads later.
+    /// </summary>
+    private readonly FontAwesomeIconBase _default;
+
+    /// <summary>
+    /// These caches are static, so every EnvelopesBulk instance shares one object per style. Each
+    /// is built on first read through the matching property and then reused.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Solid;
+    private static ClassicFontAwesomeIcon? _Regular;
+    private static ClassicFontAwesomeIcon? _Light;
+    private static ClassicFontAwesomeIcon? _Thin;
+
+    /// <summary>
+    /// Duotone caches follow the same rule: created on first access and shared by all instances.
+    /// </summary>
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+
+
+    /// <summary>
+    /// Sharp caches are static and filled lazily by the SharpSolid, SharpRegular, SharpLight and
+    /// SharpThin properties.
+    /// </summary>
+    private static SharpFontAwesomeIcon? _SharpSolid;
+    private static SharpFontAwesomeIcon? _SharpRegular;
+    private static SharpFontAwesomeIcon? _SharpLight;
+    private static SharpFontAwesomeIcon? _SharpThin;
+
+    /// <summary>
+    /// Sharp duotone caches are shared across instances. A style nobody reads never allocates an
+    /// object.
+    /// </summary>
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+
+    /// <inheritdoc />
+    public override string CompositeIcon => _default.CompositeIcon;
+    
+    /// <summary>
+    /// Internal, so instances come only from inside this library with an app-chosen style. The
+    /// chosen style decides only which cached style object becomes the default.
+    /// </summary>
+    internal EnvelopesBulk(DefaultIconStyle defaultIconStyle)
+    {
+        // This must run before the switch, because each style property passes Unicode to the
+        // constructor it calls. For example, "f674" parses to 0xF674 = 63092, which fits in one
+        // UTF-16 char. Convert.ToInt32 throws FormatException on text that is not hex.
+        Unicode = ((char)Convert.ToInt32("f674", 16)).ToString();
+
+        // Reading a property here creates and caches that one style object. An enum value not
+        // listed falls back to Solid rather than failing.
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid
+                => Solid,
+            DefaultIconStyle.Regular
+                => Regular,
+            DefaultIconStyle.Light
+                => Light,
+            DefaultIconStyle.Thin
+                => Thin,
+            
+            DefaultIconStyle.DuotoneSolid
+                => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular
+                => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight
+                => DuotoneLight,
+            DefaultIconStyle.DuotoneThin
+                => DuotoneThin,
+
+            
+            DefaultIconStyle.SharpSolid
+                => SharpSolid,
+            DefaultIconStyle.SharpRegular
+                => SharpRegular,
+            DefaultIconStyle.SharpLight
+                => SharpLight,
+            DefaultIconStyle.SharpThin
+                => SharpThin,
+            
+            DefaultIconStyle.SharpDuotoneSolid
+                => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular
+                => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight
+                => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin
+                => SharpDuotoneThin,
+            
+            _
+                => Solid,
+        };
+    }
+    
+    
+    /// <summary>
+    /// Font Awesome 7 Icon (solid). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "envelopes-bulk", Unicode);
+        
+    /// <summary>
+    /// Font Awesome 7 Icon (regular). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "envelopes-bulk", Unicode);
+        
+    /// <summary>
+    /// Font Awesome 7 Icon (light). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "envelopes-bulk", Unicode);
+        
+    /// <summary>
+    /// Font Awesome 7 Icon (thin). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "envelopes-bulk", Unicode);
+
+    /// <summary>
+    /// Font Awesome 7 Duotone Icon (solid). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "envelopes-bulk", Unicode);
+    
+    /// <summary>
+    /// Font Awesome 7 Duotone Icon (regular). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "envelopes-bulk", Unicode);
+    
+    /// <summary>
+    /// Font Awesome 7 Duotone Icon (light). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "envelopes-bulk", Unicode);
+    
+    /// <summary>
+    /// Font Awesome 7 Duotone Icon (thin). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "envelopes-bulk", Unicode);
+    
+
+    
+    
+    /// <summary>
+    /// Font Awesome 7 Sharp Icon (solid). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "envelopes-bulk", Unicode);
+    
+    /// <summary>
+    /// Font Awesome 7 Sharp Icon (regular). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "envelopes-bulk", Unicode);
+    
+    /// <summary>
+    /// Font Awesome 7 Sharp Icon (light). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "envelopes-bulk", Unicode);
+    
+    /// <summary>
+    /// Font Awesome 7 Sharp Icon (thin). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "envelopes-bulk", Unicode);
+
+    /// <summary>
+    /// Font Awesome 7 Sharp Duotone Icon (solid). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "envelopes-bulk", Unicode);
+    
+    /// <summary>
+    /// Font Awesome 7 Sharp Duotone Icon (regular). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "envelopes-bulk", Unicode);
+    
+    /// <summary>
+    /// Font Awesome 7 Sharp Duotone Icon (light). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "envelopes-bulk", Unicode);
+    
+    /// <summary>
+    /// Font Awesome 7 Sharp Duotone Icon (thin). https://fontawesome.com/v7/icon/envelopes-bulk
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "envelopes-bulk", Unicode);
+}

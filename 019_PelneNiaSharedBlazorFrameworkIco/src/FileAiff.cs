@@ -1,0 +1,125 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+/// <summary>
+/// Icon wrapper whose static caches hold one instance per style, and whose CompositeIcon comes from
+/// the style chosen at construction.
+/// </summary>
+public sealed class FileAiff : FontAwesomeIconBase
+{
+    private readonly FontAwesomeIconBase _default;
+    /// <summary>
+    /// Forwards to the chosen style, so rendering depends on the DefaultIconStyle passed in.
+    /// </summary>
+    public override string CompositeIcon => _default.CompositeIcon;
+    internal FileAiff(DefaultIconStyle defaultIconStyle)
+    {
+        // Must come before the switch, since the getters read Unicode when they first create their
+        // cached instance. Four hex digits parse to at most 0xFFFF and fit in one char.
+        Unicode = Convert.ToChar(Convert.ToInt32("e7fb", 16)).ToString();
+        FontAwesomeIconBase @icon;
+        switch (defaultIconStyle)
+        {
+            case DefaultIconStyle.Solid:
+                @icon = Solid;
+                break;
+            case DefaultIconStyle.Regular:
+                @icon = Regular;
+                break;
+            case DefaultIconStyle.Light:
+                @icon = Light;
+                break;
+            case DefaultIconStyle.Thin:
+                @icon = Thin;
+                break;
+            case DefaultIconStyle.DuotoneSolid:
+                @icon = DuotoneSolid;
+                break;
+            case DefaultIconStyle.DuotoneRegular:
+                @icon = DuotoneRegular;
+                break;
+            case DefaultIconStyle.DuotoneLight:
+                @icon = DuotoneLight;
+                break;
+            case DefaultIconStyle.DuotoneThin:
+                @icon = DuotoneThin;
+                break;
+            case DefaultIconStyle.SharpSolid:
+                @icon = SharpSolid;
+                break;
+            case DefaultIconStyle.SharpRegular:
+                @icon = SharpRegular;
+                break;
+            case DefaultIconStyle.SharpLight:
+                @icon = SharpLight;
+                break;
+            case DefaultIconStyle.SharpThin:
+                @icon = SharpThin;
+                break;
+            case DefaultIconStyle.SharpDuotoneSolid:
+                @icon = SharpDuotoneSolid;
+                break;
+            case DefaultIconStyle.SharpDuotoneRegular:
+                @icon = SharpDuotoneRegular;
+                break;
+            case DefaultIconStyle.SharpDuotoneLight:
+                @icon = SharpDuotoneLight;
+                break;
+            case DefaultIconStyle.SharpDuotoneThin:
+                @icon = SharpDuotoneThin;
+                break;
+            // Any unlisted enum value resolves to Solid.
+            default:
+                @icon = Solid;
+                break;
+        }
+        // Chosen once and kept for the life of this instance.
+        _default = @icon;
+    }
+    /// <summary>
+    /// Static, so every instance shares the object built on first access together with its captured
+    /// Unicode.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Solid;
+    /// <summary>
+    /// The icon name must match in every getter so that all styles name the same glyph.
+    /// </summary>
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "file-aiff", Unicode);
+    private static ClassicFontAwesomeIcon? _Regular;
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "file-aiff", Unicode);
+    private static ClassicFontAwesomeIcon? _Light;
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "file-aiff", Unicode);
+    private static ClassicFontAwesomeIcon? _Thin;
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "file-aiff", Unicode);
+    /// <summary>
+    /// Duotone variants pass the same style names as the classic ones; only the wrapper type
+    /// differs.
+    /// </summary>
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "file-aiff", Unicode);
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "file-aiff", Unicode);
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "file-aiff", Unicode);
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "file-aiff", Unicode);
+    /// <summary>
+    /// Sharp variants follow the same pattern and pass the same icon name.
+    /// </summary>
+    private static SharpFontAwesomeIcon? _SharpSolid;
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "file-aiff", Unicode);
+    private static SharpFontAwesomeIcon? _SharpRegular;
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "file-aiff", Unicode);
+    private static SharpFontAwesomeIcon? _SharpLight;
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "file-aiff", Unicode);
+    private static SharpFontAwesomeIcon? _SharpThin;
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "file-aiff", Unicode);
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "file-aiff", Unicode);
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "file-aiff", Unicode);
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "file-aiff", Unicode);
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "file-aiff", Unicode);
+}

@@ -1,0 +1,128 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons
+{
+    /// <summary>
+    /// Icon for "gift-card". It exposes all sixteen style variants and forwards CompositeIcon to
+    /// the one picked by the configured default style.
+    /// </summary>
+    public sealed class GiftCard : FontAwesomeIconBase
+    {
+        private readonly FontAwesomeIconBase _default;
+
+        /// <summary>
+        /// Variant caches are static, so every GiftCard instance shares one object per style,
+        /// whatever default style it was built with.
+        /// </summary>
+        private static ClassicFontAwesomeIcon _Solid;
+
+        private static ClassicFontAwesomeIcon _Regular;
+
+        private static ClassicFontAwesomeIcon _Light;
+
+        private static ClassicFontAwesomeIcon _Thin;
+
+        private static DuotoneFontAwesomeIcon _DuotoneSolid;
+
+        private static DuotoneFontAwesomeIcon _DuotoneRegular;
+
+        private static DuotoneFontAwesomeIcon _DuotoneLight;
+
+        private static DuotoneFontAwesomeIcon _DuotoneThin;
+
+        private static SharpFontAwesomeIcon _SharpSolid;
+
+        private static SharpFontAwesomeIcon _SharpRegular;
+
+        private static SharpFontAwesomeIcon _SharpLight;
+
+        private static SharpFontAwesomeIcon _SharpThin;
+
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneSolid;
+
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular;
+
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight;
+
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin;
+
+
+        /// <summary>
+        /// This always reflects the variant chosen in the constructor and does not change
+        /// afterwards.
+        /// </summary>
+        public override string CompositeIcon => this._default.CompositeIcon;
+
+        internal GiftCard(DefaultIconStyle defaultIconStyle)
+        {
+            // This must run before the switch, because the variant getters pass Unicode into each
+            // new variant. "f663" parses as hex to 63075, a code point in the Basic Multilingual
+            // Plane, so the result is a one-character string.
+            this.Unicode = char.ConvertFromUtf32(Convert.ToInt32("f663", 16));
+
+            // Only the chosen variant is built here. The other fifteen stay null until their
+            // getter is first read.
+            this._default = defaultIconStyle switch
+            {
+                DefaultIconStyle.Solid => this.Solid,
+                DefaultIconStyle.Regular => this.Regular,
+                DefaultIconStyle.Light => this.Light,
+                DefaultIconStyle.Thin => this.Thin,
+                DefaultIconStyle.DuotoneSolid => this.DuotoneSolid,
+                DefaultIconStyle.DuotoneRegular => this.DuotoneRegular,
+                DefaultIconStyle.DuotoneLight => this.DuotoneLight,
+                DefaultIconStyle.DuotoneThin => this.DuotoneThin,
+                DefaultIconStyle.SharpSolid => this.SharpSolid,
+                DefaultIconStyle.SharpRegular => this.SharpRegular,
+                DefaultIconStyle.SharpLight => this.SharpLight,
+                DefaultIconStyle.SharpThin => this.SharpThin,
+                DefaultIconStyle.SharpDuotoneSolid => this.SharpDuotoneSolid,
+                DefaultIconStyle.SharpDuotoneRegular => this.SharpDuotoneRegular,
+                DefaultIconStyle.SharpDuotoneLight => this.SharpDuotoneLight,
+                DefaultIconStyle.SharpDuotoneThin => this.SharpDuotoneThin,
+                _ => this.Solid,
+            };
+        }
+
+
+        /// <summary>
+        /// It is created on first access and then reused for the process lifetime. Later instances
+        /// get the same object, built with the Unicode value of the instance that first read it.
+        /// The hyphenated name "gift-card" is passed as written.
+        /// </summary>
+        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "gift-card", Unicode);
+
+        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "gift-card", Unicode);
+
+        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "gift-card", Unicode);
+
+        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "gift-card", Unicode);
+
+
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "gift-card", Unicode);
+
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "gift-card", Unicode);
+
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "gift-card", Unicode);
+
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "gift-card", Unicode);
+
+
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "gift-card", Unicode);
+
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "gift-card", Unicode);
+
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "gift-card", Unicode);
+
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "gift-card", Unicode);
+
+
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "gift-card", Unicode);
+
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "gift-card", Unicode);
+
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "gift-card", Unicode);
+
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "gift-card", Unicode);
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Brand icon with a single style, so the requested default style is ignored.
+/// </summary>
+public sealed class LumonDrop: FontAwesomeIconBase
+{
+    private readonly FontAwesomeIconBase _default;
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    internal LumonDrop(DefaultIconStyle defaultIconStyle)
+    {
+        var c = (char)Convert.ToInt32("e7e3", 16);
+        Unicode = c.ToString();
+        // A lone discard arm maps every DefaultIconStyle value, including undefined ones, to
+        // Brands.
+        _default = defaultIconStyle switch
+        {
+            _ => Brands
+
+        };
+    }
+
+     /// <summary>
+     /// Static cache shared by all instances; built on first access to Brands.
+     /// </summary>
+     private static ClassicFontAwesomeIcon? _Brands;
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(iconFamily: "brands", iconName: "lumon-drop", unicode: Unicode!);
+}

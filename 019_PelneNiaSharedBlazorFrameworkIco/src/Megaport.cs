@@ -1,0 +1,28 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons
+{
+    /// <summary>
+    /// Brand icon with a single style. The style passed to the constructor has no effect.
+    /// </summary>
+    public sealed class Megaport : FontAwesomeIconBase
+    {
+        private readonly FontAwesomeIconBase _default;
+
+        internal Megaport(DefaultIconStyle defaultIconStyle)
+        {
+            // "f5a3" parses as base 16 to 62883. It must be set before Brands is first read.
+            Unicode = ((char)Convert.ToInt32("f5a3", 16)).ToString();
+
+            _default = Brands;
+        }
+
+        public override string CompositeIcon => _default.CompositeIcon;
+
+        /// <summary>
+        /// Static cache shared by all instances, created on first access.
+        /// </summary>
+        private static ClassicFontAwesomeIcon? _Brands;
+        public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon("brands", "megaport", Unicode);
+    }
+}

@@ -1,0 +1,11 @@
+namespace PelneNia.Shared.Blazor.Framework.Theme;
+
+/// <summary>
+/// System is the default value.
+/// </summary>
+public enum AppearanceMode
+{
+    System,
+    Light,
+    Dark
+}

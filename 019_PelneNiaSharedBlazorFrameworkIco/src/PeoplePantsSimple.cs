@@ -1,0 +1,271 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons
+{
+    /// <summary>
+    /// This type has the same structure as the other people icons. Only the name
+    /// "people-pants-simple" and its code point differ. Its static variant caches belong to this
+    /// type alone and are not shared with PeoplePants.
+    /// </summary>
+    public sealed class PeoplePantsSimple : FontAwesomeIconBase
+    {
+        /// <summary>
+        /// The icon that is beeing used when no style is selected.
+        /// </summary>
+        private readonly FontAwesomeIconBase _default;
+
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static ClassicFontAwesomeIcon _Solid;
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static ClassicFontAwesomeIcon _Regular;
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static ClassicFontAwesomeIcon _Light;
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static ClassicFontAwesomeIcon _Thin;
+
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static DuotoneFontAwesomeIcon _DuotoneSolid;
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static DuotoneFontAwesomeIcon _DuotoneRegular;
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static DuotoneFontAwesomeIcon _DuotoneLight;
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static DuotoneFontAwesomeIcon _DuotoneThin;
+
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static SharpFontAwesomeIcon _SharpSolid;
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static SharpFontAwesomeIcon _SharpRegular;
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static SharpFontAwesomeIcon _SharpLight;
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static SharpFontAwesomeIcon _SharpThin;
+
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneSolid;
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular;
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight;
+        /// <summary>
+        /// no-attributes
+        /// </summary>
+        private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin;
+
+
+        /// <summary>
+        /// Gets the composite CSS classes.
+        /// </summary>
+        /// <value>A space-delimited string of CSS classes that represent the icon.</value>
+        public override string CompositeIcon
+        {
+            // Returns the classes of the default variant chosen at construction. That field is
+            // readonly and every switch path assigns it, so it is never null.
+            get { return _default.CompositeIcon; }
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PeoplePantsSimple"/> class by setting its icon style.
+        /// </summary>
+        /// <param name="defaultIconStyle">A value indicating which default style to use throughout the application.</param>
+        internal PeoplePantsSimple(DefaultIconStyle defaultIconStyle)
+        {
+            // This must precede the switch, because the variant getters read Unicode when they
+            // first build a variant. The text "e21a" parses to 0xE21A, which is 57882, one above
+            // PeoplePants. It fits in one UTF-16 char.
+            Unicode = ((char)Convert.ToInt32("e21a", 16)).ToString();
+            // Reading a getter here builds and caches that variant in its static field. Later
+            // instances reuse it, along with the Unicode captured at that point.
+            switch (defaultIconStyle)
+            {
+                // The four classic weights differ only by the style string passed to the classic
+                // variant type.
+                case DefaultIconStyle.Solid:
+                    _default = Solid;
+                    break;
+                case DefaultIconStyle.Regular:
+                    _default = Regular;
+                    break;
+                case DefaultIconStyle.Light:
+                    _default = Light;
+                    break;
+                case DefaultIconStyle.Thin:
+                    _default = Thin;
+                    break;
+                // The duotone variants pass just the weight. The family comes from the variant
+                // type.
+                case DefaultIconStyle.DuotoneSolid:
+                    _default = DuotoneSolid;
+                    break;
+                case DefaultIconStyle.DuotoneRegular:
+                    _default = DuotoneRegular;
+                    break;
+                case DefaultIconStyle.DuotoneLight:
+                    _default = DuotoneLight;
+                    break;
+                case DefaultIconStyle.DuotoneThin:
+                    _default = DuotoneThin;
+                    break;
+                // The sharp variants likewise pass just the weight to the sharp variant type.
+                case DefaultIconStyle.SharpSolid:
+                    _default = SharpSolid;
+                    break;
+                case DefaultIconStyle.SharpRegular:
+                    _default = SharpRegular;
+                    break;
+                case DefaultIconStyle.SharpLight:
+                    _default = SharpLight;
+                    break;
+                case DefaultIconStyle.SharpThin:
+                    _default = SharpThin;
+                    break;
+                // The sharp-duotone variants use their own type with the same weight strings.
+                case DefaultIconStyle.SharpDuotoneSolid:
+                    _default = SharpDuotoneSolid;
+                    break;
+                case DefaultIconStyle.SharpDuotoneRegular:
+                    _default = SharpDuotoneRegular;
+                    break;
+                case DefaultIconStyle.SharpDuotoneLight:
+                    _default = SharpDuotoneLight;
+                    break;
+                case DefaultIconStyle.SharpDuotoneThin:
+                    _default = SharpDuotoneThin;
+                    break;
+                // Any unnamed enum value resolves to classic Solid, so CompositeIcon always has a
+                // variant to read.
+                default:
+                    _default = Solid;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'solid' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public ClassicFontAwesomeIcon Solid => _Solid ?? (_Solid = new ClassicFontAwesomeIcon("solid", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'regular' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public ClassicFontAwesomeIcon Regular => _Regular ?? (_Regular = new ClassicFontAwesomeIcon("regular", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'light' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public ClassicFontAwesomeIcon Light => _Light ?? (_Light = new ClassicFontAwesomeIcon("light", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'thin' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public ClassicFontAwesomeIcon Thin => _Thin ?? (_Thin = new ClassicFontAwesomeIcon("thin", "people-pants-simple", Unicode));
+
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'solid-duotone' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ?? (_DuotoneSolid = new DuotoneFontAwesomeIcon("solid", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'regular-duotone' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ?? (_DuotoneRegular = new DuotoneFontAwesomeIcon("regular", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'light-duotone' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ?? (_DuotoneLight = new DuotoneFontAwesomeIcon("light", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'thin-duotone' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ?? (_DuotoneThin = new DuotoneFontAwesomeIcon("thin", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'solid-sharp' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ?? (_SharpSolid = new SharpFontAwesomeIcon("solid", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'regular-sharp' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ?? (_SharpRegular = new SharpFontAwesomeIcon("regular", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'light-sharp' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ?? (_SharpLight = new SharpFontAwesomeIcon("light", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'thin-sharp' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ?? (_SharpThin = new SharpFontAwesomeIcon("thin", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'solid-sharp-duotone' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ?? (_SharpDuotoneSolid = new SharpDuotoneFontAwesomeIcon("solid", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'regular-sharp-duotone' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ?? (_SharpDuotoneRegular = new SharpDuotoneFontAwesomeIcon("regular", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'light-sharp-duotone' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ?? (_SharpDuotoneLight = new SharpDuotoneFontAwesomeIcon("light", "people-pants-simple", Unicode));
+
+        /// <summary>
+        /// Gets the version of this icon that is of the 'thin-sharp-duotone' style.
+        /// </summary>
+        /// <value>An object for styling the icon in markup.</value>
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ?? (_SharpDuotoneThin = new SharpDuotoneFontAwesomeIcon("thin", "people-pants-simple", Unicode));
+
+    }
+}

@@ -1,0 +1,127 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Exposes one figure glyph in all sixteen style variants. CompositeIcon follows the variant picked
+/// by the constructor's defaultIconStyle.
+/// </summary>
+public sealed class PersonSkating : FontAwesomeIconBase
+{
+
+    private readonly FontAwesomeIconBase _default;
+
+    /// <summary>
+    /// Delegates to the chosen default variant, so the markup depends on the style passed at
+    /// construction.
+    /// </summary>
+    public override string CompositeIcon => _default.CompositeIcon;
+
+
+    internal PersonSkating(DefaultIconStyle defaultIconStyle)
+    {
+	    // Parses the hex code point as base 16, so "f7c5" gives 63429. Convert.ToChar throws
+	    // OverflowException above 0xFFFF, so only single UTF-16 char code points work.
+	    char unicode = Convert.ToChar(Convert.ToInt32("f7c5", 16));
+        // Unicode must be assigned before the switch below. Reading a variant property creates and
+        // caches it using the Unicode value at that moment.
+        Unicode = $"{unicode}";
+
+
+        // Unlisted enum values, such as an out-of-range cast integer, fall back to Solid instead
+        // of throwing.
+        _default = defaultIconStyle switch
+		{
+			DefaultIconStyle.Solid => Solid,
+			DefaultIconStyle.Regular => Regular,
+			DefaultIconStyle.Light => Light,
+			DefaultIconStyle.Thin => Thin,
+			DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+			DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+			DefaultIconStyle.DuotoneLight => DuotoneLight,
+			DefaultIconStyle.DuotoneThin => DuotoneThin,
+			DefaultIconStyle.SharpSolid => SharpSolid,
+			DefaultIconStyle.SharpRegular => SharpRegular,
+			DefaultIconStyle.SharpLight => SharpLight,
+			DefaultIconStyle.SharpThin => SharpThin,
+			DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+			DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+			DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+			DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+    		_ => Solid,
+		};
+    }
+
+
+    /// <summary>
+    /// The backing fields are static while the properties are per instance. Each variant object is
+    /// created once and shared by every PersonSkating, whatever its default style.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Solid;
+
+    /// <summary>
+    /// ??= constructs on first read only. Every later read returns the cached object, including
+    /// reads from other instances.
+    /// </summary>
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "person-skating", Unicode);
+
+    private static ClassicFontAwesomeIcon? _Regular;
+
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "person-skating", Unicode);
+
+    private static ClassicFontAwesomeIcon? _Light;
+
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "person-skating", Unicode);
+
+    private static ClassicFontAwesomeIcon? _Thin;
+
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "person-skating", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "person-skating", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "person-skating", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "person-skating", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "person-skating", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpSolid;
+
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "person-skating", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpRegular;
+
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "person-skating", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpLight;
+
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "person-skating", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpThin;
+
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "person-skating", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "person-skating", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "person-skating", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "person-skating", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "person-skating", Unicode);
+}

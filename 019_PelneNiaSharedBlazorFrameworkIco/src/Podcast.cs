@@ -1,0 +1,93 @@
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Icon for the "podcast" name, with sixteen style variants exposed as properties. One of them is
+/// chosen as the default at construction, and CompositeIcon forwards to that variant.
+/// </summary>
+public sealed class Podcast : FontAwesomeIconBase
+{
+
+    private readonly FontAwesomeIconBase _default;
+
+    /// <summary>
+    /// Always forwards to the variant picked in the constructor. Changing the default style means
+    /// creating a new instance.
+    /// </summary>
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    /// <summary>
+    /// Only the chosen default variant is created here. The other fifteen are created the first
+    /// time their property is read.
+    /// </summary>
+    internal Podcast(DefaultIconStyle defaultIconStyle)
+    {
+        char Icon = '\xf2ce';
+        // Unicode must be assigned before the switch below. Reading a style property builds and
+        // caches its variant with the current Unicode, and that cached object is static, so it is
+        // shared by every later Podcast.
+        Unicode = Icon.ToString();
+
+        // Any value outside the sixteen named styles, such as an undefined cast integer, falls
+        // back to Solid rather than throwing.
+        _default = defaultIconStyle switch {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid
+        };
+    }
+
+/// <summary>
+/// The backing fields are static, so each variant is built at most once per type and then reused by
+/// every instance. The "podcast" name and the style string passed in must stay in step with the
+/// property name.
+/// </summary>
+private static ClassicFontAwesomeIcon? _Solid;
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "podcast", Unicode);
+    private static ClassicFontAwesomeIcon? _Regular;
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "podcast", Unicode);
+    private static ClassicFontAwesomeIcon? _Light;
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "podcast", Unicode);
+    private static ClassicFontAwesomeIcon? _Thin;
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "podcast", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "podcast", Unicode);
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "podcast", Unicode);
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "podcast", Unicode);
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "podcast", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpSolid;
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "podcast", Unicode);
+    private static SharpFontAwesomeIcon? _SharpRegular;
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "podcast", Unicode);
+    private static SharpFontAwesomeIcon? _SharpLight;
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "podcast", Unicode);
+    private static SharpFontAwesomeIcon? _SharpThin;
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "podcast", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "podcast", Unicode);
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "podcast", Unicode);
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "podcast", Unicode);
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "podcast", Unicode);
+}

@@ -1,0 +1,29 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons
+{
+    /// <summary>
+    /// Logo icon with only a brand variant. The configured style is ignored.
+    /// </summary>
+    public sealed class Ravelry : FontAwesomeIconBase
+	{
+        readonly FontAwesomeIconBase _default;
+        public override string CompositeIcon => _default.CompositeIcon;
+
+        internal Ravelry(DefaultIconStyle defaultIconStyle)
+		{
+			// "f2d9" in base 16 is 62169, a single UTF-16 char.
+			var codepoint = Convert.ToInt32("f2d9", 16);
+            Unicode = char.ConvertFromUtf32 (codepoint);
+
+            // Brands reads Unicode, so this assignment must stay after the line above.
+            _default = Brands;
+		}
+
+		private static ClassicFontAwesomeIcon _Brands;
+		public ClassicFontAwesomeIcon Brands => 
+            _Brands ??= new ClassicFontAwesomeIcon("brands", "ravelry", Unicode);
+
+	}
+}

@@ -1,0 +1,90 @@
+// ReSharper disable InconsistentNaming
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// https://fontawesome.com/icons/saxophone-fire
+/// </summary>
+public sealed class SaxophoneFire : FontAwesomeIconBase {
+	/// <summary>
+	/// Set only in the constructor; CompositeIcon reads through it, so an instance keeps the style
+	/// chosen when it was built.
+	/// </summary>
+	private readonly FontAwesomeIconBase _default;
+
+	/// <summary>
+	/// Static, so all SaxophoneFire instances share these caches whatever their default style; each
+	/// style object is built at most once.
+	/// </summary>
+	private static ClassicFontAwesomeIcon?			_Solid;
+	private static ClassicFontAwesomeIcon?			_Regular;
+	private static ClassicFontAwesomeIcon?			_Light;
+	private static ClassicFontAwesomeIcon?			_Thin;
+	private static DuotoneFontAwesomeIcon?			_DuotoneSolid;
+	private static DuotoneFontAwesomeIcon?			_DuotoneRegular;
+	private static DuotoneFontAwesomeIcon?			_DuotoneLight;
+	private static DuotoneFontAwesomeIcon?			_DuotoneThin;
+	private static SharpFontAwesomeIcon?			_SharpSolid;
+	private static SharpFontAwesomeIcon?			_SharpRegular;
+	private static SharpFontAwesomeIcon?			_SharpLight;
+	private static SharpFontAwesomeIcon?			_SharpThin;
+	private static SharpDuotoneFontAwesomeIcon?		_SharpDuotoneSolid;
+	private static SharpDuotoneFontAwesomeIcon?		_SharpDuotoneRegular;
+	private static SharpDuotoneFontAwesomeIcon?		_SharpDuotoneLight;
+	private static SharpDuotoneFontAwesomeIcon?		_SharpDuotoneThin;
+
+	public override	string	CompositeIcon	=> _default.CompositeIcon;
+
+	internal SaxophoneFire( DefaultIconStyle defaultIconStyle ) {
+		// Must run before the switch, because the style getters pass Unicode into the objects they
+		// cache. "f8db" parses to 0xF8DB = 63707, which fits in one char; a code above 0xFFFF
+		// would be cut short by the cast.
+		Unicode	=((char)Convert.ToInt32( "f8db", 16 )).ToString();
+		// Any value without an arm, such as an undefined number cast to DefaultIconStyle, falls
+		// back to Solid.
+		_default=defaultIconStyle
+			switch {
+				
+				// Reading a property here creates only that one style; the others stay null until
+				// first read.
+				DefaultIconStyle.Solid				=> Solid,
+				DefaultIconStyle.Regular			=> Regular,
+				DefaultIconStyle.Light				=> Light,
+				DefaultIconStyle.Thin				=> Thin,
+				DefaultIconStyle.DuotoneSolid		=> DuotoneSolid,
+				DefaultIconStyle.DuotoneRegular		=> DuotoneRegular,
+				DefaultIconStyle.DuotoneLight		=> DuotoneLight,
+				DefaultIconStyle.DuotoneThin		=> DuotoneThin,
+				DefaultIconStyle.SharpSolid			=> SharpSolid,
+				DefaultIconStyle.SharpRegular		=> SharpRegular,
+				DefaultIconStyle.SharpLight			=> SharpLight,
+				DefaultIconStyle.SharpThin			=> SharpThin,
+				DefaultIconStyle.SharpDuotoneSolid	=> SharpDuotoneSolid,
+				DefaultIconStyle.SharpDuotoneRegular=> SharpDuotoneRegular,
+				DefaultIconStyle.SharpDuotoneLight	=> SharpDuotoneLight,
+				DefaultIconStyle.SharpDuotoneThin	=> SharpDuotoneThin,
+				_									=> Solid
+			};
+	}
+
+	/// <summary>
+	/// Built on first read, then served from the static cache. Every instance sets the same
+	/// Unicode, so an object cached by an earlier instance stays correct.
+	/// </summary>
+	public ClassicFontAwesomeIcon		Solid				=> _Solid				??=new ClassicFontAwesomeIcon(	"solid" ,"saxophone-fire" ,Unicode );
+	public ClassicFontAwesomeIcon		Regular				=> _Regular				??=new ClassicFontAwesomeIcon(	"regular" ,"saxophone-fire" ,Unicode );
+	public ClassicFontAwesomeIcon		Light				=> _Light				??=new ClassicFontAwesomeIcon(	"light" ,"saxophone-fire" ,Unicode );
+	public ClassicFontAwesomeIcon		Thin				=> _Thin				??=new ClassicFontAwesomeIcon(	"thin" ,"saxophone-fire" ,Unicode );
+	public DuotoneFontAwesomeIcon		DuotoneSolid		=> _DuotoneSolid		??=new DuotoneFontAwesomeIcon(	"solid" ,"saxophone-fire" ,Unicode );
+	public DuotoneFontAwesomeIcon		DuotoneRegular		=> _DuotoneRegular		??=new DuotoneFontAwesomeIcon(	"regular" ,"saxophone-fire" ,Unicode );
+	public DuotoneFontAwesomeIcon		DuotoneLight		=> _DuotoneLight		??=new DuotoneFontAwesomeIcon(	"light" ,"saxophone-fire" ,Unicode );
+	public DuotoneFontAwesomeIcon		DuotoneThin			=> _DuotoneThin			??=new DuotoneFontAwesomeIcon(	"thin" ,"saxophone-fire" ,Unicode );
+	public SharpFontAwesomeIcon			SharpSolid			=> _SharpSolid			??=new SharpFontAwesomeIcon(	"solid" ,"saxophone-fire" ,Unicode );
+	public SharpFontAwesomeIcon			SharpRegular		=> _SharpRegular		??=new SharpFontAwesomeIcon(	"regular" ,"saxophone-fire" ,Unicode );
+	public SharpFontAwesomeIcon			SharpLight			=> _SharpLight			??=new SharpFontAwesomeIcon(	"light" ,"saxophone-fire" ,Unicode );
+	public SharpFontAwesomeIcon			SharpThin			=> _SharpThin			??=new SharpFontAwesomeIcon(	"thin" ,"saxophone-fire" ,Unicode );
+	public SharpDuotoneFontAwesomeIcon	SharpDuotoneSolid	=> _SharpDuotoneSolid	??=new SharpDuotoneFontAwesomeIcon(	"solid" ,"saxophone-fire" ,Unicode );
+	public SharpDuotoneFontAwesomeIcon	SharpDuotoneRegular	=> _SharpDuotoneRegular	??=new SharpDuotoneFontAwesomeIcon(	"regular" ,"saxophone-fire" ,Unicode );
+	public SharpDuotoneFontAwesomeIcon	SharpDuotoneLight	=> _SharpDuotoneLight	??=new SharpDuotoneFontAwesomeIcon(	"light" ,"saxophone-fire" ,Unicode );
+	public SharpDuotoneFontAwesomeIcon	SharpDuotoneThin	=> _SharpDuotoneThin	??=new SharpDuotoneFontAwesomeIcon(	"thin" ,"saxophone-fire" ,Unicode );
+}

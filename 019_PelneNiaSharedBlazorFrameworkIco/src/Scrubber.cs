@@ -1,0 +1,97 @@
+using System;
+using Microsoft.AspNetCore.Components;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Icon for the "scrubber" glyph. CompositeIcon comes from the variant picked by the configured
+/// default style, and every style variant stays reachable through its own property.
+/// </summary>
+public sealed class Scrubber : FontAwesomeIconBase
+{
+    private readonly FontAwesomeIconBase _default;
+
+    /// <summary>
+    /// These caches are static, so all Scrubber instances share one object per style, whatever
+    /// default each was built with. Each variant is built from the Unicode of whichever instance
+    /// reads it first; that value is the same for every instance.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Solid;
+    private static ClassicFontAwesomeIcon? _Regular;
+    private static ClassicFontAwesomeIcon? _Light;
+    private static ClassicFontAwesomeIcon? _Thin;
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+    private static SharpFontAwesomeIcon? _SharpSolid;
+    private static SharpFontAwesomeIcon? _SharpRegular;
+    private static SharpFontAwesomeIcon? _SharpLight;
+    private static SharpFontAwesomeIcon? _SharpThin;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+
+    /// <summary>
+    /// Delegates to the chosen variant, so it is never null after construction.
+    /// </summary>
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    internal Scrubber(DefaultIconStyle defaultIconStyle)
+    {
+        // Parses the hex glyph code: "f2f8" is 0xF2F8, or 62200. It fits in one UTF-16 char
+        // because it is at most 0xFFFF. A code above that would be truncated by the char cast
+        // below.
+        var codepoint = System.Convert.ToInt32("f2f8", 16);
+
+        // This must run before the switch. The variant properties pass Unicode into the variant
+        // they build, so a variant created earlier would store an unset value and keep it through
+        // the static cache.
+        Unicode = ((char)codepoint).ToString();
+
+        // Reading a property here also fills its static cache. Any value outside the sixteen named
+        // styles falls back to Solid.
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid
+        };
+    }
+
+    /// <summary>
+    /// The ??= operator is not atomic. If two threads read a variant for the first time together,
+    /// both may build it, and the last one stored is kept.
+    /// </summary>
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "scrubber", Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "scrubber", Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "scrubber", Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "scrubber", Unicode);
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "scrubber", Unicode);
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "scrubber", Unicode);
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "scrubber", Unicode);
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "scrubber", Unicode);
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "scrubber", Unicode);
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "scrubber", Unicode);
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "scrubber", Unicode);
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "scrubber", Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "scrubber", Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "scrubber", Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "scrubber", Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "scrubber", Unicode);
+}

@@ -1,0 +1,101 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Icon whose glyph is shared by sixteen style variants. Rendering through the base type uses the
+/// variant picked at construction.
+/// </summary>
+public sealed class SignatureSlash : FontAwesomeIconBase
+{
+	private readonly FontAwesomeIconBase _default;
+	/// <summary>
+	/// Forwards to the chosen variant, so this object renders exactly as that variant would.
+	/// </summary>
+	public override string CompositeIcon => _default.CompositeIcon;
+
+	/// <summary>
+	/// Internal, so only code in this assembly can create it and choose the default style.
+	/// </summary>
+	internal SignatureSlash(DefaultIconStyle defaultIconStyle)
+	{
+		// Set before the switch below, because the variant getters pass Unicode into each new
+		// icon. Moving it later would bake a null code point into the cached variant. "e3cb"
+		// parses to 58315, one char.
+		Unicode = char.ConvertFromUtf32(Convert.ToInt32("e3cb", 16));
+		// Reading the property for the selected style builds and caches that variant as a side
+		// effect.
+		_default = defaultIconStyle switch
+		{
+			DefaultIconStyle.Solid => Solid,
+			DefaultIconStyle.Regular => Regular,
+			DefaultIconStyle.Light => Light,
+			DefaultIconStyle.Thin => Thin,
+			DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+			DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+			DefaultIconStyle.DuotoneLight => DuotoneLight,
+			DefaultIconStyle.DuotoneThin => DuotoneThin,
+			DefaultIconStyle.SharpSolid => SharpSolid,
+			DefaultIconStyle.SharpRegular => SharpRegular,
+			DefaultIconStyle.SharpLight => SharpLight,
+			DefaultIconStyle.SharpThin => SharpThin,
+			DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+			DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+			DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+			DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+			_ => Solid
+		};
+	}
+
+	/// <summary>
+	/// The static fields cache one icon per variant for every SignatureSlash instance. Whatever
+	/// Unicode was set when a variant was first read stays with it.
+	/// </summary>
+	private static ClassicFontAwesomeIcon? _Solid;
+	public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "signature-slash", Unicode);
+
+	private static ClassicFontAwesomeIcon? _Regular;
+	public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "signature-slash", Unicode);
+
+	private static ClassicFontAwesomeIcon? _Light;
+	public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "signature-slash", Unicode);
+
+	private static ClassicFontAwesomeIcon? _Thin;
+	public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "signature-slash", Unicode);
+
+	private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+	public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "signature-slash", Unicode);
+
+	private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+	public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "signature-slash", Unicode);
+
+	private static DuotoneFontAwesomeIcon? _DuotoneLight;
+	public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "signature-slash", Unicode);
+
+	private static DuotoneFontAwesomeIcon? _DuotoneThin;
+	public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "signature-slash", Unicode);
+
+	private static SharpFontAwesomeIcon? _SharpSolid;
+	public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "signature-slash", Unicode);
+
+	private static SharpFontAwesomeIcon? _SharpRegular;
+	public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "signature-slash", Unicode);
+
+	private static SharpFontAwesomeIcon? _SharpLight;
+	public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "signature-slash", Unicode);
+
+	private static SharpFontAwesomeIcon? _SharpThin;
+	public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "signature-slash", Unicode);
+
+	private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+	public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "signature-slash", Unicode);
+
+	private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+	public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "signature-slash", Unicode);
+
+	private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+	public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "signature-slash", Unicode);
+
+	private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+	public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "signature-slash", Unicode);
+}

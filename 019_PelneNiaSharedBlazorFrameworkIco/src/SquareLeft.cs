@@ -1,0 +1,146 @@
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// One glyph in sixteen style variants, with one chosen as the default at construction. The caches
+/// are static and shared by all SquareLeft instances, whatever default each was constructed with.
+/// </summary>
+public sealed class SquareLeft : FontAwesomeIconBase
+{
+    private readonly FontAwesomeIconBase _default;
+
+    /// <summary>
+    /// Static caches filled lazily without synchronisation. A race on the first read only builds a
+    /// duplicate object with the same arguments.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Solid;
+    private static ClassicFontAwesomeIcon? _Regular;
+    private static ClassicFontAwesomeIcon? _Light;
+    private static ClassicFontAwesomeIcon? _Thin;
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+    private static SharpFontAwesomeIcon? _SharpSolid;
+    private static SharpFontAwesomeIcon? _SharpRegular;
+    private static SharpFontAwesomeIcon? _SharpLight;
+    private static SharpFontAwesomeIcon? _SharpThin;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+
+    /// <summary>
+    /// This always comes from the variant fixed in the constructor. Reading another style property
+    /// does not change it.
+    /// </summary>
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    internal SquareLeft(DefaultIconStyle defaultIconStyle)
+    {
+        // This must be set before the switch, since each getter passes Unicode into the object it
+        // caches on first read. "f351" parses from hexadecimal to 62289.
+        Unicode = ((char)Convert.ToInt32("f351", 16)).ToString();
+        // Any unlisted enum value falls back to Solid. Only the chosen variant is constructed
+        // here; the rest stay null until read.
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid
+        };
+    }
+
+    /// <summary>
+    /// Get Font Awesome Solid icon object.
+    /// </summary>
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome Regular icon object.
+    /// </summary>
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome Light icon object.
+    /// </summary>
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome Thin icon object.
+    /// </summary>
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome DuotoneSolid icon object.
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome DuotoneRegular icon object.
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome DuotoneLight icon object.
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome DuotoneThin icon object.
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome SharpSolid icon object.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome SharpRegular icon object.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome SharpLight icon object.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome SharpThin icon object.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome SharpDuotoneSolid icon object.
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome SharpDuotoneRegular icon object.
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome SharpDuotoneLight icon object.
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "square-left", Unicode);
+    
+    /// <summary>
+    /// Get Font Awesome SharpDuotoneThin icon object.
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "square-left", Unicode);
+}

@@ -1,0 +1,95 @@
+namespace PelneNia.Shared.Blazor.Framework.Icons
+{
+    /// <summary>
+    /// square-sterling
+    /// </summary>
+    public sealed class SquareSterling : FontAwesomeIconBase
+    {
+        /// <summary>
+        /// Variant picked once in the constructor; CompositeIcon always forwards to it, so the
+        /// preferred style cannot change after creation.
+        /// </summary>
+        readonly FontAwesomeIconBase _default;
+
+        public override string CompositeIcon => _default.CompositeIcon;
+        
+        /// <summary>
+        /// Unicode must be set before the style switch below, because each variant getter passes
+        /// Unicode into the variant it creates.
+        /// </summary>
+        internal SquareSterling(DefaultIconStyle defaultIconStyle)
+        {
+            // "e713" parsed as base 16 gives 59155, which fits in one char, so the string holds a
+            // single UTF-16 code unit.
+            string unicode = ((char)Convert.ToInt32("e713", 16)).ToString();
+
+            Unicode = unicode;
+
+            // Touching the chosen getter builds and caches that variant now; any DefaultIconStyle
+            // value not listed falls back to Solid.
+            _default = defaultIconStyle switch
+            {
+                DefaultIconStyle.Solid => Solid
+                ,DefaultIconStyle.Regular => Regular
+                ,DefaultIconStyle.Light => Light
+                ,DefaultIconStyle.Thin => Thin
+                ,DefaultIconStyle.DuotoneSolid => DuotoneSolid
+                ,DefaultIconStyle.DuotoneRegular => DuotoneRegular
+                ,DefaultIconStyle.DuotoneLight => DuotoneLight
+                ,DefaultIconStyle.DuotoneThin => DuotoneThin
+                ,DefaultIconStyle.SharpSolid => SharpSolid
+                ,DefaultIconStyle.SharpRegular => SharpRegular
+                ,DefaultIconStyle.SharpLight => SharpLight
+                ,DefaultIconStyle.SharpThin => SharpThin
+                ,DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid
+                ,DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular
+                ,DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight
+                ,DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin
+                ,_ => Solid
+            };
+        }
+        
+        /// <summary>
+        /// These caches are static, so every SquareSterling instance shares one object per style.
+        /// The first getter call fixes the Unicode that variant keeps for all later instances.
+        /// </summary>
+        private static ClassicFontAwesomeIcon? _Solid;
+        private static ClassicFontAwesomeIcon? _Regular;
+        private static ClassicFontAwesomeIcon? _Light;
+        private static ClassicFontAwesomeIcon? _Thin;
+        private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+        private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+        private static DuotoneFontAwesomeIcon? _DuotoneLight;
+        private static DuotoneFontAwesomeIcon? _DuotoneThin;
+        private static SharpFontAwesomeIcon? _SharpSolid;
+        private static SharpFontAwesomeIcon? _SharpRegular;
+        private static SharpFontAwesomeIcon? _SharpLight;
+        private static SharpFontAwesomeIcon? _SharpThin;
+        private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+        private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+        private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+        private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+
+        /// <summary>
+        /// Each getter creates its variant on first use with ??= and returns the same cached object
+        /// afterwards. The style name is repeated across families, and the wrapper type decides the
+        /// family.
+        /// </summary>
+        public ClassicFontAwesomeIcon Solid => _Solid ??= new("solid", "square-sterling", Unicode);
+        public ClassicFontAwesomeIcon Regular => _Regular ??= new("regular", "square-sterling", Unicode);
+        public ClassicFontAwesomeIcon Light => _Light ??= new("light", "square-sterling", Unicode);
+        public ClassicFontAwesomeIcon Thin => _Thin ??= new("thin", "square-sterling", Unicode);
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new("solid", "square-sterling", Unicode);
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new("regular", "square-sterling", Unicode);
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new("light", "square-sterling", Unicode);
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new("thin", "square-sterling", Unicode);
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new("solid", "square-sterling", Unicode);
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new("regular", "square-sterling", Unicode);
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new("light", "square-sterling", Unicode);
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new("thin", "square-sterling", Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new("solid", "square-sterling", Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new("regular", "square-sterling", Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new("light", "square-sterling", Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new("thin", "square-sterling", Unicode);
+    }
+}

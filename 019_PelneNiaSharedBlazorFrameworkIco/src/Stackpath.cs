@@ -1,0 +1,37 @@
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Font Awesome icon: StackPath
+/// </summary>
+public sealed class Stackpath : FontAwesomeIconBase
+{
+
+    /// <summary>
+    /// Always the Brands variant, whatever style was requested.
+    /// </summary>
+    private readonly FontAwesomeIconBase _default;
+
+    /// <inheritdoc />
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    /// <summary>
+    /// defaultIconStyle is ignored. Unicode has to precede the Brands read, since Brands captures
+    /// Unicode when its cache is first filled.
+    /// </summary>
+    internal Stackpath(DefaultIconStyle defaultIconStyle)
+    {
+        // "f842" is parsed as hex, giving 63554. That is one UTF-16 char.
+        Unicode = char.ConvertFromUtf32(Convert.ToInt32("f842", 16));
+        _default = Brands;
+    }
+
+    /// <summary>
+    /// The static cache is shared by every instance and filled on the first read.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Brands;
+
+    /// <summary>
+    /// Font Awesome icon style: classic brands
+    /// </summary>
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon("brands", "stackpath", Unicode);
+}

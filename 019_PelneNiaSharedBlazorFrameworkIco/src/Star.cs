@@ -1,0 +1,118 @@
+namespace PelneNia.Shared.Blazor.Framework.Icons
+{
+	/// <summary>
+	/// Icon definition whose rendered output follows the default style chosen at construction. All
+	/// sixteen style variants remain reachable individually.
+	/// </summary>
+	public sealed class Star : FontAwesomeIconBase
+	{
+		/// <summary>
+		/// Forwards to the variant picked in the constructor, so callers get the configured style
+		/// without naming it.
+		/// </summary>
+		public override string CompositeIcon => _default.CompositeIcon;
+
+		private readonly FontAwesomeIconBase _default;
+
+		#region Classic (ClassicFontAwesomeIcon)
+
+		/// <summary>
+		/// These fields are static, so each variant is built once and reused by every Star
+		/// instance. It holds whatever Unicode value existed at its first access.
+		/// </summary>
+		private static ClassicFontAwesomeIcon? _Solid;
+		public ClassicFontAwesomeIcon Solid => _Solid ??= new(Style: "solid", Name: "star", Unicode: Unicode);
+
+		private static ClassicFontAwesomeIcon? _Regular;
+		public ClassicFontAwesomeIcon Regular => _Regular ??= new(Style: "regular", Name: "star", Unicode: Unicode);
+
+		private static ClassicFontAwesomeIcon? _Light;
+		public ClassicFontAwesomeIcon Light => _Light ??= new(Style: "light", Name: "star", Unicode: Unicode);
+
+		private static ClassicFontAwesomeIcon? _Thin;
+		public ClassicFontAwesomeIcon Thin => _Thin ??= new(Style: "thin", Name: "star", Unicode: Unicode);
+
+		#endregion
+
+		#region Duotone (DuotoneFontAwesomeIcon)
+
+		private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+		public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(Style: "solid", Name: "star", Unicode: Unicode);
+
+		private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+		public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(Style: "regular", Name: "star", Unicode: Unicode);
+
+		private static DuotoneFontAwesomeIcon? _DuotoneLight;
+		public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(Style: "light", Name: "star", Unicode: Unicode);
+
+		private static DuotoneFontAwesomeIcon? _DuotoneThin;
+		public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(Style: "thin", Name: "star", Unicode: Unicode);
+
+		#endregion
+
+		#region Sharp (SharpFontAwesomeIcon)
+
+		private static SharpFontAwesomeIcon? _SharpSolid;
+		public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(Style: "solid", Name: "star", Unicode: Unicode);
+
+		private static SharpFontAwesomeIcon? _SharpRegular;
+		public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(Style: "regular", Name: "star", Unicode: Unicode);
+
+		private static SharpFontAwesomeIcon? _SharpLight;
+		public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(Style: "light", Name: "star", Unicode: Unicode);
+
+		private static SharpFontAwesomeIcon? _SharpThin;
+		public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(Style: "thin", Name: "star", Unicode: Unicode);
+
+		#endregion
+
+		#region SharpDuotone (SharpDuotoneFontAwesomeIcon)
+
+		private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+		public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(Style: "solid", Name: "star", Unicode: Unicode);
+
+		private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+		public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(Style: "regular", Name: "star", Unicode: Unicode);
+
+		private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+		public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(Style: "light", Name: "star", Unicode: Unicode);
+
+		private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+		public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(Style: "thin", Name: "star", Unicode: Unicode);
+
+		#endregion
+
+		/// <summary>
+		/// Internal so only this library creates instances, with the default style already
+		/// resolved.
+		/// </summary>
+		internal Star(DefaultIconStyle defaultIconStyle)
+		{
+			// Has to run before the switch, since each variant getter reads Unicode when it first
+			// builds its icon. Moving it later would bake an unset glyph into the static cache.
+			Unicode = char.ConvertFromUtf32(utf32: Convert.ToInt32(value: "f005", fromBase: 16));
+			// The selected variant is instantiated here. The others wait until first accessed. An
+			// unlisted enum value falls back to Solid rather than throwing.
+			_default = defaultIconStyle switch
+			{
+				DefaultIconStyle.Solid => Solid,
+				DefaultIconStyle.Regular => Regular,
+				DefaultIconStyle.Light => Light,
+				DefaultIconStyle.Thin => Thin,
+				DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+				DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+				DefaultIconStyle.DuotoneLight => DuotoneLight,
+				DefaultIconStyle.DuotoneThin => DuotoneThin,
+				DefaultIconStyle.SharpSolid => SharpSolid,
+				DefaultIconStyle.SharpRegular => SharpRegular,
+				DefaultIconStyle.SharpLight => SharpLight,
+				DefaultIconStyle.SharpThin => SharpThin,
+				DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+				DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+				DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+				DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+				_ => Solid
+			};
+		}
+	}
+}

@@ -1,0 +1,156 @@
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary><a href="https://fontawesome.com/icons/star-exclamation">star-exclamation</a></summary>
+/// <example>
+/// <code>
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.Solid&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.Regular&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.Light&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.Thin&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.DuotoneSolid&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.DuotoneRegular&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.DuotoneLight&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.DuotoneThin&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.SharpSolid&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.SharpRegular&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.SharpLight&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.SharpThin&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.SharpDuotoneSolid&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.SharpDuotoneRegular&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.SharpDuotoneLight&quot;/&gt;
+/// &lt;FontAwesomeRadzenIcon Icon=&quot;StarExclamation.SharpDuotoneThin&quot;/&gt;
+/// </code>
+/// </example>
+public sealed class StarExclamation : FontAwesomeIconBase
+{
+    /// <summary>
+    /// The single style this instance stands for when used as a plain icon. CompositeIcon forwards
+    /// to it, so it must be set in the constructor before anything reads CompositeIcon.
+    /// </summary>
+    private readonly FontAwesomeIconBase _default;
+    
+    /// <summary>
+    /// The style caches are static, so every StarExclamation instance shares one object per style.
+    /// The first getter call creates it with the Unicode of the instance that asked, and later
+    /// calls return that same object. This holds only because every instance sets the same code
+    /// point.
+    /// </summary>
+    private static ClassicFontAwesomeIcon _Solid;
+    private static ClassicFontAwesomeIcon _Regular;
+    private static ClassicFontAwesomeIcon _Light;
+    private static ClassicFontAwesomeIcon _Thin;
+    private static DuotoneFontAwesomeIcon _DuotoneSolid;
+    private static DuotoneFontAwesomeIcon _DuotoneRegular;
+    private static DuotoneFontAwesomeIcon _DuotoneLight;
+    private static DuotoneFontAwesomeIcon _DuotoneThin;
+    private static SharpFontAwesomeIcon _SharpSolid;
+    private static SharpFontAwesomeIcon _SharpRegular;
+    private static SharpFontAwesomeIcon _SharpLight;
+    private static SharpFontAwesomeIcon _SharpThin;
+    private static SharpDuotoneFontAwesomeIcon _SharpDuotoneSolid;
+    private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular;
+    private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight;
+    private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin;
+
+    /// <inheritdoc />
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    /// <summary>
+    /// Style names that are not listed, including undefined enum values cast from integers, fall
+    /// back to Solid. CompositeIcon therefore always has a style to forward to.
+    /// </summary>
+    internal StarExclamation(DefaultIconStyle defaultIconStyle)
+    {
+        // The hex text "f2f3" parses to 62195 (0xF2F3). That fits in one UTF-16 char, so the
+        // string has length 1 with no surrogate pair. A value above 0x10FFFF, or one in the
+        // surrogate range, would make ConvertFromUtf32 throw here.
+        Unicode = char.ConvertFromUtf32(Convert.ToInt32("f2f3", 16));
+        // This must run after Unicode is assigned, because each style getter passes Unicode to the
+        // icon it creates. Only the chosen style is built here; the other fifteen stay null until
+        // their getters are first read.
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid
+        };
+    }
+
+    /// <summary>solid / star-exclamation</summary>
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid",
+        "star-exclamation", Unicode);
+
+    /// <summary>regular / star-exclamation</summary>
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular",
+        "star-exclamation", Unicode);
+
+    /// <summary>light / star-exclamation</summary>
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light",
+        "star-exclamation", Unicode);
+
+    /// <summary>thin / star-exclamation</summary>
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin",
+        "star-exclamation", Unicode);
+
+    /// <summary>solid / star-exclamation</summary>
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid",
+        "star-exclamation", Unicode);
+
+    /// <summary>regular / star-exclamation</summary>
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular",
+        "star-exclamation", Unicode);
+
+    /// <summary>light / star-exclamation</summary>
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light",
+        "star-exclamation", Unicode);
+
+    /// <summary>thin / star-exclamation</summary>
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin",
+        "star-exclamation", Unicode);
+
+    /// <summary>solid / star-exclamation</summary>
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid",
+        "star-exclamation", Unicode);
+
+    /// <summary>regular / star-exclamation</summary>
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular",
+        "star-exclamation", Unicode);
+
+    /// <summary>light / star-exclamation</summary>
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light",
+        "star-exclamation", Unicode);
+
+    /// <summary>thin / star-exclamation</summary>
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin",
+        "star-exclamation", Unicode);
+
+    /// <summary>solid / star-exclamation</summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid",
+        "star-exclamation", Unicode);
+
+    /// <summary>regular / star-exclamation</summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular",
+        "star-exclamation", Unicode);
+
+    /// <summary>light / star-exclamation</summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light",
+        "star-exclamation", Unicode);
+
+    /// <summary>thin / star-exclamation</summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin",
+        "star-exclamation", Unicode);
+}

@@ -1,0 +1,104 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Icon: sushi-roll
+/// </summary>
+public sealed class SushiRoll : FontAwesomeIconBase
+{
+    /// <summary>
+    /// Holds the variant chosen at construction. It is never reassigned.
+    /// </summary>
+    private readonly FontAwesomeIconBase _default;
+    
+    /// <summary>
+    /// Rendering delegates to the chosen variant. Choosing a different default style needs a new
+    /// instance.
+    /// </summary>
+    public override string CompositeIcon => _default.CompositeIcon;
+    
+    /// <summary>
+    /// Unicode must be set before the switch, because each getter reads it when building its
+    /// variant.
+    /// </summary>
+    internal SushiRoll(DefaultIconStyle defaultIconStyle)
+    {
+        // ReSharper disable once StringLiteralTypo
+        Unicode = Convert.ToChar(0xE48B).ToString();
+        // Only the requested variant is created now. Any enum value not listed, such as a cast
+        // integer, falls back to Solid.
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid
+        };
+    }
+
+    /// <summary>
+    /// The static caches are shared across all SushiRoll instances. The first reader creates each
+    /// variant with the fixed name and glyph, and every later instance reuses that same object.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Solid;
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "sushi-roll", Unicode);
+
+    private static ClassicFontAwesomeIcon? _Regular;
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "sushi-roll", Unicode);
+
+    private static ClassicFontAwesomeIcon? _Light;
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "sushi-roll", Unicode);
+
+    private static ClassicFontAwesomeIcon? _Thin;
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "sushi-roll", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "sushi-roll", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "sushi-roll", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "sushi-roll", Unicode);
+
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "sushi-roll", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpSolid;
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "sushi-roll", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpRegular;
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "sushi-roll", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpLight;
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "sushi-roll", Unicode);
+
+    private static SharpFontAwesomeIcon? _SharpThin;
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "sushi-roll", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "sushi-roll", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "sushi-roll", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "sushi-roll", Unicode);
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "sushi-roll", Unicode);
+}

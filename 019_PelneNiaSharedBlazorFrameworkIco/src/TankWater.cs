@@ -1,0 +1,86 @@
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+public sealed class TankWater : FontAwesomeIconBase
+{
+    private readonly FontAwesomeIconBase _default;
+
+    private static ClassicFontAwesomeIcon?         _Solid;
+    private static ClassicFontAwesomeIcon?         _Regular;
+    private static ClassicFontAwesomeIcon?         _Light;
+    private static ClassicFontAwesomeIcon?         _Thin;
+    private static DuotoneFontAwesomeIcon?         _DuotoneSolid;
+    private static DuotoneFontAwesomeIcon?         _DuotoneRegular;
+    private static DuotoneFontAwesomeIcon?         _DuotoneLight;
+    private static DuotoneFontAwesomeIcon?         _DuotoneThin;
+    private static SharpFontAwesomeIcon?           _SharpSolid;
+    private static SharpFontAwesomeIcon?           _SharpRegular;
+    private static SharpFontAwesomeIcon?           _SharpLight;
+    private static SharpFontAwesomeIcon?           _SharpThin;
+    private static SharpDuotoneFontAwesomeIcon?    _SharpDuotoneSolid;
+    private static SharpDuotoneFontAwesomeIcon?    _SharpDuotoneRegular;
+    private static SharpDuotoneFontAwesomeIcon?    _SharpDuotoneLight;
+    private static SharpDuotoneFontAwesomeIcon?    _SharpDuotoneThin;
+
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    internal TankWater(DefaultIconStyle defaultIconStyle)
+    {
+
+        Unicode = Convert.ToChar(Convert.ToInt32("e452", 16)).ToString();
+
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid            => Solid,
+            DefaultIconStyle.Regular          => Regular,
+            DefaultIconStyle.Light            => Light,
+            DefaultIconStyle.Thin             => Thin,
+            DefaultIconStyle.DuotoneSolid     => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular   => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight     => DuotoneLight,
+            DefaultIconStyle.DuotoneThin      => DuotoneThin,
+            DefaultIconStyle.SharpSolid       => SharpSolid,
+            DefaultIconStyle.SharpRegular     => SharpRegular,
+            DefaultIconStyle.SharpLight       => SharpLight,
+            DefaultIconStyle.SharpThin        => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid   => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight   => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin    => SharpDuotoneThin,
+            _                                    => Solid
+        };
+
+    }
+
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "tank-water", Unicode);
+
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "tank-water", Unicode);
+
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "tank-water", Unicode);
+
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "tank-water", Unicode);
+
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "tank-water", Unicode);
+
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "tank-water", Unicode);
+
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "tank-water", Unicode);
+
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "tank-water", Unicode);
+
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "tank-water", Unicode);
+
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "tank-water", Unicode);
+
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "tank-water", Unicode);
+
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "tank-water", Unicode);
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "tank-water", Unicode);
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "tank-water", Unicode);
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "tank-water", Unicode);
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "tank-water", Unicode);
+
+}

@@ -1,0 +1,109 @@
+using PelneNia.Shared.Blazor.Framework.Icons.Metadata;
+using Microsoft.AspNetCore.Components;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Each instance fixes one default variant at construction, while the variant objects themselves
+/// are static and shared by every Toilet instance.
+/// </summary>
+public sealed class Toilet : FontAwesomeIconBase
+{
+    private readonly FontAwesomeIconBase _default;
+
+    /// <summary>
+    /// These static caches belong to Toilet alone, so they never collide with the fields of the
+    /// same names in other icon classes.
+    /// </summary>
+    private static ClassicFontAwesomeIcon _Solid;
+    private static ClassicFontAwesomeIcon _Regular;
+    private static ClassicFontAwesomeIcon _Light;
+    private static ClassicFontAwesomeIcon _Thin;
+    private static DuotoneFontAwesomeIcon _DuotoneSolid;
+    private static DuotoneFontAwesomeIcon _DuotoneRegular;
+    private static DuotoneFontAwesomeIcon _DuotoneLight;
+    private static DuotoneFontAwesomeIcon _DuotoneThin;
+    private static SharpFontAwesomeIcon _SharpSolid;
+    private static SharpFontAwesomeIcon _SharpRegular;
+    private static SharpFontAwesomeIcon _SharpLight;
+    private static SharpFontAwesomeIcon _SharpThin;
+    private static SharpDuotoneFontAwesomeIcon _SharpDuotoneSolid;
+    private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular;
+    private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight;
+    private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin;
+
+    /// <summary>
+    /// Rendering always goes through the variant picked in the constructor; later reads of other
+    /// variant properties do not change it.
+    /// </summary>
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    internal Toilet(DefaultIconStyle defaultIconStyle)
+    {
+        // This must be set before the switch below, because each variant getter passes Unicode to
+        // the variant it creates.
+        Unicode = "\uf7d8";
+        // Only the selected variant is created here; the other fifteen stay null until their own
+        // property is read.
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid
+        };
+    }
+
+    /// <summary>
+    /// The first read creates the variant and stores it statically, so later instances return that
+    /// same object.
+    /// </summary>
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "toilet", Unicode);
+
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "toilet", Unicode);
+
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "toilet", Unicode);
+
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "toilet", Unicode);
+
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "toilet", Unicode);
+
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "toilet", Unicode);
+
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "toilet", Unicode);
+
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "toilet", Unicode);
+
+    /// <summary>
+    /// Sharp variants share the style keywords of the classic ones and differ only in the variant
+    /// class.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "toilet", Unicode);
+
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "toilet", Unicode);
+
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "toilet", Unicode);
+
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "toilet", Unicode);
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "toilet", Unicode);
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "toilet", Unicode);
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "toilet", Unicode);
+
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "toilet", Unicode);
+}

@@ -1,0 +1,222 @@
+using System;
+using PelneNia.Shared.Blazor.Framework;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Represents an "UserAstronaut" icon with multiple styles.
+/// </summary>
+public sealed class UserAstronaut : FontAwesomeIconBase
+{
+    /// <summary>
+    /// Default icon style (used as fallback for CompositeIcon).
+    /// </summary>
+    private readonly FontAwesomeIconBase _default;
+
+    /// <summary>
+    /// Backing field for the Solid style.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Solid;
+
+    /// <summary>
+    /// Backing field for the Regular style.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Regular;
+
+    /// <summary>
+    /// Backing field for the Light style.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Light;
+
+    /// <summary>
+    /// Backing field for the Thin style.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Thin;
+
+    /// <summary>
+    /// Backing field for the DuotoneSolid style.
+    /// </summary>
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+
+    /// <summary>
+    /// Backing field for the DuotoneRegular style.
+    /// </summary>
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+
+    /// <summary>
+    /// Backing field for the DuotoneLight style.
+    /// </summary>
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+
+    /// <summary>
+    /// Backing field for the DuotoneThin style.
+    /// </summary>
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+
+    /// <summary>
+    /// Backing field for the SharpSolid style.
+    /// </summary>
+    private static SharpFontAwesomeIcon? _SharpSolid;
+
+    /// <summary>
+    /// Backing field for the SharpRegular style.
+    /// </summary>
+    private static SharpFontAwesomeIcon? _SharpRegular;
+
+    /// <summary>
+    /// Backing field for the SharpLight style.
+    /// </summary>
+    private static SharpFontAwesomeIcon? _SharpLight;
+
+    /// <summary>
+    /// Backing field for the SharpThin style.
+    /// </summary>
+    private static SharpFontAwesomeIcon? _SharpThin;
+
+    /// <summary>
+    /// Backing field for the SharpDuotoneSolid style.
+    /// </summary>
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+
+    /// <summary>
+    /// Backing field for the SharpDuotoneRegular style.
+    /// </summary>
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+
+    /// <summary>
+    /// Backing field for the SharpDuotoneLight style.
+    /// </summary>
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+
+    /// <summary>
+    /// Backing field for the SharpDuotoneThin style.
+    /// </summary>
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+
+    /// <summary>
+    /// Gets the CSS class representation of the icon for use in HTML.
+    /// </summary>
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    /// <summary>
+    /// Initializes a new instance of <see cref="UserAstronaut"/> with the specified default icon style.
+    /// </summary>
+    /// <param name="defaultIconStyle">The default style of the icon.</param>
+    internal UserAstronaut(DefaultIconStyle defaultIconStyle)
+    {
+        // The hex string is parsed with radix 16 and cast down to one char. For example, "f4fb"
+        // becomes 15×4096 + 4×256 + 15×16 + 11 = 62715. The char cast keeps 16 bits, so any larger
+        // value would wrap to another character, and invalid hex text makes the constructor throw
+        // a FormatException. This must run before the switch, because each style getter builds its
+        // object with the current Unicode value. Otherwise the default style would capture a value
+        // that was never set.
+        Unicode = ((char)Convert.ToInt32("f4fb", 16)).ToString();
+        // The switch triggers exactly one getter, so only the default style exists after
+        // construction; the remaining styles are created on demand. Because the backing fields are
+        // static, each style object is created at most once and shared across all UserAstronaut
+        // instances, keeping the Unicode value from its first creation. Any enum value without its
+        // own arm, including numbers cast into DefaultIconStyle, falls back to Solid, so _default
+        // is never null. Since _default is readonly, CompositeIcon keeps returning that same
+        // style's output for the life of the instance.
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid
+        };
+    }
+
+    /// <summary>
+    /// Gets the solid classic style icon.
+    /// </summary>
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon("solid", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the regular classic style icon.
+    /// </summary>
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon("regular", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the light classic style icon.
+    /// </summary>
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon("light", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the thin classic style icon.
+    /// </summary>
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon("thin", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the solid duotone style icon.
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the regular duotone style icon.
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the light duotone style icon.
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the thin duotone style icon.
+    /// </summary>
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the solid sharp style icon.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the regular sharp style icon.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the light sharp style icon.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon("light", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the thin sharp style icon.
+    /// </summary>
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon("thin", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the solid sharp duotone style icon.
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the regular sharp duotone style icon.
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the light sharp duotone style icon.
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "user-astronaut", Unicode);
+
+    /// <summary>
+    /// Gets the thin sharp duotone style icon.
+    /// </summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "user-astronaut", Unicode);
+}

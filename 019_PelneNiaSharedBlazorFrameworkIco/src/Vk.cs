@@ -1,0 +1,33 @@
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+public sealed class Vk : FontAwesomeIconBase
+{
+    private readonly FontAwesomeIconBase _default;
+    
+    private static ClassicFontAwesomeIcon _Brands;
+
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    internal Vk(
+        DefaultIconStyle defaultIconStyle)
+    {
+        // Must be set before Brands is first read, because the static cache keeps whatever Unicode
+        // it was built with. Example: "f189" parsed as base 16 is 61833.
+        Unicode = ((char)Convert.ToInt32("f189", 16)).ToString();
+        
+        // There is only a brands style, so defaultIconStyle is ignored and every instance defaults
+        // to Brands.
+        FontAwesomeIconBase iconBase = Brands;
+        
+        _default = iconBase;
+    }
+
+    /// <summary>
+    /// <p>
+    ///     The <code>brands</code> style of the icon.
+    /// </p>
+    /// </summary>
+    public ClassicFontAwesomeIcon Brands => _Brands ?? (_Brands = new("brands", "vk", Unicode));
+}

@@ -1,0 +1,151 @@
+using System;
+using Microsoft.AspNetCore.Components;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+// WhiskeyGlassIce
+public sealed class WhiskeyGlassIce : FontAwesomeIconBase
+{
+    /// <summary>Instance that is set throughout the entire application by default.</summary>
+    private readonly FontAwesomeIconBase _default;
+
+    /// <summary>
+    /// Static like the others, so every WhiskeyGlassIce shares the first Solid instance created,
+    /// whatever default style each instance was given.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Solid;
+
+    /// <inheritdoc/>
+    public override string CompositeIcon =>
+        _default.CompositeIcon;
+
+    /// <summary>
+    /// Each field stays null until its property is read, so a style that is never used is never
+    /// built.
+    /// </summary>
+    private static ClassicFontAwesomeIcon? _Regular;
+    private static ClassicFontAwesomeIcon? _Light;
+    private static ClassicFontAwesomeIcon? _Thin;
+    /// <summary>
+    /// Duotone variants have their own fields and types, apart from the classic ones.
+    /// </summary>
+    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
+
+    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
+    private static DuotoneFontAwesomeIcon? _DuotoneLight;
+    private static DuotoneFontAwesomeIcon? _DuotoneThin;
+    /// <summary>
+    /// Sharp variants are cached in the same lazy, shared way.
+    /// </summary>
+    private static SharpFontAwesomeIcon? _SharpSolid;
+
+    private static SharpFontAwesomeIcon? _SharpRegular;
+    private static SharpFontAwesomeIcon? _SharpLight;
+    private static SharpFontAwesomeIcon? _SharpThin;
+    /// <summary>
+    /// Sharp duotone variants finish the set of sixteen styles.
+    /// </summary>
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
+
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
+    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
+    /// <summary>
+    /// Internal, so instances come only from inside this assembly, each with the style the
+    /// application chose as its default.
+    /// </summary>
+    internal WhiskeyGlassIce(DefaultIconStyle defaultIconStyle)
+    {
+        // Unicode has to be assigned before the switch reads any style property, because each
+        // property builds its icon from Unicode and caches it statically. "f7a1" parses to 0xF7A1,
+        // which fits in a single char.
+        Unicode = ((char)Convert.ToInt32("f7a1", fromBase: 16)).ToString();
+
+        // The property read here also creates and caches that style on first use. Any enum value
+        // not listed falls back to Solid.
+        _default = defaultIconStyle switch
+        {
+            DefaultIconStyle.Solid => Solid,
+            DefaultIconStyle.Regular => Regular,
+            DefaultIconStyle.Light => Light,
+            DefaultIconStyle.Thin => Thin,
+            DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+            DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+            DefaultIconStyle.DuotoneLight => DuotoneLight,
+            DefaultIconStyle.DuotoneThin => DuotoneThin,
+            DefaultIconStyle.SharpSolid => SharpSolid,
+            DefaultIconStyle.SharpRegular => SharpRegular,
+            DefaultIconStyle.SharpLight => SharpLight,
+            DefaultIconStyle.SharpThin => SharpThin,
+            DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+            DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+            DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+            DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+            _ => Solid
+        };
+    }
+
+    /// <summary>A filled icon in the solid, classic, style</summary>
+    public ClassicFontAwesomeIcon Solid =>
+        _Solid ??= new ClassicFontAwesomeIcon("solid", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A stroked icon in the regular, classic, style</summary>
+    public ClassicFontAwesomeIcon Regular =>
+        _Regular ??= new ClassicFontAwesomeIcon("regular", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A stroked icon, with lighter weight, classic, style</summary>
+    public ClassicFontAwesomeIcon Light =>
+        _Light ??= new ClassicFontAwesomeIcon("light", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A stroked icon, with thin weight, classic, style</summary>
+    public ClassicFontAwesomeIcon Thin =>
+        _Thin ??= new ClassicFontAwesomeIcon("thin", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A filled icon, with layers, in the solid, duotone, style</summary>
+    public DuotoneFontAwesomeIcon DuotoneSolid =>
+        _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A stroked icon on filled block, in the regular, duotone, style</summary>
+    public DuotoneFontAwesomeIcon DuotoneRegular =>
+        _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A stroked icon, with lighter weight on filled block, duotone, style</summary>
+    public DuotoneFontAwesomeIcon DuotoneLight =>
+        _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A stroked icon, with thin weight on filled block, duotone, style</summary>
+    public DuotoneFontAwesomeIcon DuotoneThin =>
+        _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A filled icon in the solid, sharp, style</summary>
+    public SharpFontAwesomeIcon SharpSolid =>
+        _SharpSolid ??= new SharpFontAwesomeIcon("solid", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A stroked icon in the regular, sharp, style</summary>
+    public SharpFontAwesomeIcon SharpRegular =>
+        _SharpRegular ??= new SharpFontAwesomeIcon("regular", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A stroked icon, with lighter weight, sharp, style</summary>
+    public SharpFontAwesomeIcon SharpLight =>
+        _SharpLight ??= new SharpFontAwesomeIcon("light", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A stroked icon, with thin weight, sharp, style</summary>
+    public SharpFontAwesomeIcon SharpThin =>
+        _SharpThin ??= new SharpFontAwesomeIcon("thin", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A filled icon, with layers, in the solid, sharpduotone, style</summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid =>
+        _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A stroked icon on filled block, in the regular, sharpduotone, style</summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular =>
+        _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A stroked icon, with lighter weight on filled block, sharpduotone, style</summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight =>
+        _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "whiskey-glass-ice", Unicode);
+
+    /// <summary>A stroked icon, with thin weight on filled block, sharpduotone, style</summary>
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin =>
+        _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "whiskey-glass-ice", Unicode);
+}
