@@ -86,7 +86,7 @@ internal class Program
                     }
                 },
             ]);
-            c.LayoutWidth = LayoutWidth.Fluid;
+            c.LayoutWidth = LayoutWidth.FullWidth;
             c.AppearanceRestriction = PelneNia.Shared.Blazor.Framework.Theme.AppearanceMode.Dark;
             c.AuthenticationMode = PelneNia.Shared.Blazor.Framework.Components.Auth.AuthenticationMode.Entraid;
             c.SidebarFooterContentExtension = typeof(Footer);

@@ -3,6 +3,7 @@ using Radzen;
 using PelneNia.DORMETOR.GUI.Domain.ShellApi.Module;
 using PelneNia.DORMETOR.GUI.Service.Client.Services.Contracts;
 using PelneNia.Shared.Types;
+using StrongTypes = PelneNia.Shared.Types.StrongTypes;
 using PelneNia.Shared.Types.Date;
 
 namespace PelneNia.DORMETOR.GUI.Service.Client.Pages;

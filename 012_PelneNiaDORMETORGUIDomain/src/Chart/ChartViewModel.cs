@@ -11,12 +11,14 @@ public class ChartViewModel
     public DateTime MaxDate { get; set; }
 
     /// <summary>
-    /// Throws on empty input when no series matches or matching series have no points. Null
-    /// LineName matches only if lineNames contains null.
+    /// Gives 0 when no series matches or matching series have no points. Null LineName matches
+    /// only if lineNames contains null.
     /// </summary>
     public int GetMaxValue(IEnumerable<string> lineNames) =>
         Series
         .Where(s => lineNames.Contains(s.LineName))
         .SelectMany(s => s.Points)
-        .Max(p => p.Value);
+        .Select(p => p.Value)
+        .DefaultIfEmpty()
+        .Max();
 }

@@ -93,11 +93,11 @@ public class StatusBanner : ComponentBase, IDisposable
         // place; no per-instance copy is kept.
         foreach (StatusBannerDomain.EndpointState endpoint in StatusBannerDomain.EndpointState.Defaults)
         {
-            RenderItem(builder, 4, endpoint.Status.ToString(), endpoint.Status == StatusBannerDomain.EndpointStatus.Up, endpoint.Label);
+            RenderItem(builder, 4, endpoint.Status.ToString(), endpoint.Status == StatusBannerDomain.EndpointStatus.Healthy, endpoint.Label);
         }
         // The summaries are emitted with display:none, so they are in the DOM but not visible.
         RenderSummary(builder, 5,
-            StatusBannerDomain.EndpointState.Defaults.Count(e => e.Status == StatusBannerDomain.EndpointStatus.Up),
+            StatusBannerDomain.EndpointState.Defaults.Count(e => e.Status == StatusBannerDomain.EndpointStatus.Healthy),
             StatusBannerDomain.EndpointState.Defaults.Count,
             " healthy");
         builder.CloseElement();
@@ -223,8 +223,8 @@ public class StatusBanner : ComponentBase, IDisposable
                     // Only the exact, case-sensitive status text "Erreichbar" counts as Up; any
                     // other value means Down.
                     StatusBannerDomain.EndpointStatus newStatus = endpoint.Status == "Erreichbar"
-                        ? StatusBannerDomain.EndpointStatus.Up
-                        : StatusBannerDomain.EndpointStatus.Down;
+                        ? StatusBannerDomain.EndpointStatus.Healthy
+                        : StatusBannerDomain.EndpointStatus.Offline;
 
                     // Matched by label ignoring case. Reported endpoints with no matching entry
                     // are ignored, and entries not reported keep their previous status.
@@ -265,7 +265,7 @@ public class StatusBanner : ComponentBase, IDisposable
                 {
                     StatusBannerDomain.ServiceStatus newStatus = service.IsAvailable
                         ? StatusBannerDomain.ServiceStatus.Running
-                        : StatusBannerDomain.ServiceStatus.Stopped;
+                        : StatusBannerDomain.ServiceStatus.Offline;
 
                     StatusBannerDomain.ServiceState? target = StatusBannerDomain.ServiceState.Defaults
                         .Where(s => String.Equals(s.Label, service.Name, StringComparison.InvariantCultureIgnoreCase))

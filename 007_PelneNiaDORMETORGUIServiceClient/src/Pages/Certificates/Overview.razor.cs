@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using PelneNia.DORMETOR.GUI.Domain.ShellApi.Certs;
-using PelneNia.DORMETOR.GUI.Domain.ShellApi.Certs.Certs;
 using PelneNia.DORMETOR.GUI.Domain.ShellApi.Certs.Vhoks;
 using PelneNia.DORMETOR.GUI.Service.Client.Services.Contracts;
 using PelneNia.Shared.Types.StrongTypes;
@@ -326,7 +325,7 @@ public partial class Overview : IDisposable
     private async Task UpdateVhokAsync(string identifier, VhokOperation operation)
     {
         // None is not a valid operation to send to the backend.
-        if (operation == VhokOperation.None)
+        if (operation == VhokOperation.Undefined)
         {
             throw new ArgumentException($"{operation} is not a valid vhok operation");
         }

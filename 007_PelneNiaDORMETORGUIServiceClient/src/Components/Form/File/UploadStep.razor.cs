@@ -54,12 +54,12 @@ public partial class UploadStep
             // Clearing the previous upload means a bad selection never leaves an earlier valid
             // file in the form state.
             FormState.UploadedVhok = null;
-            FormState.BannerStatus = FileBannerStatus.FORMAT_ERROR;
+            FormState.BannerStatus = FileBannerStatus.WrongFileFormat;
             return;
         }
 
         FormState.UploadedVhok = files.First();
-        FormState.BannerStatus = FileBannerStatus.CLEAR;
+        FormState.BannerStatus = FileBannerStatus.Undefined;
     }
 
     /// <summary>
@@ -72,10 +72,10 @@ public partial class UploadStep
 
         switch (bannerStatus)
         {
-            case FileBannerStatus.CLEAR:
+            case FileBannerStatus.Undefined:
                 raw = "";
                 break;
-            case FileBannerStatus.FORMAT_ERROR:
+            case FileBannerStatus.WrongFileFormat:
                 raw = "Invalides Dateiformat. Bitte vergewissern Sie sich, dass die Datei mit <b>.vhok</b> endet. Bei weiteren Fragen kontaktieren Sie bitte unseren Kundensupport: <a target=\"_blank\" href=\"https://support.example/kontakt/\">https://support.example/kontakt/</a>.";
                 break;
             default:

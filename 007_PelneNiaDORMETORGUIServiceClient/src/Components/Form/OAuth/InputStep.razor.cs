@@ -83,7 +83,7 @@ public class InputStep : ComponentBase
 
         // Only a status other than None adds the alert, so a cleared status leaves no empty red
         // box.
-        if (FormState.BannerStatus != OAuthBannerStatus.None)
+        if (FormState.BannerStatus != OAuthBannerStatus.Undefined)
         {
             builder.OpenComponent<RadzenAlert>(31);
             builder.AddComponentParameter(32, "Style", "width: 70%");
@@ -202,20 +202,20 @@ public class InputStep : ComponentBase
     {
         return bannerStatus switch
         {
-            OAuthBannerStatus.None => new MarkupString(""),
-            OAuthBannerStatus.InlineError => new MarkupString(
+            OAuthBannerStatus.Undefined => new MarkupString(""),
+            OAuthBannerStatus.FuncException => new MarkupString(
                 @"Es gab ein Problem beim Verbindungsaufbau. Ein Teil des DORMETOR ist momentan nicht erreichbar. Bitte versuchen Sie es später erneut, oder kontaktieren Sie unseren Kundensupport: <a target =""_blank"" href=""https://support.example/kontakt/"">https://support.example/kontakt/</a>."),
-            OAuthBannerStatus.ShellApiError => new MarkupString(
+            OAuthBannerStatus.ShellException => new MarkupString(
                 @"Es gab ein Problem beim Verbindungsaufbau über unser Backend.Bitte versuchen Sie es später erneut, oder kontaktieren Sie unseren Kundensupport: <a target =""_blank"" href=""https://support.example/kontakt/"">https://support.example/kontakt/</a>."),
-            OAuthBannerStatus.ValidationError => new MarkupString(
+            OAuthBannerStatus.PreValidationFailed => new MarkupString(
                 "Für die angegebene <b>ID</b> existiert bereits ein gültiger vHOK."),
-            OAuthBannerStatus.InstallerError => new MarkupString(
+            OAuthBannerStatus.InstallationFailed => new MarkupString(
                 @"Die Installation ist fehlgeschlagen. Bitte versuchen Sie es zu einem späteren Zeitpunkt nochmal, oder kontaktieren Sie unseren Kundensupport: <a target=""_blank"" href=""https://support.example/kontakt/"">https://support.example/kontakt/</a>."),
-            OAuthBannerStatus.SessionExpired => new MarkupString(
+            OAuthBannerStatus.SessionExpiredOrCanceled => new MarkupString(
                 "Die vorherige Sitzung ist abgelaufen oder wurde abgebrochen. Bitte starten Sie das Formular neu."),
-            OAuthBannerStatus.InvalidSubscripton => new MarkupString(
+            OAuthBannerStatus.NotEligible => new MarkupString(
                 @"Die angegebene <b>ID</b> ist nicht für eine Erstaustattung berechtigt. Grund hierfür kann z. B. eine ungültige <b>ID</b>, oder ein gekündigter Vertrag sein. Bei weiteren Fragen kontaktieren sie bitte unseren Kundensupport: <a target=""_blank"" href=""https://support.example/kontakt/"">https://support.example/kontakt/</a>."),
-            OAuthBannerStatus.InvalidId => new MarkupString(
+            OAuthBannerStatus.IdentityMismatch => new MarkupString(
                 @"Die angegebene <b>ID</b> ist nicht mit verwendeten Login verknüpft. Bitte überprüfen Sie Ihre Eingabe und versuchen Sie es erneut. Bei weiteren Fragen kontaktieren sie bitte unseren Kundensupport: <a target=""_blank"" href=""https://support.example/kontakt/"">https://support.example/kontakt/</a>."),
             _ => new MarkupString("")
         };

@@ -29,7 +29,7 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
 
     private InstallationStateTransition internalErrorTransition = new()
     {
-        NextFormStep = OAuthFormStep.StartForm,
+        NextFormStep = OAuthFormStep.Input,
         BannerStatus = OAuthBannerStatus.InternalError
     };
 
@@ -43,60 +43,60 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
             "auth_pending",
             new InstallationStateTransition
             {
-                NextFormStep = OAuthFormStep.InstallForm
+                NextFormStep = OAuthFormStep.Installation
             }
         },
         {
             "requesting_vhok",
             new InstallationStateTransition
             {
-                NextFormStep = OAuthFormStep.InstallForm
+                NextFormStep = OAuthFormStep.Installation
             }
         },
         {
             "installation_started",
             new InstallationStateTransition
             {
-                NextFormStep = OAuthFormStep.InstallForm
+                NextFormStep = OAuthFormStep.Installation
             }
         },
         {
             "unknown",
             new InstallationStateTransition
             {
-                NextFormStep = OAuthFormStep.StartForm,
-                BannerStatus = OAuthBannerStatus.BackendUnavailable
+                NextFormStep = OAuthFormStep.Input,
+                BannerStatus = OAuthBannerStatus.ShellException
             }
         },
         {
             "auth_failed",
             new InstallationStateTransition
             {
-                NextFormStep = OAuthFormStep.StartForm,
-                BannerStatus = OAuthBannerStatus.BackendUnavailable
+                NextFormStep = OAuthFormStep.Input,
+                BannerStatus = OAuthBannerStatus.ShellException
             }
         },
         {
             "installation_failed",
             new InstallationStateTransition
             {
-                NextFormStep = OAuthFormStep.StartForm,
-                BannerStatus = OAuthBannerStatus.ProcessFailed
+                NextFormStep = OAuthFormStep.Input,
+                BannerStatus = OAuthBannerStatus.InstallationFailed
             }
         },
         {
             "not_eligible",
             new InstallationStateTransition
             {
-                NextFormStep = OAuthFormStep.StartForm,
-                BannerStatus = OAuthBannerStatus.InvalidVpid
+                NextFormStep = OAuthFormStep.Input,
+                BannerStatus = OAuthBannerStatus.NotEligible
             }
         },
         {
             "identity_mismatch",
             new InstallationStateTransition
             {
-                NextFormStep = OAuthFormStep.StartForm,
+                NextFormStep = OAuthFormStep.Input,
                 BannerStatus = OAuthBannerStatus.IdentityMismatch
             }
         },
@@ -104,7 +104,7 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
             "installation_completed",
             new InstallationStateTransition
             {
-                NextFormStep = OAuthFormStep.FinishForm
+                NextFormStep = OAuthFormStep.Result
             }
         }
     };
@@ -142,10 +142,10 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
     private class InstallationStateTransition
     {
         public required OAuthFormStep NextFormStep { get; set; }
-        public bool IsPending => NextFormStep == OAuthFormStep.InstallForm;
-        public bool WasSuccessful => NextFormStep == OAuthFormStep.FinishForm;
+        public bool IsPending => NextFormStep == OAuthFormStep.Installation;
+        public bool WasSuccessful => NextFormStep == OAuthFormStep.Result;
 
-        public OAuthBannerStatus BannerStatus { get; set; } = OAuthBannerStatus.None;
+        public OAuthBannerStatus BannerStatus { get; set; } = OAuthBannerStatus.Undefined;
     }
 
     private bool isLoading { get; set; }
@@ -169,8 +169,8 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
             var success = await StartOauthInstallationAsync();
             if (success)
             {
-                FormState.BannerStatus = OAuthBannerStatus.ProcessFailed;
-                FormState.CurrentStepIndex = (int)OAuthFormStep.StartForm;
+                FormState.BannerStatus = OAuthBannerStatus.InstallationFailed;
+                FormState.CurrentStepIndex = (int)OAuthFormStep.Input;
                 return;
             }
             
@@ -232,7 +232,7 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
             });
             isLoading = false;
             StateHasChanged();
-            FormState.BannerStatus = OAuthBannerStatus.InternalFailure;
+            FormState.BannerStatus = OAuthBannerStatus.InternalError;
             return true;
         }
 
@@ -319,8 +319,8 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
             });
             // A failed poll ends the session: the saved progress is purged and the form goes back
             // to the start.
-            FormState.BannerStatus = OAuthBannerStatus.InternalFailure;
-            FormState.FailedStep = OAuthFormStep.InstallForm;
+            FormState.BannerStatus = OAuthBannerStatus.InternalError;
+            FormState.FailedStep = OAuthFormStep.Installation;
             await ResetFormAsync();
             return;
         }
@@ -358,7 +358,7 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
         FormState.BannerStatus = transition.BannerStatus;
         // FailedStep is cleared only on success. Pending statuses set it to the install step as
         // well.
-        FormState.FailedStep = transition.WasSuccessful ? null : OAuthFormStep.InstallForm;
+        FormState.FailedStep = transition.WasSuccessful ? null : OAuthFormStep.Installation;
 
         // While the form is already on the target step, such as the install step during pending
         // statuses, no transition is queued.
@@ -429,14 +429,14 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
     {
         await LocalStorage.PurgeFormInstallationStateAsync();
         ResetInstallationState();
-        FormState.CurrentStepIndex = (int)OAuthFormStep.StartForm;
+        FormState.CurrentStepIndex = (int)OAuthFormStep.Input;
     }
 
     private async Task FinishFormAsync()
     {
         await LocalStorage.PurgeFormInstallationStateAsync();
         ResetInstallationState();
-        FormState.CurrentStepIndex = (int)OAuthFormStep.FinishForm;
+        FormState.CurrentStepIndex = (int)OAuthFormStep.Result;
     }
 
     private void ResetInstallationState()

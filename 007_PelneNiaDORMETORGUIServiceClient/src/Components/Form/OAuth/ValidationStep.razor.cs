@@ -84,7 +84,7 @@ public class ValidationStep : ComponentBase
     /// </summary>
     protected override async Task OnInitializedAsync()
     {
-        FormState.BannerStatus = OAuthBannerStatus.None;
+        FormState.BannerStatus = OAuthBannerStatus.Undefined;
         FormState.FailedStep = null;
 
         var success = await ValidateVhokAvailabilityAsync();
@@ -127,7 +127,7 @@ public class ValidationStep : ComponentBase
             });
             isLoading = false;
             StateHasChanged();
-            FormState.BannerStatus = OAuthBannerStatus.InlineError;
+            FormState.BannerStatus = OAuthBannerStatus.FuncException;
             // On any exception the user sees both a pop-up and an inline banner, and true sends
             // the form back to the input step.
             return true;
@@ -140,7 +140,7 @@ public class ValidationStep : ComponentBase
 
         // This banner is set whether or not certificates are available; it only shows if the form
         // returns to the input step.
-        FormState.BannerStatus = OAuthBannerStatus.ValidationError;
+        FormState.BannerStatus = OAuthBannerStatus.PreValidationFailed;
         // Not available returns true (back to input), available returns false (continue).
         return !availability;
     }
