@@ -54,7 +54,7 @@ public partial class Request : ComponentBase, IDisposable
                 {
                     Severity = NotificationSeverity.Error,
                     Summary = "Fehler",
-                    Detail = "Der übergebene Parameter 'id' konnte nicht verarbeitet werden.",
+                    Detail = "Der übergebene Parameter 'arztid' konnte nicht verarbeitet werden.",
                     Duration = 10000
                 });
 
@@ -72,7 +72,7 @@ public partial class Request : ComponentBase, IDisposable
                 {
                     Severity = NotificationSeverity.Error,
                     Summary = "Fehler",
-                    Detail = "Der übergebene Parameter 'provider' konnte nicht verarbeitet werden.",
+                    Detail = "Der übergebene Parameter 'vertragskontext' konnte nicht verarbeitet werden.",
                     Duration = 10000
                 });
 
