@@ -122,6 +122,10 @@ public class DormetorException : Exception
         this.MethodVariables = new Dictionary<string, string>();
     }
 
+    public DormetorException(ExceptionCode errorCode, params object[] referenzen) : this(null, errorCode, referenzen)
+    {
+    }
+
     private static string GetMeldungstext(ExceptionCode code, params object[] referenzen)
     {
         string meldung;

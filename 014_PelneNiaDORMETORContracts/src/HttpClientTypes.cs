@@ -1,10 +1,11 @@
 namespace PelneNia.DORMETOR.Contracts
 {
 	/// <summary>
-	/// Only one client type exists; its value is 0.
+	/// Default is 0; RestHzv names the client for the local shell gateway.
 	/// </summary>
 	public enum HttpClientTypes
 	{
 		Default,
+		RestHzv,
 	}
 }
