@@ -16,7 +16,7 @@ namespace PelneNia.DORMETOR.Validation
 
         /// <summary>
         /// Base factory that every other overload delegates to. A fresh Meldung is built on each
-        /// call with the defaults Fehler, Technisch and NichtErneut. Because the text lookup runs
+        /// call with the defaults Fehler, Laufzeit and FachlicheVerletzung. Because the text lookup runs
         /// inside the initializer, an uncatalogued code throws before any object is returned.
         /// </summary>
         public static Meldung GetMeldung(ErrorCode code, params object[] parameters)
@@ -26,8 +26,8 @@ namespace PelneNia.DORMETOR.Validation
                 Code = GetErrorId(code),
                 Nachricht = GetMeldungstext(code),
                 Art = Meldungsart.Fehler,
-                Kategorie = Meldungskategorie.Technisch,
-                UebermittlungsStatus = UebermittlungsStatus.NichtErneut
+                Kategorie = Meldungskategorie.Laufzeit,
+                UebermittlungsStatus = UebermittlungsStatus.FachlicheVerletzung
             };
             // When parameters are absent (an explicit null array or no arguments), the template is
             // returned unformatted, so any "{0}" stays in the text literally. Formatting is
@@ -539,7 +539,7 @@ namespace PelneNia.DORMETOR.Validation
                 // A code with no entry, or with an empty text, is treated as a catalogue gap and
                 // is raised as an exception carrying the formatted ID instead of producing a
                 // Meldung with no message.
-                throw new DormetorException(null, ExceptionCode.MissingMessageException, GetErrorId(code));
+                throw new DormetorException(null, ExceptionCode.MeldungIdNichtInDb, GetErrorId(code));
             }
             return result;
         }

@@ -87,13 +87,13 @@ namespace PelneNia.DORMETOR.Validation
 						public static List<Meldung> ValidateVertragspartneridentifikator(string vertragspartneridentifikator)
 		{
 			List<Meldung> list = new List<Meldung>();
-			// TryParse writes into result by reference. The value is not used after the check.
-			Vertragspartneridentifikator result = default(Vertragspartneridentifikator);
+			// TryParse writes into result. The value is not used after the check.
+			Vertragspartneridentifikator result;
 			if (string.IsNullOrEmpty(vertragspartneridentifikator))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.KeinVertragspartneridentifikatorUebermittelt));
 			}
-			else if (!Vertragspartneridentifikator.TryParse(vertragspartneridentifikator, null, ref result))
+			else if (!Vertragspartneridentifikator.TryParse(vertragspartneridentifikator, null, out result))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerVertragspartneridentifikator));
 			}
@@ -118,7 +118,7 @@ namespace PelneNia.DORMETOR.Validation
 			// documentations without a patient can therefore report a duplicate ID.
 			list.AddRange(ValidateStringsAreUnique((from dok in dokumentationen
 				where dok != null
-				select dok.Patient?.PatientenId), ReferenzTyp.PatientId));
+				select dok.Patient?.PatientenId), ReferenzTyp.Patient));
 			list.AddRange(CheckDuplicatePatients((from d in dokumentationen
 				where d != null
 				select d.Patient)));
@@ -157,7 +157,7 @@ namespace PelneNia.DORMETOR.Validation
 										Referenz obj = new Referenz
 					{
 						Id = p.PatientenId,
-						ReferenzTyp = ReferenzTyp.PatientId
+						ReferenzTyp = ReferenzTyp.Patient
 					};
 					return obj;
 				}).ToArray();
@@ -181,7 +181,7 @@ namespace PelneNia.DORMETOR.Validation
 			Referenz patientenReferenz = ((!string.IsNullOrEmpty(patient.PatientenId)) ? new Referenz
 			{
 				Id = patient.PatientenId,
-				ReferenzTyp = ReferenzTyp.PatientId
+				ReferenzTyp = ReferenzTyp.Patient
 			} : null);
 			List<Meldung> list = new List<Meldung>();
 			if (!Validate(patient.PatientenId, 1, 80, isNumeric: false, isMandatory: true))
