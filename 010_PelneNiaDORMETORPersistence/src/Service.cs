@@ -49,7 +49,7 @@ public class Service : IPersistenceService
         throw new NotImplementedException("GetVertrag(string vertragsidentifikator) verwenden und dann vertrag.VertragId nutzen!");
     }
 
-    (DateTime von, DateTime bis) IPersistenceService.GetVertragsMetainformationGueltigVonBisReferenzdatum(string vertragsIdentifikator, Vertragsmetainformationstyp metainformation)
+    (DateTime gueltigVon, DateTime gueltigBis) IPersistenceService.GetVertragsMetainformationGueltigVonBisReferenzdatum(string vertragsIdentifikator, Vertragsmetainformationstyp metainformation)
     {
         // When no row is read, both ends stay at DateTime.MaxValue.
         var gueltigkeit = (DateTime.MaxValue, DateTime.MaxValue);
