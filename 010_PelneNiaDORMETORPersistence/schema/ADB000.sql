@@ -1,0 +1,1 @@
+-- Schema der Arzneimitteldatenbank ADB000.db, angehängt als ADB000.

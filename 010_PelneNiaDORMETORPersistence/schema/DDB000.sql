@@ -1,0 +1,1 @@
+-- Schema der Diagnosendatenbank DDB000.db, angehängt als DDB000.
