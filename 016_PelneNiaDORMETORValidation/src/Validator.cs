@@ -253,7 +253,7 @@ namespace PelneNia.DORMETOR.Validation
 
 						public static bool IsValidVersichertenart(string input)
 		{
-			return !string.IsNullOrEmpty(input) && Regex.IsMatch(input, "^(([1,3,5]))$");
+			return !string.IsNullOrEmpty(input) && Regex.IsMatch(input, "^(([135]))$");
 		}
 
 						public static bool IsValidBesonderePersonengruppe(string input)
@@ -264,7 +264,7 @@ namespace PelneNia.DORMETOR.Validation
 			{
 				return true;
 			}
-			return Regex.IsMatch(input, "^(([0,4,6,7,8,9]))$");
+			return Regex.IsMatch(input, "^(([046789]))$");
 		}
 
 						public static bool IsValidDmpKennzeichnung(string input)
@@ -634,7 +634,7 @@ namespace PelneNia.DORMETOR.Validation
 						List<Meldung> list = new List<Meldung>();
 			// The hyphen between the two four-character halves is optional, so codes of eight or
 			// nine characters are accepted.
-			if (string.IsNullOrEmpty(code) || !Regex.IsMatch(code, "^[A-z0-9]{4}-?[A-z0-9]{4}$"))
+			if (string.IsNullOrEmpty(code) || !Regex.IsMatch(code, "^[A-Za-z0-9]{4}-?[A-Za-z0-9]{4}$"))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.UngueltigerAbrufcode));
 			}

@@ -27,4 +27,13 @@ public class ValidatorTests
 
         Assert.Equal(erwartet is null ? [] : new[] { Meldungen.GetErrorId(erwartet.Value) }, meldungen.Select(m => m.Code));
     }
+
+    [Fact]
+    public void KennzeichenNurAusDenErlaubtenZiffern()
+    {
+        Assert.True(Validator.IsValidVersichertenart("3"));
+        Assert.False(Validator.IsValidVersichertenart(","));
+        Assert.True(Validator.IsValidBesonderePersonengruppe("4"));
+        Assert.False(Validator.IsValidBesonderePersonengruppe(","));
+    }
 }
