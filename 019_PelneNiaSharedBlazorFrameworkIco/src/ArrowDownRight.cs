@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using PelneNia.Shared.Blazor.Framework.Configs;
 
 #pragma warning disable SYSLIB1045
 

@@ -34,7 +34,7 @@ public sealed class ArrowDownTriangleSquare : FontAwesomeIconBase
    {
       Unicode = ((char)Convert.ToInt32("f888", 16)).ToString();
 
-      var defaultIconBase = defaultIconStyle switch
+      FontAwesomeIconBase defaultIconBase = defaultIconStyle switch
       {
          DefaultIconStyle.Solid              => Solid,
          DefaultIconStyle.Regular            => Regular,

@@ -34,7 +34,7 @@ public sealed class ArrowDownUpAcrossLine : FontAwesomeIconBase
    {
       Unicode = ((char)Convert.ToInt32("e4af", 16)).ToString();
 
-      var defaultIconBase = defaultIconStyle switch
+      FontAwesomeIconBase defaultIconBase = defaultIconStyle switch
       {
          DefaultIconStyle.Solid              => Solid,
          DefaultIconStyle.Regular            => Regular,

@@ -72,35 +72,35 @@ public sealed class ArrowRightToDottedLine : FontAwesomeIconBase
     /// families reuse the same style strings, so the property's type is the only thing that tells
     /// Solid apart from DuotoneSolid, SharpSolid or SharpDuotoneSolid.
     /// </summary>
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new(style: "solid", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new(style: "solid", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new(style: "regular", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new(style: "regular", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public ClassicFontAwesomeIcon Light => _Light ??= new(style: "light", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new(style: "light", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new(style: "thin", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new(style: "thin", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(style: "solid", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(style: "solid", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(style: "regular", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(style: "regular", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(style: "light", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(style: "light", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(style: "thin", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(style: "thin", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(style: "solid", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(style: "solid", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(style: "regular", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(style: "regular", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(style: "light", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(style: "light", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(style: "thin", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(style: "thin", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(style: "solid", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(style: "solid", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(style: "regular", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(style: "regular", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(style: "light", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(style: "light", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(style: "thin", name: "arrow-right-to-dotted-line", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(style: "thin", iconCode: "arrow-right-to-dotted-line", unicode: Unicode);
 }

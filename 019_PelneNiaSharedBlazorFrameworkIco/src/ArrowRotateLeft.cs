@@ -71,35 +71,35 @@ public sealed class ArrowRotateLeft : FontAwesomeIconBase
     /// families reuse the same style strings, so the property's type is the only thing that tells
     /// the families apart.
     /// </summary>
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new(style: "solid", name: "arrow-rotate-left", unicode: Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new(style: "solid", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new(style: "regular", name: "arrow-rotate-left", unicode: Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new(style: "regular", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public ClassicFontAwesomeIcon Light => _Light ??= new(style: "light", name: "arrow-rotate-left", unicode: Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new(style: "light", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new(style: "thin", name: "arrow-rotate-left", unicode: Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new(style: "thin", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(style: "solid", name: "arrow-rotate-left", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(style: "solid", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(style: "regular", name: "arrow-rotate-left", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(style: "regular", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(style: "light", name: "arrow-rotate-left", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(style: "light", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(style: "thin", name: "arrow-rotate-left", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(style: "thin", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(style: "solid", name: "arrow-rotate-left", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(style: "solid", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(style: "regular", name: "arrow-rotate-left", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(style: "regular", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(style: "light", name: "arrow-rotate-left", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(style: "light", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(style: "thin", name: "arrow-rotate-left", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(style: "thin", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(style: "solid", name: "arrow-rotate-left", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(style: "solid", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(style: "regular", name: "arrow-rotate-left", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(style: "regular", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(style: "light", name: "arrow-rotate-left", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(style: "light", iconCode: "arrow-rotate-left", unicode: Unicode);
 
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(style: "thin", name: "arrow-rotate-left", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(style: "thin", iconCode: "arrow-rotate-left", unicode: Unicode);
 }

@@ -60,22 +60,22 @@ public sealed class ArrowUpSquareTriangle : FontAwesomeIconBase
     /// The ??= creates the variant the first time it is read and reuses it on every later read.
     /// </summary>
     public ClassicFontAwesomeIcon Solid =>
-        _Solid ??= new ClassicFontAwesomeIcon(style: "solid", icon: "arrow-up-square-triangle", unicode: Unicode);
+        _Solid ??= new ClassicFontAwesomeIcon(style: "solid", iconCode: "arrow-up-square-triangle", unicode: Unicode);
 
     private static ClassicFontAwesomeIcon? _Regular;
 
     public ClassicFontAwesomeIcon Regular =>
-        _Regular ??= new ClassicFontAwesomeIcon(style: "regular", icon: "arrow-up-square-triangle", unicode: Unicode);
+        _Regular ??= new ClassicFontAwesomeIcon(style: "regular", iconCode: "arrow-up-square-triangle", unicode: Unicode);
 
     private static ClassicFontAwesomeIcon? _Light;
 
     public ClassicFontAwesomeIcon Light =>
-        _Light ??= new ClassicFontAwesomeIcon(style: "light", icon: "arrow-up-square-triangle", unicode: Unicode);
+        _Light ??= new ClassicFontAwesomeIcon(style: "light", iconCode: "arrow-up-square-triangle", unicode: Unicode);
 
     private static ClassicFontAwesomeIcon? _Thin;
 
     public ClassicFontAwesomeIcon Thin =>
-        _Thin ??= new ClassicFontAwesomeIcon(style: "thin", icon: "arrow-up-square-triangle", unicode: Unicode);
+        _Thin ??= new ClassicFontAwesomeIcon(style: "thin", iconCode: "arrow-up-square-triangle", unicode: Unicode);
 
     /// <summary>
     /// The remaining variants repeat the same lazy static pattern. Only the wrapper type and the
@@ -85,24 +85,24 @@ public sealed class ArrowUpSquareTriangle : FontAwesomeIconBase
 
     public DuotoneFontAwesomeIcon DuotoneSolid =>
         _DuotoneSolid ??=
-            new DuotoneFontAwesomeIcon(style: "solid", icon: "arrow-up-square-triangle", unicode: Unicode);
+            new DuotoneFontAwesomeIcon(style: "solid", iconCode: "arrow-up-square-triangle", unicode: Unicode);
 
     private static DuotoneFontAwesomeIcon? _DuotoneRegular;
 
     public DuotoneFontAwesomeIcon DuotoneRegular =>
         _DuotoneRegular ??=
-            new DuotoneFontAwesomeIcon(style: "regular", icon: "arrow-up-square-triangle", unicode: Unicode);
+            new DuotoneFontAwesomeIcon(style: "regular", iconCode: "arrow-up-square-triangle", unicode: Unicode);
 
     private static DuotoneFontAwesomeIcon? _DuotoneLight;
 
     public DuotoneFontAwesomeIcon DuotoneLight =>
         _DuotoneLight ??=
-            new DuotoneFontAwesomeIcon(style: "light", icon: "arrow-up-square-triangle", unicode: Unicode);
+            new DuotoneFontAwesomeIcon(style: "light", iconCode: "arrow-up-square-triangle", unicode: Unicode);
 
     private static DuotoneFontAwesomeIcon? _DuotoneThin;
 
     public DuotoneFontAwesomeIcon DuotoneThin =>
-        _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", icon: "arrow-up-square-triangle", unicode: Unicode);
+        _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", iconCode: "arrow-up-square-triangle", unicode: Unicode);
 
     /// <summary>
     /// The sharp variants use the same four weights as classic. Only the wrapper type changes.
@@ -111,25 +111,25 @@ public sealed class ArrowUpSquareTriangle : FontAwesomeIconBase
 
     public SharpFontAwesomeIcon SharpSolid =>
         _SharpSolid ??=
-            new SharpFontAwesomeIcon(style: "solid", icon: "arrow-up-square-triangle", unicode: Unicode);
+            new SharpFontAwesomeIcon(style: "solid", iconCode: "arrow-up-square-triangle", unicode: Unicode);
 
     private static SharpFontAwesomeIcon? _SharpRegular;
 
     public SharpFontAwesomeIcon SharpRegular =>
-        _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", icon: "arrow-up-square-triangle",
+        _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", iconCode: "arrow-up-square-triangle",
             unicode: Unicode);
 
     private static SharpFontAwesomeIcon? _SharpLight;
 
     public SharpFontAwesomeIcon SharpLight =>
         _SharpLight ??=
-            new SharpFontAwesomeIcon(style: "light", icon: "arrow-up-square-triangle", unicode: Unicode);
+            new SharpFontAwesomeIcon(style: "light", iconCode: "arrow-up-square-triangle", unicode: Unicode);
 
     private static SharpFontAwesomeIcon? _SharpThin;
 
     public SharpFontAwesomeIcon SharpThin =>
         _SharpThin ??=
-            new SharpFontAwesomeIcon(style: "thin", icon: "arrow-up-square-triangle", unicode: Unicode);
+            new SharpFontAwesomeIcon(style: "thin", iconCode: "arrow-up-square-triangle", unicode: Unicode);
 
     /// <summary>
     /// The sharp duotone variants complete the sixteen cases matched in the constructor switch.
@@ -138,24 +138,24 @@ public sealed class ArrowUpSquareTriangle : FontAwesomeIconBase
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid =>
-        _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style: "solid", icon: "arrow-up-square-triangle",
+        _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style: "solid", iconCode: "arrow-up-square-triangle",
             unicode: Unicode);
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular =>
-        _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style: "regular", icon: "arrow-up-square-triangle",
+        _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style: "regular", iconCode: "arrow-up-square-triangle",
             unicode: Unicode);
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight =>
         _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style: "light",
-            icon: "arrow-up-square-triangle", unicode: Unicode);
+            iconCode: "arrow-up-square-triangle", unicode: Unicode);
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin =>
         _SharpDuotoneThin ??=
-            new SharpDuotoneFontAwesomeIcon(style: "thin", icon: "arrow-up-square-triangle", unicode: Unicode);
+            new SharpDuotoneFontAwesomeIcon(style: "thin", iconCode: "arrow-up-square-triangle", unicode: Unicode);
 }

@@ -61,22 +61,22 @@ public sealed class ArrowUpToBracket : FontAwesomeIconBase
     /// The first read builds the object through ??=, and later reads return the same object.
     /// </summary>
     public ClassicFontAwesomeIcon Solid =>
-        _Solid ??= new ClassicFontAwesomeIcon(style: "solid", icon: "arrow-up-to-bracket", unicode: Unicode);
+        _Solid ??= new ClassicFontAwesomeIcon(style: "solid", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     private static ClassicFontAwesomeIcon? _Regular;
 
     public ClassicFontAwesomeIcon Regular =>
-        _Regular ??= new ClassicFontAwesomeIcon(style: "regular", icon: "arrow-up-to-bracket", unicode: Unicode);
+        _Regular ??= new ClassicFontAwesomeIcon(style: "regular", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     private static ClassicFontAwesomeIcon? _Light;
 
     public ClassicFontAwesomeIcon Light =>
-        _Light ??= new ClassicFontAwesomeIcon(style: "light", icon: "arrow-up-to-bracket", unicode: Unicode);
+        _Light ??= new ClassicFontAwesomeIcon(style: "light", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     private static ClassicFontAwesomeIcon? _Thin;
 
     public ClassicFontAwesomeIcon Thin =>
-        _Thin ??= new ClassicFontAwesomeIcon(style: "thin", icon: "arrow-up-to-bracket", unicode: Unicode);
+        _Thin ??= new ClassicFontAwesomeIcon(style: "thin", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     /// <summary>
     /// The other fifteen variants follow this same lazy static pattern. Only the wrapper type and
@@ -85,43 +85,43 @@ public sealed class ArrowUpToBracket : FontAwesomeIconBase
     private static DuotoneFontAwesomeIcon? _DuotoneSolid;
 
     public DuotoneFontAwesomeIcon DuotoneSolid =>
-        _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style: "solid", icon: "arrow-up-to-bracket", unicode: Unicode);
+        _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style: "solid", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     private static DuotoneFontAwesomeIcon? _DuotoneRegular;
 
     public DuotoneFontAwesomeIcon DuotoneRegular =>
         _DuotoneRegular ??=
-            new DuotoneFontAwesomeIcon(style: "regular", icon: "arrow-up-to-bracket", unicode: Unicode);
+            new DuotoneFontAwesomeIcon(style: "regular", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     private static DuotoneFontAwesomeIcon? _DuotoneLight;
 
     public DuotoneFontAwesomeIcon DuotoneLight =>
-        _DuotoneLight ??= new DuotoneFontAwesomeIcon(style: "light", icon: "arrow-up-to-bracket", unicode: Unicode);
+        _DuotoneLight ??= new DuotoneFontAwesomeIcon(style: "light", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     private static DuotoneFontAwesomeIcon? _DuotoneThin;
 
     public DuotoneFontAwesomeIcon DuotoneThin =>
-        _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", icon: "arrow-up-to-bracket", unicode: Unicode);
+        _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     private static SharpFontAwesomeIcon? _SharpSolid;
 
     public SharpFontAwesomeIcon SharpSolid =>
-        _SharpSolid ??= new SharpFontAwesomeIcon(style: "solid", icon: "arrow-up-to-bracket", unicode: Unicode);
+        _SharpSolid ??= new SharpFontAwesomeIcon(style: "solid", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     private static SharpFontAwesomeIcon? _SharpRegular;
 
     public SharpFontAwesomeIcon SharpRegular =>
-        _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", icon: "arrow-up-to-bracket", unicode: Unicode);
+        _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     private static SharpFontAwesomeIcon? _SharpLight;
 
     public SharpFontAwesomeIcon SharpLight =>
-        _SharpLight ??= new SharpFontAwesomeIcon(style: "light", icon: "arrow-up-to-bracket", unicode: Unicode);
+        _SharpLight ??= new SharpFontAwesomeIcon(style: "light", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     private static SharpFontAwesomeIcon? _SharpThin;
 
     public SharpFontAwesomeIcon SharpThin =>
-        _SharpThin ??= new SharpFontAwesomeIcon(style: "thin", icon: "arrow-up-to-bracket", unicode: Unicode);
+        _SharpThin ??= new SharpFontAwesomeIcon(style: "thin", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     /// <summary>
     /// Sharp duotone variants. Each one needs a matching arm in the constructor switch to be
@@ -131,23 +131,23 @@ public sealed class ArrowUpToBracket : FontAwesomeIconBase
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid =>
         _SharpDuotoneSolid ??=
-            new SharpDuotoneFontAwesomeIcon(style: "solid", icon: "arrow-up-to-bracket", unicode: Unicode);
+            new SharpDuotoneFontAwesomeIcon(style: "solid", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular =>
         _SharpDuotoneRegular ??=
-            new SharpDuotoneFontAwesomeIcon(style: "regular", icon: "arrow-up-to-bracket", unicode: Unicode);
+            new SharpDuotoneFontAwesomeIcon(style: "regular", iconCode: "arrow-up-to-bracket", unicode: Unicode);
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight =>
-        _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style: "light", icon: "arrow-up-to-bracket",
+        _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style: "light", iconCode: "arrow-up-to-bracket",
             unicode: Unicode);
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin =>
-        _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style: "thin", icon: "arrow-up-to-bracket",
+        _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style: "thin", iconCode: "arrow-up-to-bracket",
             unicode: Unicode);
 }

@@ -183,7 +183,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.Solid.ArrowsMaximize
         /// </code>
         /// </example>
-        public ClassicFontAwesomeIcon Solid => _Solid ?? (_Solid = new ClassicFontAwesomeIcon(style: "solid", name: "arrows-maximize", unicode: Unicode));
+        public ClassicFontAwesomeIcon Solid => _Solid ?? (_Solid = new ClassicFontAwesomeIcon(style: "solid", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class like _Solid. It is passed the "regular" style string.
@@ -199,7 +199,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.Regular.ArrowsMaximize
         /// </code>
         /// </example>
-        public ClassicFontAwesomeIcon Regular => _Regular ?? (_Regular = new ClassicFontAwesomeIcon(style: "regular", name: "arrows-maximize", unicode: Unicode));
+        public ClassicFontAwesomeIcon Regular => _Regular ?? (_Regular = new ClassicFontAwesomeIcon(style: "regular", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is passed the "light" style string.
@@ -215,7 +215,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.Light.ArrowsMaximize
         /// </code>
         /// </example>
-        public ClassicFontAwesomeIcon Light => _Light ?? (_Light = new ClassicFontAwesomeIcon(style: "light", name: "arrows-maximize", unicode: Unicode));
+        public ClassicFontAwesomeIcon Light => _Light ?? (_Light = new ClassicFontAwesomeIcon(style: "light", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is passed the "thin" style string.
@@ -231,7 +231,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.Thin.ArrowsMaximize
         /// </code>
         /// </example>
-        public ClassicFontAwesomeIcon Thin => _Thin ?? (_Thin = new ClassicFontAwesomeIcon(style: "thin", name: "arrows-maximize", unicode: Unicode));
+        public ClassicFontAwesomeIcon Thin => _Thin ?? (_Thin = new ClassicFontAwesomeIcon(style: "thin", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Duotone variants reuse the same style strings as the classic ones. Only the icon type
@@ -248,7 +248,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.DuotoneSolid.ArrowsMaximize
         /// </code>
         /// </example>
-        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ?? (_DuotoneSolid = new DuotoneFontAwesomeIcon(style: "solid", name: "arrows-maximize", unicode: Unicode));
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ?? (_DuotoneSolid = new DuotoneFontAwesomeIcon(style: "solid", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a duotone variant with the "regular" style string.
@@ -264,7 +264,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.DuotoneRegular.ArrowsMaximize
         /// </code>
         /// </example>
-        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ?? (_DuotoneRegular = new DuotoneFontAwesomeIcon(style: "regular", name: "arrows-maximize", unicode: Unicode));
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ?? (_DuotoneRegular = new DuotoneFontAwesomeIcon(style: "regular", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a duotone variant with the "light" style string.
@@ -280,7 +280,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.DuotoneLight.ArrowsMaximize
         /// </code>
         /// </example>
-        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ?? (_DuotoneLight = new DuotoneFontAwesomeIcon(style: "light", name: "arrows-maximize", unicode: Unicode));
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ?? (_DuotoneLight = new DuotoneFontAwesomeIcon(style: "light", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a duotone variant with the "thin" style string.
@@ -296,7 +296,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.DuotoneThin.ArrowsMaximize
         /// </code>
         /// </example>
-        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ?? (_DuotoneThin = new DuotoneFontAwesomeIcon(style: "thin", name: "arrows-maximize", unicode: Unicode));
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ?? (_DuotoneThin = new DuotoneFontAwesomeIcon(style: "thin", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Sharp variants are told apart from classic ones only by their type, since the style
@@ -313,7 +313,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpSolid.ArrowsMaximize
         /// </code>
         /// </example>
-        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ?? (_SharpSolid = new SharpFontAwesomeIcon(style: "solid", name: "arrows-maximize", unicode: Unicode));
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ?? (_SharpSolid = new SharpFontAwesomeIcon(style: "solid", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a sharp variant with the "regular" style string.
@@ -329,7 +329,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpRegular.ArrowsMaximize
         /// </code>
         /// </example>
-        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ?? (_SharpRegular = new SharpFontAwesomeIcon(style: "regular", name: "arrows-maximize", unicode: Unicode));
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ?? (_SharpRegular = new SharpFontAwesomeIcon(style: "regular", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a sharp variant with the "light" style string.
@@ -345,7 +345,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpLight.ArrowsMaximize
         /// </code>
         /// </example>
-        public SharpFontAwesomeIcon SharpLight => _SharpLight ?? (_SharpLight = new SharpFontAwesomeIcon(style: "light", name: "arrows-maximize", unicode: Unicode));
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ?? (_SharpLight = new SharpFontAwesomeIcon(style: "light", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a sharp variant with the "thin" style string.
@@ -361,7 +361,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpThin.ArrowsMaximize
         /// </code>
         /// </example>
-        public SharpFontAwesomeIcon SharpThin => _SharpThin ?? (_SharpThin = new SharpFontAwesomeIcon(style: "thin", name: "arrows-maximize", unicode: Unicode));
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ?? (_SharpThin = new SharpFontAwesomeIcon(style: "thin", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Sharp duotone variants are told apart only by their type. The style strings repeat the
@@ -378,7 +378,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpDuotoneSolid.ArrowsMaximize
         /// </code>
         /// </example>
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ?? (_SharpDuotoneSolid = new SharpDuotoneFontAwesomeIcon(style: "solid", name: "arrows-maximize", unicode: Unicode));
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ?? (_SharpDuotoneSolid = new SharpDuotoneFontAwesomeIcon(style: "solid", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a sharp duotone variant with the "regular" style string.
@@ -394,7 +394,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpDuotoneRegular.ArrowsMaximize
         /// </code>
         /// </example>
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ?? (_SharpDuotoneRegular = new SharpDuotoneFontAwesomeIcon(style: "regular", name: "arrows-maximize", unicode: Unicode));
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ?? (_SharpDuotoneRegular = new SharpDuotoneFontAwesomeIcon(style: "regular", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a sharp duotone variant with the "light" style string.
@@ -410,7 +410,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpDuotoneLight.ArrowsMaximize
         /// </code>
         /// </example>
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ?? (_SharpDuotoneLight = new SharpDuotoneFontAwesomeIcon(style: "light", name: "arrows-maximize", unicode: Unicode));
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ?? (_SharpDuotoneLight = new SharpDuotoneFontAwesomeIcon(style: "light", iconCode: "arrows-maximize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a sharp duotone variant with the "thin" style string.
@@ -426,6 +426,6 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpDuotoneThin.ArrowsMaximize
         /// </code>
         /// </example>
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ?? (_SharpDuotoneThin = new SharpDuotoneFontAwesomeIcon(style: "thin", name: "arrows-maximize", unicode: Unicode));
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ?? (_SharpDuotoneThin = new SharpDuotoneFontAwesomeIcon(style: "thin", iconCode: "arrows-maximize", unicode: Unicode));
     }
 }

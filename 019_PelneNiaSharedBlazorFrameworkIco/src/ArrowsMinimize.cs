@@ -180,7 +180,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.Solid.ArrowsMinimize
         /// </code>
         /// </example>
-        public ClassicFontAwesomeIcon Solid => _Solid ?? (_Solid = new ClassicFontAwesomeIcon(style: "solid", name: "arrows-minimize", unicode: Unicode));
+        public ClassicFontAwesomeIcon Solid => _Solid ?? (_Solid = new ClassicFontAwesomeIcon(style: "solid", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is passed the "regular" style string.
@@ -196,7 +196,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.Regular.ArrowsMinimize
         /// </code>
         /// </example>
-        public ClassicFontAwesomeIcon Regular => _Regular ?? (_Regular = new ClassicFontAwesomeIcon(style: "regular", name: "arrows-minimize", unicode: Unicode));
+        public ClassicFontAwesomeIcon Regular => _Regular ?? (_Regular = new ClassicFontAwesomeIcon(style: "regular", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is passed the "light" style string.
@@ -212,7 +212,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.Light.ArrowsMinimize
         /// </code>
         /// </example>
-        public ClassicFontAwesomeIcon Light => _Light ?? (_Light = new ClassicFontAwesomeIcon(style: "light", name: "arrows-minimize", unicode: Unicode));
+        public ClassicFontAwesomeIcon Light => _Light ?? (_Light = new ClassicFontAwesomeIcon(style: "light", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is passed the "thin" style string.
@@ -228,7 +228,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.Thin.ArrowsMinimize
         /// </code>
         /// </example>
-        public ClassicFontAwesomeIcon Thin => _Thin ?? (_Thin = new ClassicFontAwesomeIcon(style: "thin", name: "arrows-minimize", unicode: Unicode));
+        public ClassicFontAwesomeIcon Thin => _Thin ?? (_Thin = new ClassicFontAwesomeIcon(style: "thin", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Duotone variants reuse the classic style strings. Only the icon type tells the families
@@ -245,7 +245,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.DuotoneSolid.ArrowsMinimize
         /// </code>
         /// </example>
-        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ?? (_DuotoneSolid = new DuotoneFontAwesomeIcon(style: "solid", name: "arrows-minimize", unicode: Unicode));
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ?? (_DuotoneSolid = new DuotoneFontAwesomeIcon(style: "solid", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a duotone variant with the "regular" style string.
@@ -261,7 +261,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.DuotoneRegular.ArrowsMinimize
         /// </code>
         /// </example>
-        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ?? (_DuotoneRegular = new DuotoneFontAwesomeIcon(style: "regular", name: "arrows-minimize", unicode: Unicode));
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ?? (_DuotoneRegular = new DuotoneFontAwesomeIcon(style: "regular", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a duotone variant with the "light" style string.
@@ -277,7 +277,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.DuotoneLight.ArrowsMinimize
         /// </code>
         /// </example>
-        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ?? (_DuotoneLight = new DuotoneFontAwesomeIcon(style: "light", name: "arrows-minimize", unicode: Unicode));
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ?? (_DuotoneLight = new DuotoneFontAwesomeIcon(style: "light", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a duotone variant with the "thin" style string.
@@ -293,7 +293,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.DuotoneThin.ArrowsMinimize
         /// </code>
         /// </example>
-        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ?? (_DuotoneThin = new DuotoneFontAwesomeIcon(style: "thin", name: "arrows-minimize", unicode: Unicode));
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ?? (_DuotoneThin = new DuotoneFontAwesomeIcon(style: "thin", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Sharp variants are told apart from classic ones only by their type, since the style
@@ -310,7 +310,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpSolid.ArrowsMinimize
         /// </code>
         /// </example>
-        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ?? (_SharpSolid = new SharpFontAwesomeIcon(style: "solid", name: "arrows-minimize", unicode: Unicode));
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ?? (_SharpSolid = new SharpFontAwesomeIcon(style: "solid", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a sharp variant with the "regular" style string.
@@ -326,7 +326,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpRegular.ArrowsMinimize
         /// </code>
         /// </example>
-        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ?? (_SharpRegular = new SharpFontAwesomeIcon(style: "regular", name: "arrows-minimize", unicode: Unicode));
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ?? (_SharpRegular = new SharpFontAwesomeIcon(style: "regular", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a sharp variant with the "light" style string.
@@ -342,7 +342,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpLight.ArrowsMinimize
         /// </code>
         /// </example>
-        public SharpFontAwesomeIcon SharpLight => _SharpLight ?? (_SharpLight = new SharpFontAwesomeIcon(style: "light", name: "arrows-minimize", unicode: Unicode));
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ?? (_SharpLight = new SharpFontAwesomeIcon(style: "light", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a sharp variant with the "thin" style string.
@@ -358,7 +358,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpThin.ArrowsMinimize
         /// </code>
         /// </example>
-        public SharpFontAwesomeIcon SharpThin => _SharpThin ?? (_SharpThin = new SharpFontAwesomeIcon(style: "thin", name: "arrows-minimize", unicode: Unicode));
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ?? (_SharpThin = new SharpFontAwesomeIcon(style: "thin", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Sharp duotone variants are told apart only by their type. The style strings repeat the
@@ -375,7 +375,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpDuotoneSolid.ArrowsMinimize
         /// </code>
         /// </example>
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ?? (_SharpDuotoneSolid = new SharpDuotoneFontAwesomeIcon(style: "solid", name: "arrows-minimize", unicode: Unicode));
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ?? (_SharpDuotoneSolid = new SharpDuotoneFontAwesomeIcon(style: "solid", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a sharp duotone variant with the "regular" style string.
@@ -391,7 +391,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpDuotoneRegular.ArrowsMinimize
         /// </code>
         /// </example>
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ?? (_SharpDuotoneRegular = new SharpDuotoneFontAwesomeIcon(style: "regular", name: "arrows-minimize", unicode: Unicode));
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ?? (_SharpDuotoneRegular = new SharpDuotoneFontAwesomeIcon(style: "regular", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a sharp duotone variant with the "light" style string.
@@ -407,7 +407,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpDuotoneLight.ArrowsMinimize
         /// </code>
         /// </example>
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ?? (_SharpDuotoneLight = new SharpDuotoneFontAwesomeIcon(style: "light", name: "arrows-minimize", unicode: Unicode));
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ?? (_SharpDuotoneLight = new SharpDuotoneFontAwesomeIcon(style: "light", iconCode: "arrows-minimize", unicode: Unicode));
 
         /// <summary>
         /// Shared per class. It is a sharp duotone variant with the "thin" style string.
@@ -423,6 +423,6 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// @Icons.Fa.SharpDuotoneThin.ArrowsMinimize
         /// </code>
         /// </example>
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ?? (_SharpDuotoneThin = new SharpDuotoneFontAwesomeIcon(style: "thin", name: "arrows-minimize", unicode: Unicode));
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ?? (_SharpDuotoneThin = new SharpDuotoneFontAwesomeIcon(style: "thin", iconCode: "arrows-minimize", unicode: Unicode));
     }
 }

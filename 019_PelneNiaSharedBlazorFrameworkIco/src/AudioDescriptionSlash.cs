@@ -69,28 +69,28 @@ public sealed class AudioDescriptionSlash : FontAwesomeIconBase
     /// </summary>
     public ClassicFontAwesomeIcon Solid => _Solid ??= new (
         style: "solid",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static ClassicFontAwesomeIcon? _Regular;
     public ClassicFontAwesomeIcon Regular => _Regular ??= new (
         style: "regular",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static ClassicFontAwesomeIcon? _Light;
     public ClassicFontAwesomeIcon Light => _Light ??= new (
         style: "light",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static ClassicFontAwesomeIcon? _Thin;
     public ClassicFontAwesomeIcon Thin => _Thin ??= new (
         style: "thin",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
@@ -101,84 +101,84 @@ public sealed class AudioDescriptionSlash : FontAwesomeIconBase
     private static DuotoneFontAwesomeIcon? _DuotoneSolid;
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new (
         style: "solid",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static DuotoneFontAwesomeIcon? _DuotoneRegular;
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new (
         style: "regular",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static DuotoneFontAwesomeIcon? _DuotoneLight;
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new (
         style: "light",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static DuotoneFontAwesomeIcon? _DuotoneThin;
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new (
         style: "thin",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static SharpFontAwesomeIcon? _SharpSolid;
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new (
         style: "solid",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static SharpFontAwesomeIcon? _SharpRegular;
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new (
         style: "regular",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static SharpFontAwesomeIcon? _SharpLight;
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new (
         style: "light",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static SharpFontAwesomeIcon? _SharpThin;
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new (
         style: "thin",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new (
         style: "solid",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new (
         style: "regular",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new (
         style: "light",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new (
         style: "thin",
-        name: "audio-description-slash",
+        iconCode: "audio-description-slash",
         unicode: Unicode
     );
 }

@@ -68,28 +68,28 @@ public sealed class AustralSign : FontAwesomeIconBase
     /// </summary>
     public ClassicFontAwesomeIcon Solid => _Solid ??= new (
         style: "solid",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static ClassicFontAwesomeIcon? _Regular;
     public ClassicFontAwesomeIcon Regular => _Regular ??= new (
         style: "regular",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static ClassicFontAwesomeIcon? _Light;
     public ClassicFontAwesomeIcon Light => _Light ??= new (
         style: "light",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static ClassicFontAwesomeIcon? _Thin;
     public ClassicFontAwesomeIcon Thin => _Thin ??= new (
         style: "thin",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
@@ -99,84 +99,84 @@ public sealed class AustralSign : FontAwesomeIconBase
     private static DuotoneFontAwesomeIcon? _DuotoneSolid;
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new (
         style: "solid",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static DuotoneFontAwesomeIcon? _DuotoneRegular;
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new (
         style: "regular",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static DuotoneFontAwesomeIcon? _DuotoneLight;
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new (
         style: "light",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static DuotoneFontAwesomeIcon? _DuotoneThin;
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new (
         style: "thin",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static SharpFontAwesomeIcon? _SharpSolid;
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new (
         style: "solid",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static SharpFontAwesomeIcon? _SharpRegular;
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new (
         style: "regular",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static SharpFontAwesomeIcon? _SharpLight;
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new (
         style: "light",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static SharpFontAwesomeIcon? _SharpThin;
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new (
         style: "thin",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new (
         style: "solid",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new (
         style: "regular",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new (
         style: "light",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new (
         style: "thin",
-        name: "austral-sign",
+        iconCode: "austral-sign",
         unicode: Unicode
     );
 }

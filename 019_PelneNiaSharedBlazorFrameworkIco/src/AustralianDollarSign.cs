@@ -65,56 +65,56 @@ public sealed class AustralianDollarSign : FontAwesomeIconBase
     /// </summary>
     public ClassicFontAwesomeIcon Solid => _Solid ??= new (
         style: "solid",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static ClassicFontAwesomeIcon? _Regular;
     public ClassicFontAwesomeIcon Regular => _Regular ??= new (
         style: "regular",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static ClassicFontAwesomeIcon? _Light;
     public ClassicFontAwesomeIcon Light => _Light ??= new (
         style: "light",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static ClassicFontAwesomeIcon? _Thin;
     public ClassicFontAwesomeIcon Thin => _Thin ??= new (
         style: "thin",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static DuotoneFontAwesomeIcon? _DuotoneSolid;
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new (
         style: "solid",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static DuotoneFontAwesomeIcon? _DuotoneRegular;
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new (
         style: "regular",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static DuotoneFontAwesomeIcon? _DuotoneLight;
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new (
         style: "light",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static DuotoneFontAwesomeIcon? _DuotoneThin;
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new (
         style: "thin",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
@@ -125,56 +125,56 @@ public sealed class AustralianDollarSign : FontAwesomeIconBase
     private static SharpFontAwesomeIcon? _SharpSolid;
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new (
         style: "solid",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static SharpFontAwesomeIcon? _SharpRegular;
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new (
         style: "regular",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static SharpFontAwesomeIcon? _SharpLight;
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new (
         style: "light",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static SharpFontAwesomeIcon? _SharpThin;
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new (
         style: "thin",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new (
         style: "solid",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new (
         style: "regular",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new (
         style: "light",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new (
         style: "thin",
-        name: "australian-dollar-sign",
+        iconCode: "australian-dollar-sign",
         unicode: Unicode
     );
 }

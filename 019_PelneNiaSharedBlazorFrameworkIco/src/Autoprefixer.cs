@@ -34,7 +34,7 @@ public sealed class Autoprefixer : FontAwesomeIconBase
     private static ClassicFontAwesomeIcon? _Brands;
     public ClassicFontAwesomeIcon Brands => _Brands ??= new (
         style: "brands",
-        name: "autoprefixer",
+        iconCode: "autoprefixer",
         unicode: Unicode
     );
 }

@@ -34,7 +34,7 @@ public sealed class Avianex : FontAwesomeIconBase
     private static ClassicFontAwesomeIcon? _Brands;
     public ClassicFontAwesomeIcon Brands => _Brands ??= new (
         style: "brands",
-        name: "avianex",
+        iconCode: "avianex",
         unicode: Unicode
     );
 }

@@ -35,7 +35,7 @@ public sealed class Aviato : FontAwesomeIconBase
     private static ClassicFontAwesomeIcon? _Brands;
     public ClassicFontAwesomeIcon Brands => _Brands ??= new (
         style: "brands",
-        name: "aviato",
+        iconCode: "aviato",
         unicode: Unicode
     );
 }

@@ -78,24 +78,24 @@ public sealed class BadgePercent : FontAwesomeIconBase
     /// name and Unicode are fixed once built.
     /// </summary>
     public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
     public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
     public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
     public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
 
     /// <summary>
@@ -103,48 +103,48 @@ public sealed class BadgePercent : FontAwesomeIconBase
     /// them apart.
     /// </summary>
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
 
     /// <summary>
     /// The sharp variants follow the same lazy, build-once pattern with their own static slots.
     /// </summary>
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
 
     /// <summary>
@@ -152,23 +152,23 @@ public sealed class BadgePercent : FontAwesomeIconBase
     /// variants would overwrite one another.
     /// </summary>
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badge-percent",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badge-percent",
+        unicode: Unicode
     );
 }

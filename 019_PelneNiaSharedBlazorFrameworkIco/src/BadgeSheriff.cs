@@ -74,95 +74,95 @@ public sealed class BadgeSheriff : FontAwesomeIconBase
     /// The first access constructs the variant and later accesses return the same cached object.
     /// </summary>
     public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
     public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
     public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
     public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
 
     /// <summary>
     /// Duotone variants reuse the classic style words, and the class type separates them.
     /// </summary>
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
 
     /// <summary>
     /// Sharp variants are cached in their own static fields, built once.
     /// </summary>
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
 
     /// <summary>
     /// Sharp duotone variants, each with a separate static slot so no variant replaces another.
     /// </summary>
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badge-sheriff",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badge-sheriff",
+        unicode: Unicode
     );
 }

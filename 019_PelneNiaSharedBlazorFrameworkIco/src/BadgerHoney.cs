@@ -72,72 +72,72 @@ public sealed class BadgerHoney : FontAwesomeIconBase
     /// The ??= operator builds once and then returns the cached instance on every call.
     /// </summary>
     public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
     public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
     public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
     public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
 
     /// <summary>
     /// Duotone variants share the style words with classic, and only the type differs.
     /// </summary>
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
 
     /// <summary>
     /// Sharp variants have their own static caches, built on first access.
     /// </summary>
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
 
     /// <summary>
@@ -145,23 +145,23 @@ public sealed class BadgerHoney : FontAwesomeIconBase
     /// separate.
     /// </summary>
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badger-honey",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badger-honey",
+        unicode: Unicode
     );
 }

@@ -72,95 +72,95 @@ public sealed class Badminton : FontAwesomeIconBase
     /// Built on first access and returned from the cache thereafter.
     /// </summary>
     public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badminton",
+        unicode: Unicode
     );
     public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badminton",
+        unicode: Unicode
     );
     public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badminton",
+        unicode: Unicode
     );
     public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badminton",
+        unicode: Unicode
     );
 
     /// <summary>
     /// Duotone variants reuse the classic style words, distinguished by type.
     /// </summary>
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badminton",
+        unicode: Unicode
     );
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badminton",
+        unicode: Unicode
     );
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badminton",
+        unicode: Unicode
     );
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badminton",
+        unicode: Unicode
     );
 
     /// <summary>
     /// Sharp variants, lazily built into their own static fields.
     /// </summary>
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badminton",
+        unicode: Unicode
     );
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badminton",
+        unicode: Unicode
     );
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badminton",
+        unicode: Unicode
     );
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badminton",
+        unicode: Unicode
     );
 
     /// <summary>
     /// Sharp duotone variants, each in a separate static slot so no cached variant is overwritten.
     /// </summary>
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "solid",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "solid",
+        iconCode: "badminton",
+        unicode: Unicode
     );
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "regular",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "regular",
+        iconCode: "badminton",
+        unicode: Unicode
     );
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "light",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "light",
+        iconCode: "badminton",
+        unicode: Unicode
     );
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-        IconStyle: "thin",
-        IconName: "badminton",
-        IconUnicode: Unicode
+        style: "thin",
+        iconCode: "badminton",
+        unicode: Unicode
     );
 }

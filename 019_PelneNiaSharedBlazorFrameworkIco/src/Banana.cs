@@ -1,4 +1,3 @@
-using FontAwesome.Blazor.Icons.Base;
 using System;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Enums;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 
@@ -29,5 +28,5 @@ public sealed class Bluesky : FontAwesomeIconBase {
     /// brands
     /// </summary>
     private static ClassicFontAwesomeIcon? _Brands;
-    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(Style: "brands", Name: "bluesky", Unicode: Unicode);
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style: "brands", iconCode: "bluesky", unicode: Unicode);
 }

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Enums;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 
@@ -58,25 +57,25 @@ public sealed class Bold : FontAwesomeIconBase {
     /// The backing field is static, so one instance per style is shared by every Bold object.
     /// Whichever object first reads this property fills the cache, using its own Unicode.
     /// </summary>
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(Style: "solid", Name: "bold", Unicode: Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// regular
     /// </summary>
     private static ClassicFontAwesomeIcon? _Regular;
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(Style: "regular", Name: "bold", Unicode: Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// light
     /// </summary>
     private static ClassicFontAwesomeIcon? _Light;
-    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(Style: "light", Name: "bold", Unicode: Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// thin
     /// </summary>
     private static ClassicFontAwesomeIcon? _Thin;
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(Style: "thin", Name: "bold", Unicode: Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// duotone-solid
@@ -86,25 +85,25 @@ public sealed class Bold : FontAwesomeIconBase {
     /// Duotone variants pass the bare weight, such as "solid". The Duotone type itself marks the
     /// family, so the name stays "bold".
     /// </summary>
-    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(Style: "solid", Name: "bold", Unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style: "solid", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// duotone-regular
     /// </summary>
     private static DuotoneFontAwesomeIcon? _DuotoneRegular;
-    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(Style: "regular", Name: "bold", Unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style: "regular", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// duotone-light
     /// </summary>
     private static DuotoneFontAwesomeIcon? _DuotoneLight;
-    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(Style: "light", Name: "bold", Unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style: "light", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// duotone-thin
     /// </summary>
     private static DuotoneFontAwesomeIcon? _DuotoneThin;
-    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(Style: "thin", Name: "bold", Unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// sharp-solid
@@ -114,25 +113,25 @@ public sealed class Bold : FontAwesomeIconBase {
     /// Sharp variants follow the same pattern: the bare weight is passed, and SharpFontAwesomeIcon
     /// carries the family.
     /// </summary>
-    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(Style: "solid", Name: "bold", Unicode: Unicode);
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style: "solid", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// sharp-regular
     /// </summary>
     private static SharpFontAwesomeIcon? _SharpRegular;
-    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(Style: "regular", Name: "bold", Unicode: Unicode);
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// sharp-light
     /// </summary>
     private static SharpFontAwesomeIcon? _SharpLight;
-    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(Style: "light", Name: "bold", Unicode: Unicode);
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style: "light", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// sharp-thin
     /// </summary>
     private static SharpFontAwesomeIcon? _SharpThin;
-    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(Style: "thin", Name: "bold", Unicode: Unicode);
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style: "thin", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// sharp-duotone-solid
@@ -142,23 +141,23 @@ public sealed class Bold : FontAwesomeIconBase {
     /// Sharp duotone variants combine both families through the type, with the same bare weight
     /// string and the same static cache per style.
     /// </summary>
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(Style: "solid", Name: "bold", Unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style: "solid", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// sharp-duotone-regular
     /// </summary>
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(Style: "regular", Name: "bold", Unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style: "regular", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// sharp-duotone-light
     /// </summary>
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(Style: "light", Name: "bold", Unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style: "light", iconCode: "bold", unicode: Unicode);
 
     /// <summary>
     /// sharp-duotone-thin
     /// </summary>
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(Style: "thin", Name: "bold", Unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style: "thin", iconCode: "bold", unicode: Unicode);
 }

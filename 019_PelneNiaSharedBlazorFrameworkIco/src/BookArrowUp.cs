@@ -67,69 +67,69 @@ public sealed class BookArrowUp : FontAwesomeIconBase {
 
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(FontWeight: "solid", IconName: "book-arrow-up", Unicode); // e0ba
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid", iconCode: "book-arrow-up", Unicode); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(FontWeight: "regular", IconName: "book-arrow-up", Unicode); // e0ba
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular", iconCode: "book-arrow-up", Unicode); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
-    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(FontWeight: "light", IconName: "book-arrow-up", Unicode); // e0ba
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light", iconCode: "book-arrow-up", Unicode); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(FontWeight: "thin", IconName: "book-arrow-up", Unicode); // e0ba
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin", iconCode: "book-arrow-up", Unicode); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
-    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(FontWeight: "solid", IconName: "book-arrow-up", Unicode); // e0ba
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style: "solid", iconCode: "book-arrow-up", Unicode); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
-    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(FontWeight: "regular", IconName: "book-arrow-up", Unicode); // e0ba
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style: "regular", iconCode: "book-arrow-up", Unicode); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
-    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(FontWeight: "light", IconName: "book-arrow-up", Unicode); // e0ba
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style: "light", iconCode: "book-arrow-up", Unicode); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
-    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(FontWeight: "thin", IconName: "book-arrow-up", Unicode); // e0ba
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", iconCode: "book-arrow-up", Unicode); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
-    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(FontWeight: "solid", IconName: "book-arrow-up", Unicode); // e0ba
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style: "solid", iconCode: "book-arrow-up", Unicode); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
-    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(FontWeight: "regular", IconName: "book-arrow-up", Unicode); // e0ba
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", iconCode: "book-arrow-up", Unicode); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
-    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(FontWeight: "light", IconName: "book-arrow-up", Unicode); // e0ba
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style: "light", iconCode: "book-arrow-up", Unicode); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
-    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(FontWeight: "thin", IconName: "book-arrow-up", Unicode); // e0ba
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style: "thin", iconCode: "book-arrow-up", Unicode); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-        FontWeight: "solid",
-        IconName: "book-arrow-up",
+        style: "solid",
+        iconCode: "book-arrow-up",
         Unicode
     ); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
     public
     SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-        FontWeight: "regular",
-        IconName: "book-arrow-up",
+        style: "regular",
+        iconCode: "book-arrow-up",
         Unicode
     ); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
     public
     SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-        FontWeight: "light",
-        IconName: "book-arrow-up",
+        style: "light",
+        iconCode: "book-arrow-up",
         Unicode
     ); // e0ba
     /// <summary>Name: Book Arrow Up</summary>
     /// <remarks>Styles: Solid, Regular, Light, Thin</remarks>
     public
     SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-        FontWeight: "thin",
-        IconName: "book-arrow-up",
+        style: "thin",
+        iconCode: "book-arrow-up",
         Unicode
     ); // e0ba
     /// <summary>

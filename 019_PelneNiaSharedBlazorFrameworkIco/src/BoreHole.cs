@@ -1,6 +1,5 @@
 using System.Text;
 
-using PelneNia.Shared.Blazor.Framework.Icons.Styles;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 /// <summary>

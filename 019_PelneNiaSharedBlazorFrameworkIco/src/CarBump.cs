@@ -1,6 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.CustomProvider;
-using PelneNia.Shared.Blazor.Framework.Icons.CustomProvider.KitIconProviders;
-using PelneNia.Shared.Blazor.Framework.Icons.CustomProvider.Renderer;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 

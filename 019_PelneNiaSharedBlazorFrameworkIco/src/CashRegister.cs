@@ -1,6 +1,4 @@
 using System;
-using PelneNia.Shared.Blazor.Framework.Enums;
-using PelneNia.Shared.Blazor.Framework.Shared.Enums;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons
 {

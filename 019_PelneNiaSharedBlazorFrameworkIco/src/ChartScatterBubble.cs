@@ -79,82 +79,82 @@ public sealed class ChartScatterBubble : FontAwesomeIconBase
     /// afterwards.
     /// </summary>
     public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
-        family: "solid",
-        name: "chart-scatter-bubble",
+        style: "solid",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
-        family: "regular",
-        name: "chart-scatter-bubble",
+        style: "regular",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
-        family: "light",
-        name: "chart-scatter-bubble",
+        style: "light",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
-        family: "thin",
-        name: "chart-scatter-bubble",
+        style: "thin",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-        family: "solid",
-        name: "chart-scatter-bubble",
+        style: "solid",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-        family: "regular",
-        name: "chart-scatter-bubble",
+        style: "regular",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-        family: "light",
-        name: "chart-scatter-bubble",
+        style: "light",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-        family: "thin",
-        name: "chart-scatter-bubble",
+        style: "thin",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-        family: "solid",
-        name: "chart-scatter-bubble",
+        style: "solid",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-        family: "regular",
-        name: "chart-scatter-bubble",
+        style: "regular",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-        family: "light",
-        name: "chart-scatter-bubble",
+        style: "light",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-        family: "thin",
-        name: "chart-scatter-bubble",
+        style: "thin",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-        family: "solid",
-        name: "chart-scatter-bubble",
+        style: "solid",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-        family: "regular",
-        name: "chart-scatter-bubble",
+        style: "regular",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-        family: "light",
-        name: "chart-scatter-bubble",
+        style: "light",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-        family: "thin",
-        name: "chart-scatter-bubble",
+        style: "thin",
+        iconCode: "chart-scatter-bubble",
         unicode: Unicode);
 }

@@ -1,4 +1,3 @@
-using Font_Awesome.Icons.Naming.Models;
 
 #pragma warning disable CS1591
 

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Enums;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 
@@ -84,25 +83,25 @@ public sealed class CircleArrowRight : FontAwesomeIconBase
     /// Each property creates its variant on first read and returns the cached object after that.
     /// All sixteen pass the same name and Unicode and differ only by class and type string.
     /// </summary>
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(type: "solid", name: "circle-arrow-right", unicode: Unicode);
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(type: "regular", name: "circle-arrow-right", unicode: Unicode);
-    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(type: "light", name: "circle-arrow-right", unicode: Unicode);
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(type: "thin", name: "circle-arrow-right", unicode: Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid", iconCode: "circle-arrow-right", unicode: Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular", iconCode: "circle-arrow-right", unicode: Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light", iconCode: "circle-arrow-right", unicode: Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin", iconCode: "circle-arrow-right", unicode: Unicode);
     
-    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(type: "solid", name: "circle-arrow-right", unicode: Unicode);
-    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(type: "regular", name: "circle-arrow-right", unicode: Unicode);
-    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(type: "light", name: "circle-arrow-right", unicode: Unicode);
-    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(type: "thin", name: "circle-arrow-right", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style: "solid", iconCode: "circle-arrow-right", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style: "regular", iconCode: "circle-arrow-right", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style: "light", iconCode: "circle-arrow-right", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", iconCode: "circle-arrow-right", unicode: Unicode);
 
-    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(type: "solid", name: "circle-arrow-right", unicode: Unicode);
-    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(type: "regular", name: "circle-arrow-right", unicode: Unicode);
-    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(type: "light", name: "circle-arrow-right", unicode: Unicode);
-    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(type: "thin", name: "circle-arrow-right", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style: "solid", iconCode: "circle-arrow-right", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", iconCode: "circle-arrow-right", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style: "light", iconCode: "circle-arrow-right", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style: "thin", iconCode: "circle-arrow-right", unicode: Unicode);
 
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(type: "solid", name: "circle-arrow-right", unicode: Unicode);
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(type: "regular", name: "circle-arrow-right", unicode: Unicode);
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(type: "light", name: "circle-arrow-right", unicode: Unicode);
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(type: "thin", name: "circle-arrow-right", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style: "solid", iconCode: "circle-arrow-right", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style: "regular", iconCode: "circle-arrow-right", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style: "light", iconCode: "circle-arrow-right", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style: "thin", iconCode: "circle-arrow-right", unicode: Unicode);
 
     /// <summary>
     /// Delegates to the variant selected in the constructor, so this class adds no markup of its

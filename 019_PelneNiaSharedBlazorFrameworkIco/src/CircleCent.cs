@@ -47,36 +47,36 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// The four weights per family are distinguished only by the Style string; the family
         /// itself comes from the wrapper type.
         /// </summary>
-        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(Style: "solid", Icon: "circle-cent", Unicode: this.Unicode);
+        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid", iconCode: "circle-cent", unicode: this.Unicode);
         private static ClassicFontAwesomeIcon? _Regular;
-        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(Style: "regular", Icon: "circle-cent", Unicode: this.Unicode);
+        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular", iconCode: "circle-cent", unicode: this.Unicode);
         private static ClassicFontAwesomeIcon? _Light;
-        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(Style: "light", Icon: "circle-cent", Unicode: this.Unicode);
+        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light", iconCode: "circle-cent", unicode: this.Unicode);
         private static ClassicFontAwesomeIcon? _Thin;
-        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(Style: "thin", Icon: "circle-cent", Unicode: this.Unicode);
+        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin", iconCode: "circle-cent", unicode: this.Unicode);
         private static DuotoneFontAwesomeIcon? _DuotoneSolid;
-        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(Style: "solid", Icon: "circle-cent", Unicode: this.Unicode);
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style: "solid", iconCode: "circle-cent", unicode: this.Unicode);
         private static DuotoneFontAwesomeIcon? _DuotoneRegular;
-        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(Style: "regular", Icon: "circle-cent", Unicode: this.Unicode);
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style: "regular", iconCode: "circle-cent", unicode: this.Unicode);
         private static DuotoneFontAwesomeIcon? _DuotoneLight;
-        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(Style: "light", Icon: "circle-cent", Unicode: this.Unicode);
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style: "light", iconCode: "circle-cent", unicode: this.Unicode);
         private static DuotoneFontAwesomeIcon? _DuotoneThin;
-        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(Style: "thin", Icon: "circle-cent", Unicode: this.Unicode);
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", iconCode: "circle-cent", unicode: this.Unicode);
         private static SharpFontAwesomeIcon? _SharpSolid;
-        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(Style: "solid", Icon: "circle-cent", Unicode: this.Unicode);
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style: "solid", iconCode: "circle-cent", unicode: this.Unicode);
         private static SharpFontAwesomeIcon? _SharpRegular;
-        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(Style: "regular", Icon: "circle-cent", Unicode: this.Unicode);
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", iconCode: "circle-cent", unicode: this.Unicode);
         private static SharpFontAwesomeIcon? _SharpLight;
-        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(Style: "light", Icon: "circle-cent", Unicode: this.Unicode);
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style: "light", iconCode: "circle-cent", unicode: this.Unicode);
         private static SharpFontAwesomeIcon? _SharpThin;
-        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(Style: "thin", Icon: "circle-cent", Unicode: this.Unicode);
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style: "thin", iconCode: "circle-cent", unicode: this.Unicode);
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(Style: "solid", Icon: "circle-cent", Unicode: this.Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style: "solid", iconCode: "circle-cent", unicode: this.Unicode);
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(Style: "regular", Icon: "circle-cent", Unicode: this.Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style: "regular", iconCode: "circle-cent", unicode: this.Unicode);
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(Style: "light", Icon: "circle-cent", Unicode: this.Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style: "light", iconCode: "circle-cent", unicode: this.Unicode);
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(Style: "thin", Icon: "circle-cent", Unicode: this.Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style: "thin", iconCode: "circle-cent", unicode: this.Unicode);
     }
 }

@@ -1,4 +1,3 @@
-using FontAwesomeV7Enums;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons
 {

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.FontAwesomeIcons;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -1,4 +1,3 @@
-using FontAwesome.Blazor;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons
 {

@@ -1,4 +1,3 @@
-using FontAwesome.Sharp;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

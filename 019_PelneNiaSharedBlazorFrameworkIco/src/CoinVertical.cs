@@ -1,5 +1,4 @@
 using System;
-using PelneNia.Shared.Blazor.Framework.Utils;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

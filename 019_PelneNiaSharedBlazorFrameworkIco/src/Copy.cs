@@ -1,4 +1,3 @@
-using PelneNia.Shared.FontAwesome;
 using System;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons

@@ -1,4 +1,3 @@
-using FontAwesome.Kit.Models;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons
 {

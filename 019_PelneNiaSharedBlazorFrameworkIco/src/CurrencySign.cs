@@ -69,8 +69,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
             // The variant is built on first access and reused afterwards by every instance. The
             // prefix picks the weight and the name stays the same across all variants.
             return _solid ??= new ClassicFontAwesomeIcon(
-            prefix: "solid",
-            name: "currency-sign",
+            style: "solid",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -80,8 +80,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _regular ??= new ClassicFontAwesomeIcon(
-            prefix: "regular",
-            name: "currency-sign",
+            style: "regular",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -91,8 +91,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _light ??= new ClassicFontAwesomeIcon(
-            prefix: "light",
-            name: "currency-sign",
+            style: "light",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -102,8 +102,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _thin ??= new ClassicFontAwesomeIcon(
-            prefix: "thin",
-            name: "currency-sign",
+            style: "thin",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -117,8 +117,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _duotoneSolid ??= new DuotoneFontAwesomeIcon(
-            prefix: "solid",
-            name: "currency-sign",
+            style: "solid",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -128,8 +128,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _duotoneRegular ??= new DuotoneFontAwesomeIcon(
-            prefix: "regular",
-            name: "currency-sign",
+            style: "regular",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -139,8 +139,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _duotoneLight ??= new DuotoneFontAwesomeIcon(
-            prefix: "light",
-            name: "currency-sign",
+            style: "light",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -150,8 +150,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _duotoneThin ??= new DuotoneFontAwesomeIcon(
-            prefix: "thin",
-            name: "currency-sign",
+            style: "thin",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -164,8 +164,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _sharpSolid ??= new SharpFontAwesomeIcon(
-            prefix: "solid",
-            name: "currency-sign",
+            style: "solid",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -175,8 +175,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _sharpRegular ??= new SharpFontAwesomeIcon(
-            prefix: "regular",
-            name: "currency-sign",
+            style: "regular",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -186,8 +186,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _sharpLight ??= new SharpFontAwesomeIcon(
-            prefix: "light",
-            name: "currency-sign",
+            style: "light",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -197,8 +197,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _sharpThin ??= new SharpFontAwesomeIcon(
-            prefix: "thin",
-            name: "currency-sign",
+            style: "thin",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -208,8 +208,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _sharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-            prefix: "solid",
-            name: "currency-sign",
+            style: "solid",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -219,8 +219,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _sharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-            prefix: "regular",
-            name: "currency-sign",
+            style: "regular",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -230,8 +230,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _sharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-            prefix: "light",
-            name: "currency-sign",
+            style: "light",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }
@@ -241,8 +241,8 @@ public sealed class CurrencySign : FontAwesomeIconBase
         get
         {
             return _sharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-            prefix: "thin",
-            name: "currency-sign",
+            style: "thin",
+            iconCode: "currency-sign",
             unicode: Unicode);
         }
     }

@@ -66,8 +66,8 @@ public sealed class Custard : FontAwesomeIconBase
         {
             // The variant is built once on first use and shared by every instance afterwards.
             return _solid ??= new ClassicFontAwesomeIcon(
-            prefix: "solid",
-            name: "custard",
+            style: "solid",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -77,8 +77,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _regular ??= new ClassicFontAwesomeIcon(
-            prefix: "regular",
-            name: "custard",
+            style: "regular",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -88,8 +88,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _light ??= new ClassicFontAwesomeIcon(
-            prefix: "light",
-            name: "custard",
+            style: "light",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -99,8 +99,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _thin ??= new ClassicFontAwesomeIcon(
-            prefix: "thin",
-            name: "custard",
+            style: "thin",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -113,8 +113,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _duotoneSolid ??= new DuotoneFontAwesomeIcon(
-            prefix: "solid",
-            name: "custard",
+            style: "solid",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -124,8 +124,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _duotoneRegular ??= new DuotoneFontAwesomeIcon(
-            prefix: "regular",
-            name: "custard",
+            style: "regular",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -135,8 +135,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _duotoneLight ??= new DuotoneFontAwesomeIcon(
-            prefix: "light",
-            name: "custard",
+            style: "light",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -146,8 +146,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _duotoneThin ??= new DuotoneFontAwesomeIcon(
-            prefix: "thin",
-            name: "custard",
+            style: "thin",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -160,8 +160,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _sharpSolid ??= new SharpFontAwesomeIcon(
-            prefix: "solid",
-            name: "custard",
+            style: "solid",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -171,8 +171,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _sharpRegular ??= new SharpFontAwesomeIcon(
-            prefix: "regular",
-            name: "custard",
+            style: "regular",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -182,8 +182,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _sharpLight ??= new SharpFontAwesomeIcon(
-            prefix: "light",
-            name: "custard",
+            style: "light",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -193,8 +193,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _sharpThin ??= new SharpFontAwesomeIcon(
-            prefix: "thin",
-            name: "custard",
+            style: "thin",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -204,8 +204,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _sharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-            prefix: "solid",
-            name: "custard",
+            style: "solid",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -215,8 +215,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _sharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-            prefix: "regular",
-            name: "custard",
+            style: "regular",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -226,8 +226,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _sharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-            prefix: "light",
-            name: "custard",
+            style: "light",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }
@@ -237,8 +237,8 @@ public sealed class Custard : FontAwesomeIconBase
         get
         {
             return _sharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-            prefix: "thin",
-            name: "custard",
+            style: "thin",
+            iconCode: "custard",
             unicode: Unicode);
         }
     }

@@ -29,8 +29,8 @@ public sealed class Cuttlefish : FontAwesomeIconBase
         get
         {
             return _brands ??= new ClassicFontAwesomeIcon(
-            prefix: "brands",
-            name: "cuttlefish",
+            style: "brands",
+            iconCode: "cuttlefish",
             unicode: Unicode);
         }
     }

@@ -29,8 +29,8 @@ public sealed class DAndD : FontAwesomeIconBase
         get
         {
             return _brands ??= new ClassicFontAwesomeIcon(
-            prefix: "brands",
-            name: "d-and-d",
+            style: "brands",
+            iconCode: "d-and-d",
             unicode: Unicode);
         }
     }

@@ -29,8 +29,8 @@ public sealed class DAndDBeyond : FontAwesomeIconBase
         get
         {
             return _brands ??= new ClassicFontAwesomeIcon(
-            prefix: "brands",
-            name: "d-and-d-beyond",
+            style: "brands",
+            iconCode: "d-and-d-beyond",
             unicode: Unicode);
         }
     }

@@ -64,8 +64,8 @@ public sealed class Dagger : FontAwesomeIconBase
         {
             // The variant is built lazily on first access and shared by all instances.
             return _solid ??= new ClassicFontAwesomeIcon(
-            prefix: "solid",
-            name: "dagger",
+            style: "solid",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -75,8 +75,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _regular ??= new ClassicFontAwesomeIcon(
-            prefix: "regular",
-            name: "dagger",
+            style: "regular",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -86,8 +86,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _light ??= new ClassicFontAwesomeIcon(
-            prefix: "light",
-            name: "dagger",
+            style: "light",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -97,8 +97,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _thin ??= new ClassicFontAwesomeIcon(
-            prefix: "thin",
-            name: "dagger",
+            style: "thin",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -111,8 +111,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _duotoneSolid ??= new DuotoneFontAwesomeIcon(
-            prefix: "solid",
-            name: "dagger",
+            style: "solid",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -122,8 +122,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _duotoneRegular ??= new DuotoneFontAwesomeIcon(
-            prefix: "regular",
-            name: "dagger",
+            style: "regular",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -133,8 +133,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _duotoneLight ??= new DuotoneFontAwesomeIcon(
-            prefix: "light",
-            name: "dagger",
+            style: "light",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -144,8 +144,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _duotoneThin ??= new DuotoneFontAwesomeIcon(
-            prefix: "thin",
-            name: "dagger",
+            style: "thin",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -158,8 +158,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _sharpSolid ??= new SharpFontAwesomeIcon(
-            prefix: "solid",
-            name: "dagger",
+            style: "solid",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -169,8 +169,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _sharpRegular ??= new SharpFontAwesomeIcon(
-            prefix: "regular",
-            name: "dagger",
+            style: "regular",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -180,8 +180,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _sharpLight ??= new SharpFontAwesomeIcon(
-            prefix: "light",
-            name: "dagger",
+            style: "light",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -191,8 +191,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _sharpThin ??= new SharpFontAwesomeIcon(
-            prefix: "thin",
-            name: "dagger",
+            style: "thin",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -202,8 +202,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _sharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-            prefix: "solid",
-            name: "dagger",
+            style: "solid",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -213,8 +213,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _sharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-            prefix: "regular",
-            name: "dagger",
+            style: "regular",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -224,8 +224,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _sharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-            prefix: "light",
-            name: "dagger",
+            style: "light",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }
@@ -235,8 +235,8 @@ public sealed class Dagger : FontAwesomeIconBase
         get
         {
             return _sharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-            prefix: "thin",
-            name: "dagger",
+            style: "thin",
+            iconCode: "dagger",
             unicode: Unicode);
         }
     }

@@ -29,8 +29,8 @@ public sealed class Dailymotion : FontAwesomeIconBase
         get
         {
             return _brands ??= new ClassicFontAwesomeIcon(
-            prefix: "brands",
-            name: "dailymotion",
+            style: "brands",
+            iconCode: "dailymotion",
             unicode: Unicode);
         }
     }

@@ -23,5 +23,8 @@ public enum DefaultIconStyle
     SharpDuotoneSolid,
     SharpDuotoneRegular,
     SharpDuotoneLight,
-    SharpDuotoneThin
+    SharpDuotoneThin,
+
+    Brands,
+    SpecialBrands
 }

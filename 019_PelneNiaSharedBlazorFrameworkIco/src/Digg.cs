@@ -31,6 +31,6 @@ public sealed class Digg : FontAwesomeIconBase
     /// A static cache shared by all Digg instances, created on first read.
     /// </summary>
     private static ClassicFontAwesomeIcon? _Brands;
-    public ClassicFontAwesomeIcon Brands => _Brands ??= new(style: "brands", iconName: "digg", unicode: Unicode);
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new(style: "brands", iconCode: "digg", unicode: Unicode);
 
 }

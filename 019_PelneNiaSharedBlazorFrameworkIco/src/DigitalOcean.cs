@@ -32,6 +32,6 @@ public sealed class DigitalOcean : FontAwesomeIconBase
     /// A static cache shared across instances; the first read creates it.
     /// </summary>
     private static ClassicFontAwesomeIcon? _Brands;
-    public ClassicFontAwesomeIcon Brands => _Brands ??= new(style: "brands", iconName: "digital-ocean", unicode: Unicode);
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new(style: "brands", iconCode: "digital-ocean", unicode: Unicode);
 
 }

@@ -53,55 +53,55 @@ public sealed class Dinosaur : FontAwesomeIconBase
     /// first access.
     /// </summary>
     private static ClassicFontAwesomeIcon? _Solid;
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new(style: "solid", iconName: "dinosaur", unicode: Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new(style: "solid", iconCode: "dinosaur", unicode: Unicode);
 
     private static ClassicFontAwesomeIcon? _Regular;
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new(style: "regular", iconName: "dinosaur", unicode: Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new(style: "regular", iconCode: "dinosaur", unicode: Unicode);
 
     private static ClassicFontAwesomeIcon? _Light;
-    public ClassicFontAwesomeIcon Light => _Light ??= new(style: "light", iconName: "dinosaur", unicode: Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new(style: "light", iconCode: "dinosaur", unicode: Unicode);
 
     private static ClassicFontAwesomeIcon? _Thin;
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new(style: "thin", iconName: "dinosaur", unicode: Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new(style: "thin", iconCode: "dinosaur", unicode: Unicode);
 
     /// <summary>
     /// The Duotone, Sharp and SharpDuotone groups use the same style strings as the Classic group.
     /// Only the constructed icon type differs.
     /// </summary>
     private static DuotoneFontAwesomeIcon? _DuotoneSolid;
-    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(style: "solid", iconName: "dinosaur", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(style: "solid", iconCode: "dinosaur", unicode: Unicode);
 
     private static DuotoneFontAwesomeIcon? _DuotoneRegular;
-    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(style: "regular", iconName: "dinosaur", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(style: "regular", iconCode: "dinosaur", unicode: Unicode);
 
     private static DuotoneFontAwesomeIcon? _DuotoneLight;
-    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(style: "light", iconName: "dinosaur", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(style: "light", iconCode: "dinosaur", unicode: Unicode);
 
     private static DuotoneFontAwesomeIcon? _DuotoneThin;
-    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(style: "thin", iconName: "dinosaur", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(style: "thin", iconCode: "dinosaur", unicode: Unicode);
 
     private static SharpFontAwesomeIcon? _SharpSolid;
-    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(style: "solid", iconName: "dinosaur", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(style: "solid", iconCode: "dinosaur", unicode: Unicode);
 
     private static SharpFontAwesomeIcon? _SharpRegular;
-    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(style: "regular", iconName: "dinosaur", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(style: "regular", iconCode: "dinosaur", unicode: Unicode);
 
     private static SharpFontAwesomeIcon? _SharpLight;
-    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(style: "light", iconName: "dinosaur", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(style: "light", iconCode: "dinosaur", unicode: Unicode);
 
     private static SharpFontAwesomeIcon? _SharpThin;
-    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(style: "thin", iconName: "dinosaur", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(style: "thin", iconCode: "dinosaur", unicode: Unicode);
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(style: "solid", iconName: "dinosaur", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(style: "solid", iconCode: "dinosaur", unicode: Unicode);
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(style: "regular", iconName: "dinosaur", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(style: "regular", iconCode: "dinosaur", unicode: Unicode);
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(style: "light", iconName: "dinosaur", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(style: "light", iconCode: "dinosaur", unicode: Unicode);
 
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(style: "thin", iconName: "dinosaur", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(style: "thin", iconCode: "dinosaur", unicode: Unicode);
 
 }

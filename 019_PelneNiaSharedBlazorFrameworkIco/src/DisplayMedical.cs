@@ -1,4 +1,3 @@
-using FortAwesome.Blazor.FontAwesome.Icons.FA.Native;
 
 
 

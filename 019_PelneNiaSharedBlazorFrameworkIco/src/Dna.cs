@@ -17,7 +17,7 @@ public sealed class Dna : FontAwesomeIconBase
       Unicode = Convert.ToChar(Convert.ToInt32("f471", 16)).ToString();
       // Any enum value not listed, including a value cast from an out-of-range integer, falls back
       // to Solid rather than throwing.
-      var icon  = defaultIconStyle switch
+      FontAwesomeIconBase icon  = defaultIconStyle switch
       {
          DefaultIconStyle.Solid            => Solid,
          DefaultIconStyle.Regular          => Regular,
@@ -52,58 +52,58 @@ public sealed class Dna : FontAwesomeIconBase
    /// <summary>
    /// The ??= creates the Solid icon only on first access; later reads return the cached object.
    /// </summary>
-   public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(size: "solid", icon: "dna", unicode: Unicode);
+   public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid", iconCode: "dna", unicode: Unicode);
    
    private static ClassicFontAwesomeIcon? _Regular;
-   public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(size: "regular", icon: "dna", unicode: Unicode);
+   public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular", iconCode: "dna", unicode: Unicode);
    
    private static ClassicFontAwesomeIcon? _Light;
-   public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(size: "light", icon: "dna", unicode: Unicode);
+   public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light", iconCode: "dna", unicode: Unicode);
    
    private static ClassicFontAwesomeIcon? _Thin;
-   public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(size: "thin", icon: "dna", unicode: Unicode);
+   public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin", iconCode: "dna", unicode: Unicode);
    
    /// <summary>
    /// Duotone styles reuse the same size strings as the classic ones and differ only by the icon
    /// type built.
    /// </summary>
    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
-   public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(size: "solid", icon: "dna", unicode: Unicode);
+   public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style: "solid", iconCode: "dna", unicode: Unicode);
    
    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
-   public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(size: "regular", icon: "dna", unicode: Unicode);
+   public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style: "regular", iconCode: "dna", unicode: Unicode);
    
    private static DuotoneFontAwesomeIcon? _DuotoneLight;
-   public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(size: "light", icon: "dna", unicode: Unicode);
+   public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style: "light", iconCode: "dna", unicode: Unicode);
    
    private static DuotoneFontAwesomeIcon? _DuotoneThin;
-   public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(size: "thin", icon: "dna", unicode: Unicode);
+   public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", iconCode: "dna", unicode: Unicode);
    
    private static SharpFontAwesomeIcon? _SharpSolid;
-   public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(size: "solid", icon: "dna", unicode: Unicode);
+   public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style: "solid", iconCode: "dna", unicode: Unicode);
    
    private static SharpFontAwesomeIcon? _SharpRegular;
-   public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(size: "regular", icon: "dna", unicode: Unicode);
+   public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", iconCode: "dna", unicode: Unicode);
    
    private static SharpFontAwesomeIcon? _SharpLight;
-   public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(size: "light", icon: "dna", unicode: Unicode);
+   public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style: "light", iconCode: "dna", unicode: Unicode);
    
    private static SharpFontAwesomeIcon? _SharpThin;
-   public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(size: "thin", icon: "dna", unicode: Unicode);
+   public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style: "thin", iconCode: "dna", unicode: Unicode);
    
    /// <summary>
    /// Sharp duotone closes the set of sixteen styles, each matching one case in the constructor's
    /// switch.
    /// </summary>
    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
-   public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(size: "solid", icon: "dna", unicode: Unicode);
+   public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style: "solid", iconCode: "dna", unicode: Unicode);
    
    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
-   public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(size: "regular", icon: "dna", unicode: Unicode);
+   public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style: "regular", iconCode: "dna", unicode: Unicode);
    
    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
-   public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(size: "light", icon: "dna", unicode: Unicode);
+   public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style: "light", iconCode: "dna", unicode: Unicode);
    
    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
-   public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(size: "thin", icon: "dna", unicode: Unicode);
+   public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style: "thin", iconCode: "dna", unicode: Unicode);
 }

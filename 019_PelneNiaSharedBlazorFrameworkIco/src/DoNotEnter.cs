@@ -15,7 +15,7 @@ public sealed class DoNotEnter : FontAwesomeIconBase
       Unicode = Convert.ToChar(Convert.ToInt32("f5ec", 16)).ToString();
       // Unlisted or out-of-range enum values fall back to Solid instead of throwing, so
       // construction never fails on the style argument.
-      var icon  = defaultIconStyle switch
+      FontAwesomeIconBase icon  = defaultIconStyle switch
       {
          DefaultIconStyle.Solid            => Solid,
          DefaultIconStyle.Regular          => Regular,
@@ -51,59 +51,59 @@ public sealed class DoNotEnter : FontAwesomeIconBase
    /// Created lazily on first read through ??=; every icon here uses the name "do-not-enter" with a
    /// different size string.
    /// </summary>
-   public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(size: "solid", icon: "do-not-enter", unicode: Unicode);
+   public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid", iconCode: "do-not-enter", unicode: Unicode);
    
    private static ClassicFontAwesomeIcon? _Regular;
-   public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(size: "regular", icon: "do-not-enter", unicode: Unicode);
+   public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular", iconCode: "do-not-enter", unicode: Unicode);
    
    private static ClassicFontAwesomeIcon? _Light;
-   public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(size: "light", icon: "do-not-enter", unicode: Unicode);
+   public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light", iconCode: "do-not-enter", unicode: Unicode);
    
    private static ClassicFontAwesomeIcon? _Thin;
-   public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(size: "thin", icon: "do-not-enter", unicode: Unicode);
+   public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin", iconCode: "do-not-enter", unicode: Unicode);
    
    /// <summary>
    /// Duotone variants pass the same size strings as classic ones; only the icon type differs.
    /// </summary>
    private static DuotoneFontAwesomeIcon? _DuotoneSolid;
-   public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(size: "solid", icon: "do-not-enter", unicode: Unicode);
+   public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style: "solid", iconCode: "do-not-enter", unicode: Unicode);
    
    private static DuotoneFontAwesomeIcon? _DuotoneRegular;
-   public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(size: "regular", icon: "do-not-enter", unicode: Unicode);
+   public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style: "regular", iconCode: "do-not-enter", unicode: Unicode);
    
    private static DuotoneFontAwesomeIcon? _DuotoneLight;
-   public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(size: "light", icon: "do-not-enter", unicode: Unicode);
+   public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style: "light", iconCode: "do-not-enter", unicode: Unicode);
    
    private static DuotoneFontAwesomeIcon? _DuotoneThin;
-   public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(size: "thin", icon: "do-not-enter", unicode: Unicode);
+   public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", iconCode: "do-not-enter", unicode: Unicode);
    
    /// <summary>
    /// Sharp variants follow the same caching rule: one shared object per style for the whole class.
    /// </summary>
    private static SharpFontAwesomeIcon? _SharpSolid;
-   public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(size: "solid", icon: "do-not-enter", unicode: Unicode);
+   public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style: "solid", iconCode: "do-not-enter", unicode: Unicode);
    
    private static SharpFontAwesomeIcon? _SharpRegular;
-   public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(size: "regular", icon: "do-not-enter", unicode: Unicode);
+   public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", iconCode: "do-not-enter", unicode: Unicode);
    
    private static SharpFontAwesomeIcon? _SharpLight;
-   public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(size: "light", icon: "do-not-enter", unicode: Unicode);
+   public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style: "light", iconCode: "do-not-enter", unicode: Unicode);
    
    private static SharpFontAwesomeIcon? _SharpThin;
-   public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(size: "thin", icon: "do-not-enter", unicode: Unicode);
+   public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style: "thin", iconCode: "do-not-enter", unicode: Unicode);
    
    /// <summary>
    /// Each of these sixteen getters matches exactly one case of the constructor's switch.
    /// </summary>
    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
-   public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(size: "solid", icon: "do-not-enter", unicode: Unicode);
+   public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style: "solid", iconCode: "do-not-enter", unicode: Unicode);
    
    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
-   public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(size: "regular", icon: "do-not-enter", unicode: Unicode);
+   public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style: "regular", iconCode: "do-not-enter", unicode: Unicode);
    
    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
-   public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(size: "light", icon: "do-not-enter", unicode: Unicode);
+   public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style: "light", iconCode: "do-not-enter", unicode: Unicode);
    
    private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
-   public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(size: "thin", icon: "do-not-enter", unicode: Unicode);
+   public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style: "thin", iconCode: "do-not-enter", unicode: Unicode);
 }

@@ -18,5 +18,5 @@ public sealed class Dochub : FontAwesomeIconBase
    /// A static cache shared by all instances, created on first access.
    /// </summary>
    private static ClassicFontAwesomeIcon? _Brands;
-   public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(size: "brands", icon: "dochub", unicode: Unicode);
+   public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style: "brands", iconCode: "dochub", unicode: Unicode);
 }

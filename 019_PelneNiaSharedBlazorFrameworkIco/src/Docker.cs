@@ -17,5 +17,5 @@ public sealed class Docker : FontAwesomeIconBase
    /// Shared static cache, built once on first access.
    /// </summary>
    private static ClassicFontAwesomeIcon? _Brands;
-   public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(size: "brands", icon: "docker", unicode: Unicode);
+   public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style: "brands", iconCode: "docker", unicode: Unicode);
 }

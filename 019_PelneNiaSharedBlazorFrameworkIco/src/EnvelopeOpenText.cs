@@ -1,7 +1,4 @@
 using System;
-using PelneNia.Shared.Blazor.Framework.Icons.Duotone;
-using PelneNia.Shared.Blazor.Framework.Icons.Sharp;
-using PelneNia.Shared.Blazor.Framework.Icons.SharpDuotone;
 
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;

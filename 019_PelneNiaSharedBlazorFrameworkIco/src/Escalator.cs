@@ -1,7 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Classic;
-using PelneNia.Shared.Blazor.Framework.Icons.Duotone;
-using PelneNia.Shared.Blazor.Framework.Icons.Sharp;
-using PelneNia.Shared.Blazor.Framework.Icons.SharpDuotone;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 /// <summary>

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Classic;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 /// <summary>

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Common.Enum;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

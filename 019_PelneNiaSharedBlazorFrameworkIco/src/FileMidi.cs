@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Base.Icons;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

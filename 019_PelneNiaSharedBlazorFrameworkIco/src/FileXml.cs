@@ -67,82 +67,82 @@ public sealed class FileXml : FontAwesomeIconBase
     /// The ??= builds the icon only when the field is null, so later reads return the same object.
     /// </summary>
     public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
-outlineStyle: "solid",
-prefix: "file-xml",
+style: "solid",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static ClassicFontAwesomeIcon? _Regular;
     public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
-outlineStyle: "regular",
-prefix: "file-xml",
+style: "regular",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static ClassicFontAwesomeIcon? _Light;
     public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
-outlineStyle: "light",
-prefix: "file-xml",
+style: "light",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static ClassicFontAwesomeIcon? _Thin;
     public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
-outlineStyle: "thin",
-prefix: "file-xml",
+style: "thin",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static DuotoneFontAwesomeIcon? _DuotoneSolid;
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-outlineStyle: "solid",
-prefix: "file-xml",
+style: "solid",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static DuotoneFontAwesomeIcon? _DuotoneRegular;
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-outlineStyle: "regular",
-prefix: "file-xml",
+style: "regular",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static DuotoneFontAwesomeIcon? _DuotoneLight;
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-outlineStyle: "light",
-prefix: "file-xml",
+style: "light",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static DuotoneFontAwesomeIcon? _DuotoneThin;
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-outlineStyle: "thin",
-prefix: "file-xml",
+style: "thin",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static SharpFontAwesomeIcon? _SharpSolid;
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-outlineStyle: "solid",
-prefix: "file-xml",
+style: "solid",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static SharpFontAwesomeIcon? _SharpRegular;
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-outlineStyle: "regular",
-prefix: "file-xml",
+style: "regular",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static SharpFontAwesomeIcon? _SharpLight;
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-outlineStyle: "light",
-prefix: "file-xml",
+style: "light",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static SharpFontAwesomeIcon? _SharpThin;
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-outlineStyle: "thin",
-prefix: "file-xml",
+style: "thin",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-outlineStyle: "solid",
-prefix: "file-xml",
+style: "solid",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-outlineStyle: "regular",
-prefix: "file-xml",
+style: "regular",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-outlineStyle: "light",
-prefix: "file-xml",
+style: "light",
+iconCode: "file-xml",
 unicode: this.Unicode);
     static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-outlineStyle: "thin",
-prefix: "file-xml",
+style: "thin",
+iconCode: "file-xml",
 unicode: this.Unicode);
 }

@@ -1,7 +1,6 @@
 using System;
 using PelneNia.Shared.Blazor.Framework.Icons;
 using PelneNia.Shared.Blazor.Framework.Icons;
-using static PelneNia.Shared.Blazor.Framework.Icons.FontAwesomeIcons;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -1,5 +1,3 @@
-using BlazorComponents.FontAwesome.Icons;
-using BlazorComponents.FontAwesome.Icons.Models;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -1,6 +1,4 @@
-using PelneNia.Shared.Blazor.Framework.FontAwesome;
 using System;
-using PelneNia.Shared.Blazor.Framework.FontAwesome.Enums;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

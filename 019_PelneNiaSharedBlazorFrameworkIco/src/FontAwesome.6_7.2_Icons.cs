@@ -40,7 +40,7 @@ public sealed class Spotify : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Brands => _Brands ??=
         new ClassicFontAwesomeIcon(
             style: "brands",
-            icon: "spotify",
+            iconCode: "spotify",
             unicode: Unicode);
     /// <summary>
     /// Static, so the first Spotify instance builds the Brands icon and every later instance reuses
@@ -108,7 +108,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Solid => _Solid ??=
         new ClassicFontAwesomeIcon(
             style: "solid",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     /// <summary>
     /// Each style has its own static backing property, shared by all SprayCan instances. An icon is
@@ -122,7 +122,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Regular => _Regular ??=
         new ClassicFontAwesomeIcon(
             style: "regular",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     /// <summary>
     /// Static like the others, so changing one instance's Regular value by assignment would change
@@ -136,7 +136,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Light => _Light ??=
         new ClassicFontAwesomeIcon(
             style: "light",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     private static ClassicFontAwesomeIcon _Light{ get;set; }
 
@@ -146,7 +146,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Thin => _Thin ??=
         new ClassicFontAwesomeIcon(
             style: "thin",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     private static ClassicFontAwesomeIcon _Thin{ get;set; }
 
@@ -156,7 +156,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??=
         new DuotoneFontAwesomeIcon(
             style: "solid",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     /// <summary>
     /// The duotone caches hold DuotoneFontAwesomeIcon objects, which are separate from the classic
@@ -170,7 +170,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??=
         new DuotoneFontAwesomeIcon(
             style: "regular",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     private static DuotoneFontAwesomeIcon _DuotoneRegular{ get;set; }
 
@@ -180,7 +180,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??=
         new DuotoneFontAwesomeIcon(
             style: "light",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     private static DuotoneFontAwesomeIcon _DuotoneLight{ get;set; }
 
@@ -190,7 +190,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??=
         new DuotoneFontAwesomeIcon(
             style: "thin",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     private static DuotoneFontAwesomeIcon _DuotoneThin{ get;set; }
 
@@ -200,7 +200,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??=
         new SharpFontAwesomeIcon(
             style: "solid",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     /// <summary>
     /// The sharp caches are built with the same style words as the classic ones. Only the icon
@@ -214,7 +214,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??=
         new SharpFontAwesomeIcon(
             style: "regular",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     private static SharpFontAwesomeIcon _SharpRegular{ get;set; }
 
@@ -224,7 +224,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??=
         new SharpFontAwesomeIcon(
             style: "light",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     private static SharpFontAwesomeIcon _SharpLight{ get;set; }
 
@@ -234,7 +234,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??=
         new SharpFontAwesomeIcon(
             style: "thin",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     private static SharpFontAwesomeIcon _SharpThin{ get;set; }
 
@@ -244,7 +244,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "solid",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     /// <summary>
     /// The sharp duotone caches use a fourth icon class. All four families are kept apart even for
@@ -258,7 +258,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "regular",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular{ get;set; }
 
@@ -268,7 +268,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "light",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight{ get;set; }
 
@@ -278,7 +278,7 @@ public sealed class SprayCan : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "thin",
-            icon: "spray-can",
+            iconCode: "spray-can",
             unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin{ get;set; }
 }
@@ -341,7 +341,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Solid => _Solid ??=
         new ClassicFontAwesomeIcon(
             style: "solid",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     /// <summary>
     /// Static, so the first instance to read Solid fixes the cached icon for all SprayCanSparkles
@@ -355,7 +355,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Regular => _Regular ??=
         new ClassicFontAwesomeIcon(
             style: "regular",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     private static ClassicFontAwesomeIcon _Regular{ get;set; }
 
@@ -365,7 +365,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Light => _Light ??=
         new ClassicFontAwesomeIcon(
             style: "light",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     private static ClassicFontAwesomeIcon _Light{ get;set; }
 
@@ -375,7 +375,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Thin => _Thin ??=
         new ClassicFontAwesomeIcon(
             style: "thin",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     private static ClassicFontAwesomeIcon _Thin{ get;set; }
 
@@ -385,7 +385,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??=
         new DuotoneFontAwesomeIcon(
             style: "solid",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     /// <summary>
     /// This is a separate cache from _Solid, even though both are built with style "solid".
@@ -398,7 +398,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??=
         new DuotoneFontAwesomeIcon(
             style: "regular",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     private static DuotoneFontAwesomeIcon _DuotoneRegular{ get;set; }
 
@@ -408,7 +408,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??=
         new DuotoneFontAwesomeIcon(
             style: "light",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     private static DuotoneFontAwesomeIcon _DuotoneLight{ get;set; }
 
@@ -418,7 +418,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??=
         new DuotoneFontAwesomeIcon(
             style: "thin",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     private static DuotoneFontAwesomeIcon _DuotoneThin{ get;set; }
 
@@ -428,7 +428,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??=
         new SharpFontAwesomeIcon(
             style: "solid",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     /// <summary>
     /// The sharp solid cache is a separate cache from the classic and duotone solid caches.
@@ -441,7 +441,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??=
         new SharpFontAwesomeIcon(
             style: "regular",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     private static SharpFontAwesomeIcon _SharpRegular{ get;set; }
 
@@ -451,7 +451,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??=
         new SharpFontAwesomeIcon(
             style: "light",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     private static SharpFontAwesomeIcon _SharpLight{ get;set; }
 
@@ -461,7 +461,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??=
         new SharpFontAwesomeIcon(
             style: "thin",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     private static SharpFontAwesomeIcon _SharpThin{ get;set; }
 
@@ -471,7 +471,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "solid",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     /// <summary>
     /// The sharp duotone solid cache is the fourth cache built with style "solid".
@@ -484,7 +484,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "regular",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular{ get;set; }
 
@@ -494,7 +494,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "light",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight{ get;set; }
 
@@ -504,7 +504,7 @@ public sealed class SprayCanSparkles : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "thin",
-            icon: "spray-can-sparkles",
+            iconCode: "spray-can-sparkles",
             unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin{ get;set; }
 }
@@ -565,7 +565,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Solid => _Solid ??=
         new ClassicFontAwesomeIcon(
             style: "solid",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     /// <summary>
     /// Static cache: built once on first read and reused by every Sprinkler instance after that.
@@ -578,7 +578,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Regular => _Regular ??=
         new ClassicFontAwesomeIcon(
             style: "regular",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     private static ClassicFontAwesomeIcon _Regular{ get;set; }
 
@@ -588,7 +588,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Light => _Light ??=
         new ClassicFontAwesomeIcon(
             style: "light",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     private static ClassicFontAwesomeIcon _Light{ get;set; }
 
@@ -598,7 +598,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Thin => _Thin ??=
         new ClassicFontAwesomeIcon(
             style: "thin",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     private static ClassicFontAwesomeIcon _Thin{ get;set; }
 
@@ -608,7 +608,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??=
         new DuotoneFontAwesomeIcon(
             style: "solid",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     /// <summary>
     /// The duotone solid cache is separate from _Solid, even though both use style "solid".
@@ -621,7 +621,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??=
         new DuotoneFontAwesomeIcon(
             style: "regular",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     private static DuotoneFontAwesomeIcon _DuotoneRegular{ get;set; }
 
@@ -631,7 +631,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??=
         new DuotoneFontAwesomeIcon(
             style: "light",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     private static DuotoneFontAwesomeIcon _DuotoneLight{ get;set; }
 
@@ -641,7 +641,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??=
         new DuotoneFontAwesomeIcon(
             style: "thin",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     private static DuotoneFontAwesomeIcon _DuotoneThin{ get;set; }
 
@@ -651,7 +651,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??=
         new SharpFontAwesomeIcon(
             style: "solid",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     /// <summary>
     /// The sharp solid cache is separate from the classic and duotone solid caches.
@@ -664,7 +664,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??=
         new SharpFontAwesomeIcon(
             style: "regular",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     private static SharpFontAwesomeIcon _SharpRegular{ get;set; }
 
@@ -674,7 +674,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??=
         new SharpFontAwesomeIcon(
             style: "light",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     private static SharpFontAwesomeIcon _SharpLight{ get;set; }
 
@@ -684,7 +684,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??=
         new SharpFontAwesomeIcon(
             style: "thin",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     private static SharpFontAwesomeIcon _SharpThin{ get;set; }
 
@@ -694,7 +694,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "solid",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     /// <summary>
     /// The sharp duotone solid cache is separate from the other three solid caches.
@@ -707,7 +707,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "regular",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular{ get;set; }
 
@@ -717,7 +717,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "light",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight{ get;set; }
 
@@ -727,7 +727,7 @@ public sealed class Sprinkler : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "thin",
-            icon: "sprinkler",
+            iconCode: "sprinkler",
             unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin{ get;set; }
 }
@@ -789,7 +789,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Solid => _Solid ??=
         new ClassicFontAwesomeIcon(
             style: "solid",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     /// <summary>
     /// Static, so the first SprinklerCeiling instance builds this icon and later instances reuse it
@@ -803,7 +803,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Regular => _Regular ??=
         new ClassicFontAwesomeIcon(
             style: "regular",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     private static ClassicFontAwesomeIcon _Regular{ get;set; }
 
@@ -813,7 +813,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Light => _Light ??=
         new ClassicFontAwesomeIcon(
             style: "light",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     private static ClassicFontAwesomeIcon _Light{ get;set; }
 
@@ -823,7 +823,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public ClassicFontAwesomeIcon Thin => _Thin ??=
         new ClassicFontAwesomeIcon(
             style: "thin",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     private static ClassicFontAwesomeIcon _Thin{ get;set; }
 
@@ -833,7 +833,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??=
         new DuotoneFontAwesomeIcon(
             style: "solid",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     /// <summary>
     /// The duotone solid cache is a separate cache from _Solid despite sharing the style text
@@ -847,7 +847,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??=
         new DuotoneFontAwesomeIcon(
             style: "regular",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     private static DuotoneFontAwesomeIcon _DuotoneRegular{ get;set; }
 
@@ -857,7 +857,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??=
         new DuotoneFontAwesomeIcon(
             style: "light",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     private static DuotoneFontAwesomeIcon _DuotoneLight{ get;set; }
 
@@ -867,7 +867,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??=
         new DuotoneFontAwesomeIcon(
             style: "thin",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     private static DuotoneFontAwesomeIcon _DuotoneThin{ get;set; }
 
@@ -877,7 +877,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??=
         new SharpFontAwesomeIcon(
             style: "solid",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     /// <summary>
     /// The sharp solid cache is separate from the classic and duotone caches with the same style
@@ -891,7 +891,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??=
         new SharpFontAwesomeIcon(
             style: "regular",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     private static SharpFontAwesomeIcon _SharpRegular{ get;set; }
 
@@ -901,7 +901,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??=
         new SharpFontAwesomeIcon(
             style: "light",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     private static SharpFontAwesomeIcon _SharpLight{ get;set; }
 
@@ -911,7 +911,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??=
         new SharpFontAwesomeIcon(
             style: "thin",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     private static SharpFontAwesomeIcon _SharpThin{ get;set; }
 
@@ -921,7 +921,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "solid",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     /// <summary>
     /// The sharp duotone solid cache is separate from the other solid caches.
@@ -934,7 +934,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "regular",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular{ get;set; }
 
@@ -944,7 +944,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "light",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight{ get;set; }
 
@@ -954,7 +954,7 @@ public sealed class SprinklerCeiling : FontAwesomeIconBase
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??=
         new SharpDuotoneFontAwesomeIcon(
             style: "thin",
-            icon: "sprinkler-ceiling",
+            iconCode: "sprinkler-ceiling",
             unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin{ get;set; }
 }

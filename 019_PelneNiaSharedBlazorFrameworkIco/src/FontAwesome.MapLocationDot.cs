@@ -61,26 +61,26 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// property in this class.
         /// </summary>
         public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
-            IconStyle: "solid",
-            IconName: "map-location-dot",
+            style: "solid",
+            iconCode: "map-location-dot",
             Unicode);
 
         private static ClassicFontAwesomeIcon? _Regular;
         public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
-            IconStyle: "regular",
-            IconName: "map-location-dot",
+            style: "regular",
+            iconCode: "map-location-dot",
             Unicode);
 
         private static ClassicFontAwesomeIcon? _Light;
         public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
-            IconStyle: "light",
-            IconName: "map-location-dot",
+            style: "light",
+            iconCode: "map-location-dot",
             Unicode);
 
         private static ClassicFontAwesomeIcon? _Thin;
         public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
-            IconStyle: "thin",
-            IconName: "map-location-dot",
+            style: "thin",
+            iconCode: "map-location-dot",
             Unicode);
 
         /// <summary>
@@ -89,26 +89,26 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// </summary>
         private static DuotoneFontAwesomeIcon? _DuotoneSolid;
         public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-            IconStyle: "solid",
-            IconName: "map-location-dot",
+            style: "solid",
+            iconCode: "map-location-dot",
             Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneRegular;
         public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-            IconStyle: "regular",
-            IconName: "map-location-dot",
+            style: "regular",
+            iconCode: "map-location-dot",
             Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneLight;
         public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-            IconStyle: "light",
-            IconName: "map-location-dot",
+            style: "light",
+            iconCode: "map-location-dot",
             Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneThin;
         public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-            IconStyle: "thin",
-            IconName: "map-location-dot",
+            style: "thin",
+            iconCode: "map-location-dot",
             Unicode);
 
         /// <summary>
@@ -116,26 +116,26 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// </summary>
         private static SharpFontAwesomeIcon? _SharpSolid;
         public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-            IconStyle: "solid",
-            IconName: "map-location-dot",
+            style: "solid",
+            iconCode: "map-location-dot",
             Unicode);
 
         private static SharpFontAwesomeIcon? _SharpRegular;
         public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-            IconStyle: "regular",
-            IconName: "map-location-dot",
+            style: "regular",
+            iconCode: "map-location-dot",
             Unicode);
 
         private static SharpFontAwesomeIcon? _SharpLight;
         public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-            IconStyle: "light",
-            IconName: "map-location-dot",
+            style: "light",
+            iconCode: "map-location-dot",
             Unicode);
 
         private static SharpFontAwesomeIcon? _SharpThin;
         public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-            IconStyle: "thin",
-            IconName: "map-location-dot",
+            style: "thin",
+            iconCode: "map-location-dot",
             Unicode);
 
         /// <summary>
@@ -143,26 +143,26 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// </summary>
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-            IconStyle: "solid",
-            IconName: "map-location-dot",
+            style: "solid",
+            iconCode: "map-location-dot",
             Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-            IconStyle: "regular",
-            IconName: "map-location-dot",
+            style: "regular",
+            iconCode: "map-location-dot",
             Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-            IconStyle: "light",
-            IconName: "map-location-dot",
+            style: "light",
+            iconCode: "map-location-dot",
             Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-            IconStyle: "thin",
-            IconName: "map-location-dot",
+            style: "thin",
+            iconCode: "map-location-dot",
             Unicode);
     }
 }

@@ -29,8 +29,8 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// </summary>
         private static ClassicFontAwesomeIcon? _Brands;
         public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(
-            IconStyle: "brands",
-            IconName: "markdown",
+            style: "brands",
+            iconCode: "markdown",
             Unicode);
     }
 }

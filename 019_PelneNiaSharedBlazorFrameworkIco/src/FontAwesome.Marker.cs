@@ -59,26 +59,26 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// property below.
         /// </summary>
         public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
-            IconStyle: "solid",
-            IconName: "marker",
+            style: "solid",
+            iconCode: "marker",
             Unicode);
 
         private static ClassicFontAwesomeIcon? _Regular;
         public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
-            IconStyle: "regular",
-            IconName: "marker",
+            style: "regular",
+            iconCode: "marker",
             Unicode);
 
         private static ClassicFontAwesomeIcon? _Light;
         public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
-            IconStyle: "light",
-            IconName: "marker",
+            style: "light",
+            iconCode: "marker",
             Unicode);
 
         private static ClassicFontAwesomeIcon? _Thin;
         public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
-            IconStyle: "thin",
-            IconName: "marker",
+            style: "thin",
+            iconCode: "marker",
             Unicode);
 
         /// <summary>
@@ -87,26 +87,26 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// </summary>
         private static DuotoneFontAwesomeIcon? _DuotoneSolid;
         public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-            IconStyle: "solid",
-            IconName: "marker",
+            style: "solid",
+            iconCode: "marker",
             Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneRegular;
         public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-            IconStyle: "regular",
-            IconName: "marker",
+            style: "regular",
+            iconCode: "marker",
             Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneLight;
         public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-            IconStyle: "light",
-            IconName: "marker",
+            style: "light",
+            iconCode: "marker",
             Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneThin;
         public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-            IconStyle: "thin",
-            IconName: "marker",
+            style: "thin",
+            iconCode: "marker",
             Unicode);
 
         /// <summary>
@@ -114,26 +114,26 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// </summary>
         private static SharpFontAwesomeIcon? _SharpSolid;
         public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-            IconStyle: "solid",
-            IconName: "marker",
+            style: "solid",
+            iconCode: "marker",
             Unicode);
 
         private static SharpFontAwesomeIcon? _SharpRegular;
         public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-            IconStyle: "regular",
-            IconName: "marker",
+            style: "regular",
+            iconCode: "marker",
             Unicode);
 
         private static SharpFontAwesomeIcon? _SharpLight;
         public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-            IconStyle: "light",
-            IconName: "marker",
+            style: "light",
+            iconCode: "marker",
             Unicode);
 
         private static SharpFontAwesomeIcon? _SharpThin;
         public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-            IconStyle: "thin",
-            IconName: "marker",
+            style: "thin",
+            iconCode: "marker",
             Unicode);
 
         /// <summary>
@@ -141,26 +141,26 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// </summary>
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-            IconStyle: "solid",
-            IconName: "marker",
+            style: "solid",
+            iconCode: "marker",
             Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-            IconStyle: "regular",
-            IconName: "marker",
+            style: "regular",
+            iconCode: "marker",
             Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-            IconStyle: "light",
-            IconName: "marker",
+            style: "light",
+            iconCode: "marker",
             Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-            IconStyle: "thin",
-            IconName: "marker",
+            style: "thin",
+            iconCode: "marker",
             Unicode);
     }
 }

@@ -1,5 +1,4 @@
 using Microsoft.AspNetCore.Components;
-using PelneNia.Shared.Blazor.Framework.Enums;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons
 {

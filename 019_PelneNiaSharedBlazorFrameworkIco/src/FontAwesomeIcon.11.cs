@@ -1,27 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Cards;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Labels.Flags;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Media;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Objects;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.People;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Representation;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Transportation.Air;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Transportation.Land;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Transportation.Other;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Transportation.Sea;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.UI.ActionsDataManipulation;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.UI.Devices;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.UI.Editing;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.UI.Files;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.UI.Navigation;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.UI.Notifications;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.UI.System;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.UI.Volume;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Varia.Arrows;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Varia.BusinessFinance;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Varia.Entertainment;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Varia.Electronics;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Varia.FannedOut;
-using PelneNia.Shared.Blazor.Framework.Icons.Builders.Varia.HandFingers;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -1,4 +1,3 @@
-using FontAwesome.Icons;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

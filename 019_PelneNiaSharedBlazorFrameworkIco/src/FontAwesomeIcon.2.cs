@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Styles;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 

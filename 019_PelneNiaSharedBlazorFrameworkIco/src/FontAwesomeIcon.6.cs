@@ -1,4 +1,3 @@
-using PelneNia.FontAwesome;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

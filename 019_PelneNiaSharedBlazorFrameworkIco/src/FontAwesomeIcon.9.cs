@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Models;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

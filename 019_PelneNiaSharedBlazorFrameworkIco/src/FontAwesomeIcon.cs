@@ -1,12 +1,5 @@
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 
-using Icons;
-using Icons.Brands;
-using Icons.LightSolid;
-using Icons.Thin;
-using Icons.SemiboldSolid;
-using Icons.Solid;
-using Icons.RegularSolid;
 
 /// <summary>
 /// Holds one private static field per icon type, so every listed type is referenced from a single
@@ -14,7 +7,7 @@ using Icons.RegularSolid;
 /// private, nothing outside this class can read them. No field has an initializer, so each one
 /// keeps its type's default value for the life of the app domain.
 /// </summary>
-public static class FontAwesomeIcon
+public static partial class FontAwesomeIcon
 { 
     /// <summary>
     /// This entry sits ahead of the alphabetical run that follows, so its position does not follow

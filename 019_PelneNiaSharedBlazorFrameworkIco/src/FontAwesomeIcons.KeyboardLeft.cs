@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.FontAwesome;
 using System;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons

@@ -1,6 +1,4 @@
 using System;
-using FontAwesome.Enums;
-using FontAwesome.Models;
 namespace PelneNia.Shared.Blazor.Framework.Icons
 {
     /// <summary>

@@ -50,59 +50,59 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// GingerbreadMan instance. Whichever instance reads it first supplies the Unicode, which
         /// is the same for all instances.
         /// </summary>
-        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style:"solid", name:"gingerbread-man", unicode:Unicode);
+        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style:"solid", iconCode:"gingerbread-man", unicode:Unicode);
         private static ClassicFontAwesomeIcon _Solid;
 
-        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style:"regular", name:"gingerbread-man", unicode:Unicode);
+        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style:"regular", iconCode:"gingerbread-man", unicode:Unicode);
         private static ClassicFontAwesomeIcon _Regular;
 
-        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style:"light", name:"gingerbread-man", unicode:Unicode);
+        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style:"light", iconCode:"gingerbread-man", unicode:Unicode);
         private static ClassicFontAwesomeIcon _Light;
 
-        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style:"thin", name:"gingerbread-man", unicode:Unicode);
+        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style:"thin", iconCode:"gingerbread-man", unicode:Unicode);
         private static ClassicFontAwesomeIcon _Thin;
         /// <summary>
         /// Duotone variants use the same style names as the classic ones. The family comes from the
         /// icon type, not from the style string.
         /// </summary>
-        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style:"solid", name:"gingerbread-man", unicode:Unicode);
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style:"solid", iconCode:"gingerbread-man", unicode:Unicode);
         private static DuotoneFontAwesomeIcon _DuotoneSolid;
 
-        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style:"regular", name:"gingerbread-man", unicode:Unicode);
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style:"regular", iconCode:"gingerbread-man", unicode:Unicode);
         private static DuotoneFontAwesomeIcon _DuotoneRegular;
 
-        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style:"light", name:"gingerbread-man", unicode:Unicode);
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style:"light", iconCode:"gingerbread-man", unicode:Unicode);
         private static DuotoneFontAwesomeIcon _DuotoneLight;
 
-        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style:"thin", name:"gingerbread-man", unicode:Unicode);
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style:"thin", iconCode:"gingerbread-man", unicode:Unicode);
         private static DuotoneFontAwesomeIcon _DuotoneThin;
         /// <summary>
         /// Sharp variants repeat the four weights under the sharp family type.
         /// </summary>
-        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style:"solid", name:"gingerbread-man", unicode:Unicode);
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style:"solid", iconCode:"gingerbread-man", unicode:Unicode);
         private static SharpFontAwesomeIcon _SharpSolid;
 
-        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style:"regular", name:"gingerbread-man", unicode:Unicode);
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style:"regular", iconCode:"gingerbread-man", unicode:Unicode);
         private static SharpFontAwesomeIcon _SharpRegular;
 
-        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style:"light", name:"gingerbread-man", unicode:Unicode);
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style:"light", iconCode:"gingerbread-man", unicode:Unicode);
         private static SharpFontAwesomeIcon _SharpLight;
 
-        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style:"thin", name:"gingerbread-man", unicode:Unicode);
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style:"thin", iconCode:"gingerbread-man", unicode:Unicode);
         private static SharpFontAwesomeIcon _SharpThin;
         /// <summary>
         /// Sharp duotone variants complete the sixteen cases handled by the constructor switch.
         /// </summary>
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style:"solid", name:"gingerbread-man", unicode:Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style:"solid", iconCode:"gingerbread-man", unicode:Unicode);
         private static SharpDuotoneFontAwesomeIcon _SharpDuotoneSolid;
 
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style:"regular", name:"gingerbread-man", unicode:Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style:"regular", iconCode:"gingerbread-man", unicode:Unicode);
         private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular;
 
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style:"light", name:"gingerbread-man", unicode:Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style:"light", iconCode:"gingerbread-man", unicode:Unicode);
         private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight;
 
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style:"thin", name:"gingerbread-man", unicode:Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style:"thin", iconCode:"gingerbread-man", unicode:Unicode);
         private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin;
         /// <summary>
         /// This is delegated to the variant picked at construction, so it cannot change after the

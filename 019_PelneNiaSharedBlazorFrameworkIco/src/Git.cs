@@ -18,7 +18,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
             _default = Brands;
         }
 
-        public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style:"brands", name:"git", unicode:Unicode);
+        public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style:"brands", iconCode:"git", unicode:Unicode);
         /// <summary>
         /// Static, so it is shared by all instances and built once.
         /// </summary>

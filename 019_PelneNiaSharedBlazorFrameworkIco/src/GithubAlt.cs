@@ -18,7 +18,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
             _default = Brands;
         }
 
-        public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style:"brands", name:"github-alt", unicode:Unicode);
+        public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style:"brands", iconCode:"github-alt", unicode:Unicode);
         private static ClassicFontAwesomeIcon _Brands;
         public override string CompositeIcon => _default.CompositeIcon;
     }

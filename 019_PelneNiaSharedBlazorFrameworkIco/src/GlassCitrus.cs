@@ -44,49 +44,49 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// The static cache is shared across all GlassCitrus instances, and the first read creates
         /// the variant.
         /// </summary>
-        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style:"solid", name:"glass-citrus", unicode:Unicode);
+        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style:"solid", iconCode:"glass-citrus", unicode:Unicode);
         private static ClassicFontAwesomeIcon _Solid;
 
-        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style:"regular", name:"glass-citrus", unicode:Unicode);
+        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style:"regular", iconCode:"glass-citrus", unicode:Unicode);
         private static ClassicFontAwesomeIcon _Regular;
 
-        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style:"light", name:"glass-citrus", unicode:Unicode);
+        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style:"light", iconCode:"glass-citrus", unicode:Unicode);
         private static ClassicFontAwesomeIcon _Light;
 
-        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style:"thin", name:"glass-citrus", unicode:Unicode);
+        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style:"thin", iconCode:"glass-citrus", unicode:Unicode);
         private static ClassicFontAwesomeIcon _Thin;
-        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style:"solid", name:"glass-citrus", unicode:Unicode);
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style:"solid", iconCode:"glass-citrus", unicode:Unicode);
         private static DuotoneFontAwesomeIcon _DuotoneSolid;
 
-        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style:"regular", name:"glass-citrus", unicode:Unicode);
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style:"regular", iconCode:"glass-citrus", unicode:Unicode);
         private static DuotoneFontAwesomeIcon _DuotoneRegular;
 
-        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style:"light", name:"glass-citrus", unicode:Unicode);
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style:"light", iconCode:"glass-citrus", unicode:Unicode);
         private static DuotoneFontAwesomeIcon _DuotoneLight;
 
-        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style:"thin", name:"glass-citrus", unicode:Unicode);
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style:"thin", iconCode:"glass-citrus", unicode:Unicode);
         private static DuotoneFontAwesomeIcon _DuotoneThin;
-        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style:"solid", name:"glass-citrus", unicode:Unicode);
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style:"solid", iconCode:"glass-citrus", unicode:Unicode);
         private static SharpFontAwesomeIcon _SharpSolid;
 
-        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style:"regular", name:"glass-citrus", unicode:Unicode);
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style:"regular", iconCode:"glass-citrus", unicode:Unicode);
         private static SharpFontAwesomeIcon _SharpRegular;
 
-        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style:"light", name:"glass-citrus", unicode:Unicode);
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style:"light", iconCode:"glass-citrus", unicode:Unicode);
         private static SharpFontAwesomeIcon _SharpLight;
 
-        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style:"thin", name:"glass-citrus", unicode:Unicode);
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style:"thin", iconCode:"glass-citrus", unicode:Unicode);
         private static SharpFontAwesomeIcon _SharpThin;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style:"solid", name:"glass-citrus", unicode:Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style:"solid", iconCode:"glass-citrus", unicode:Unicode);
         private static SharpDuotoneFontAwesomeIcon _SharpDuotoneSolid;
 
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style:"regular", name:"glass-citrus", unicode:Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style:"regular", iconCode:"glass-citrus", unicode:Unicode);
         private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular;
 
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style:"light", name:"glass-citrus", unicode:Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style:"light", iconCode:"glass-citrus", unicode:Unicode);
         private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight;
 
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style:"thin", name:"glass-citrus", unicode:Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style:"thin", iconCode:"glass-citrus", unicode:Unicode);
         private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin;
         /// <summary>
         /// This is fixed to the variant chosen in the constructor.

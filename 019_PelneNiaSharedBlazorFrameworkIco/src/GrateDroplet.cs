@@ -3,7 +3,6 @@
 // ================================================================================================================================ >
 using System;
 using PelneNia.Shared.Blazor.Framework;
-using BlazorWasmFontAwesome;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons
 {

@@ -1,4 +1,3 @@
-using DefaultIconStyle = PelneNia.Shared.Blazor.Framework.Utility.DefaultIconStyle;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -71,23 +71,23 @@ public sealed class GrillHot : FontAwesomeIconBase {
 	/// object.
 	/// </summary>
 	public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
-		classicStyleClass: "solid",
-		faClass: "grill-hot",
+		style: "solid",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
-		classicStyleClass: "regular",
-		faClass: "grill-hot",
+		style: "regular",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
-		classicStyleClass: "light",
-		faClass: "grill-hot",
+		style: "light",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
-		classicStyleClass: "thin",
-		faClass: "grill-hot",
+		style: "thin",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	/// <summary>
@@ -95,63 +95,63 @@ public sealed class GrillHot : FontAwesomeIconBase {
 	/// distinguishes them.
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-		classicStyleClass: "solid",
-		faClass: "grill-hot",
+		style: "solid",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-		classicStyleClass: "regular",
-		faClass: "grill-hot",
+		style: "regular",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-		classicStyleClass: "light",
-		faClass: "grill-hot",
+		style: "light",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-		classicStyleClass: "thin",
-		faClass: "grill-hot",
+		style: "thin",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-		classicStyleClass: "solid",
-		faClass: "grill-hot",
+		style: "solid",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-		classicStyleClass: "regular",
-		faClass: "grill-hot",
+		style: "regular",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-		classicStyleClass: "light",
-		faClass: "grill-hot",
+		style: "light",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-		classicStyleClass: "thin",
-		faClass: "grill-hot",
+		style: "thin",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-		classicStyleClass: "solid",
-		faClass: "grill-hot",
+		style: "solid",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-		classicStyleClass: "regular",
-		faClass: "grill-hot",
+		style: "regular",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-		classicStyleClass: "light",
-		faClass: "grill-hot",
+		style: "light",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-		classicStyleClass: "thin",
-		faClass: "grill-hot",
+		style: "thin",
+		iconCode: "grill-hot",
 		unicode: Unicode
 	);
 }

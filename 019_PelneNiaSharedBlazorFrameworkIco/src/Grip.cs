@@ -71,86 +71,86 @@ public sealed class Grip : FontAwesomeIconBase {
 	/// object.
 	/// </summary>
 	public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
-		classicStyleClass: "solid",
-		faClass: "grip",
+		style: "solid",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
-		classicStyleClass: "regular",
-		faClass: "grip",
+		style: "regular",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
-		classicStyleClass: "light",
-		faClass: "grip",
+		style: "light",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
-		classicStyleClass: "thin",
-		faClass: "grip",
+		style: "thin",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	/// <summary>
 	/// The non-classic families reuse the classic style words. Only the icon type returned differs.
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-		classicStyleClass: "solid",
-		faClass: "grip",
+		style: "solid",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-		classicStyleClass: "regular",
-		faClass: "grip",
+		style: "regular",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-		classicStyleClass: "light",
-		faClass: "grip",
+		style: "light",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-		classicStyleClass: "thin",
-		faClass: "grip",
+		style: "thin",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-		classicStyleClass: "solid",
-		faClass: "grip",
+		style: "solid",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-		classicStyleClass: "regular",
-		faClass: "grip",
+		style: "regular",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-		classicStyleClass: "light",
-		faClass: "grip",
+		style: "light",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-		classicStyleClass: "thin",
-		faClass: "grip",
+		style: "thin",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-		classicStyleClass: "solid",
-		faClass: "grip",
+		style: "solid",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-		classicStyleClass: "regular",
-		faClass: "grip",
+		style: "regular",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-		classicStyleClass: "light",
-		faClass: "grip",
+		style: "light",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-		classicStyleClass: "thin",
-		faClass: "grip",
+		style: "thin",
+		iconCode: "grip",
 		unicode: Unicode
 	);
 }

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.FontAwesome;
 
 // ReSharper disable CheckNamespace
 

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Base;
 
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
@@ -95,23 +94,23 @@ public sealed class HouseBuilding : FontAwesomeIconBase
     /// The four families reuse the same variant strings. Only the icon type tells classic, duotone,
     /// sharp and sharp-duotone apart.
     /// </summary>
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new(variant: "solid", name: "house-building", this.Unicode);
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new(variant: "regular", name: "house-building", this.Unicode);
-    public ClassicFontAwesomeIcon Light => _Light ??= new(variant: "light", name: "house-building", this.Unicode);
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new(variant: "thin", name: "house-building", this.Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new(style: "solid", iconCode: "house-building", this.Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new(style: "regular", iconCode: "house-building", this.Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new(style: "light", iconCode: "house-building", this.Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new(style: "thin", iconCode: "house-building", this.Unicode);
 
-    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(variant: "solid", name: "house-building", this.Unicode);
-    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(variant: "regular", name: "house-building", this.Unicode);
-    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(variant: "light", name: "house-building", this.Unicode);
-    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(variant: "thin", name: "house-building", this.Unicode);
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(style: "solid", iconCode: "house-building", this.Unicode);
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(style: "regular", iconCode: "house-building", this.Unicode);
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(style: "light", iconCode: "house-building", this.Unicode);
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(style: "thin", iconCode: "house-building", this.Unicode);
 
-    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(variant: "solid", name: "house-building", this.Unicode);
-    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(variant: "regular", name: "house-building", this.Unicode);
-    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(variant: "light", name: "house-building", this.Unicode);
-    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(variant: "thin", name: "house-building", this.Unicode);
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(style: "solid", iconCode: "house-building", this.Unicode);
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(style: "regular", iconCode: "house-building", this.Unicode);
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(style: "light", iconCode: "house-building", this.Unicode);
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(style: "thin", iconCode: "house-building", this.Unicode);
 
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(variant: "solid", name: "house-building", this.Unicode);
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(variant: "regular", name: "house-building", this.Unicode);
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(variant: "light", name: "house-building", this.Unicode);
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(variant: "thin", name: "house-building", this.Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(style: "solid", iconCode: "house-building", this.Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(style: "regular", iconCode: "house-building", this.Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(style: "light", iconCode: "house-building", this.Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(style: "thin", iconCode: "house-building", this.Unicode);
 }

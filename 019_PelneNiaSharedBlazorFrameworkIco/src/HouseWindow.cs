@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Constants;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -1,5 +1,4 @@
 using System;
-using PelneNia.Shared.Blazor.Internal.Icons;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

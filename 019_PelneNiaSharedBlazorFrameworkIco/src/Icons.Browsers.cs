@@ -1,4 +1,3 @@
-using PropertyChanged;
 using System;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons

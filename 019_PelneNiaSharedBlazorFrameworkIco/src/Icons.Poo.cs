@@ -1,5 +1,4 @@
   using System;
-  using FontAwesome; 
   
   namespace PelneNia.Shared.Blazor.Framework.Icons; 
   

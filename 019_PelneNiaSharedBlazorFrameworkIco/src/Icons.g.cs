@@ -1,6 +1,5 @@
 #pragma warning disable CA1707, CA1720, IDE1006
 
-using FontAwesome6Pro;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.SubIcons;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -1,4 +1,3 @@
-using BlazorFontAwesome;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Enums;
 using Microsoft.AspNetCore.Components;
 using System;
 

@@ -59,35 +59,35 @@ public sealed class LuchadorMask: FontAwesomeIconBase
     /// Each variant passes the same glyph and icon name and differs only in its wrapper type and
     /// its family string.
     /// </summary>
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(iconFamily: "solid", iconName: "luchador-mask", unicode: Unicode!);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid", iconCode: "luchador-mask", unicode: Unicode!);
     private static ClassicFontAwesomeIcon? _Regular;
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(iconFamily: "regular", iconName: "luchador-mask", unicode: Unicode!);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular", iconCode: "luchador-mask", unicode: Unicode!);
     private static ClassicFontAwesomeIcon? _Light;
-    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(iconFamily: "light", iconName: "luchador-mask", unicode: Unicode!);
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light", iconCode: "luchador-mask", unicode: Unicode!);
     private static ClassicFontAwesomeIcon? _Thin;
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(iconFamily: "thin", iconName: "luchador-mask", unicode: Unicode!);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin", iconCode: "luchador-mask", unicode: Unicode!);
     private static DuotoneFontAwesomeIcon? _DuotoneSolid;
-    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(iconFamily: "solid", iconName: "luchador-mask", unicode: Unicode!);
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style: "solid", iconCode: "luchador-mask", unicode: Unicode!);
     private static DuotoneFontAwesomeIcon? _DuotoneRegular;
-    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(iconFamily: "regular", iconName: "luchador-mask", unicode: Unicode!);
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style: "regular", iconCode: "luchador-mask", unicode: Unicode!);
     private static DuotoneFontAwesomeIcon? _DuotoneLight;
-    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(iconFamily: "light", iconName: "luchador-mask", unicode: Unicode!);
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style: "light", iconCode: "luchador-mask", unicode: Unicode!);
     private static DuotoneFontAwesomeIcon? _DuotoneThin;
-    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(iconFamily: "thin", iconName: "luchador-mask", unicode: Unicode!);
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", iconCode: "luchador-mask", unicode: Unicode!);
     private static SharpFontAwesomeIcon? _SharpSolid;
-    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(iconFamily: "solid", iconName: "luchador-mask", unicode: Unicode!);
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style: "solid", iconCode: "luchador-mask", unicode: Unicode!);
     private static SharpFontAwesomeIcon? _SharpRegular;
-    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(iconFamily: "regular", iconName: "luchador-mask", unicode: Unicode!);
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", iconCode: "luchador-mask", unicode: Unicode!);
     private static SharpFontAwesomeIcon? _SharpLight;
-    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(iconFamily: "light", iconName: "luchador-mask", unicode: Unicode!);
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style: "light", iconCode: "luchador-mask", unicode: Unicode!);
     private static SharpFontAwesomeIcon? _SharpThin;
-    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(iconFamily: "thin", iconName: "luchador-mask", unicode: Unicode!);
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style: "thin", iconCode: "luchador-mask", unicode: Unicode!);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(iconFamily: "solid", iconName: "luchador-mask", unicode: Unicode!);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style: "solid", iconCode: "luchador-mask", unicode: Unicode!);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(iconFamily: "regular", iconName: "luchador-mask", unicode: Unicode!);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style: "regular", iconCode: "luchador-mask", unicode: Unicode!);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(iconFamily: "light", iconName: "luchador-mask", unicode: Unicode!);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style: "light", iconCode: "luchador-mask", unicode: Unicode!);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(iconFamily: "thin", iconName: "luchador-mask", unicode: Unicode!);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style: "thin", iconCode: "luchador-mask", unicode: Unicode!);
 }

@@ -27,5 +27,5 @@ public sealed class LumonDrop: FontAwesomeIconBase
      /// Static cache shared by all instances; built on first access to Brands.
      /// </summary>
      private static ClassicFontAwesomeIcon? _Brands;
-    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(iconFamily: "brands", iconName: "lumon-drop", unicode: Unicode!);
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style: "brands", iconCode: "lumon-drop", unicode: Unicode!);
 }

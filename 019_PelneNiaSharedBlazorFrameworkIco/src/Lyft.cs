@@ -26,5 +26,5 @@ public sealed class Lyft: FontAwesomeIconBase
      /// Static cache shared by all instances; built on first access to Brands.
      /// </summary>
      private static ClassicFontAwesomeIcon? _Brands;
-    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(iconFamily: "brands", iconName: "lyft", unicode: Unicode!);
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style: "brands", iconCode: "lyft", unicode: Unicode!);
 }

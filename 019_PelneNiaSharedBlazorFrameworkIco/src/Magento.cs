@@ -22,5 +22,5 @@ public sealed class Magento : FontAwesomeIconBase
     }
     
     private static ClassicFontAwesomeIcon? _Brands;
-    public ClassicFontAwesomeIcon Brands => _Brands ??= new(iconStyle: "brands", name: "magento", unicode: Unicode);
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new(style: "brands", iconCode: "magento", unicode: Unicode);
 }

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons._Enum;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

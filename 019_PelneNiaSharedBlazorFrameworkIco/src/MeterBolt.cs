@@ -115,17 +115,17 @@ public sealed class MeterBolt : FontAwesomeIconBase
     /// Lazily created on first read. Later reads return the cached object, which keeps the Unicode
     /// value captured at that first read.
     /// </summary>
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(classStyle: "solid",
-        @class: "meter-bolt", Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid",
+        iconCode: "meter-bolt", Unicode);
     
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(classStyle: "regular",
-        @class: "meter-bolt", Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular",
+        iconCode: "meter-bolt", Unicode);
     
-    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(classStyle: "light",
-        @class: "meter-bolt", Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light",
+        iconCode: "meter-bolt", Unicode);
 
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(classStyle: "thin",
-        @class: "meter-bolt", Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin",
+        iconCode: "meter-bolt", Unicode);
     
     #endregion
     
@@ -136,20 +136,20 @@ public sealed class MeterBolt : FontAwesomeIconBase
     /// style text, is what tells them apart.
     /// </summary>
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-        classStyle: "solid",
-        @class: "meter-bolt", Unicode);
+        style: "solid",
+        iconCode: "meter-bolt", Unicode);
     
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-        classStyle: "regular",
-        @class: "meter-bolt", Unicode);
+        style: "regular",
+        iconCode: "meter-bolt", Unicode);
     
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-        classStyle: "light",
-        @class: "meter-bolt", Unicode);
+        style: "light",
+        iconCode: "meter-bolt", Unicode);
     
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-        classStyle: "thin",
-        @class: "meter-bolt", Unicode);
+        style: "thin",
+        iconCode: "meter-bolt", Unicode);
     
     #endregion
    
@@ -160,20 +160,20 @@ public sealed class MeterBolt : FontAwesomeIconBase
     /// Sharp variants follow the same lazy, static caching as the classic and duotone groups.
     /// </summary>
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-        classStyle: "solid",
-        @class: "meter-bolt", Unicode);
+        style: "solid",
+        iconCode: "meter-bolt", Unicode);
     
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-        classStyle: "regular",
-        @class: "meter-bolt", Unicode);
+        style: "regular",
+        iconCode: "meter-bolt", Unicode);
     
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-        classStyle: "light",
-        @class: "meter-bolt", Unicode);
+        style: "light",
+        iconCode: "meter-bolt", Unicode);
     
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-        classStyle: "thin",
-        @class: "meter-bolt", Unicode);
+        style: "thin",
+        iconCode: "meter-bolt", Unicode);
     
     #endregion
     
@@ -185,20 +185,20 @@ public sealed class MeterBolt : FontAwesomeIconBase
     /// every later caller shares.
     /// </summary>
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "solid",
-        @class: "meter-bolt", Unicode);
+        style: "solid",
+        iconCode: "meter-bolt", Unicode);
     
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "regular",
-        @class: "meter-bolt", Unicode);
+        style: "regular",
+        iconCode: "meter-bolt", Unicode);
     
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "light",
-        @class: "meter-bolt", Unicode);
+        style: "light",
+        iconCode: "meter-bolt", Unicode);
     
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "thin",
-        @class: "meter-bolt", Unicode);
+        style: "thin",
+        iconCode: "meter-bolt", Unicode);
     
     #endregion
 }

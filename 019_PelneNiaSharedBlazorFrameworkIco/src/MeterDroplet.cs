@@ -114,17 +114,17 @@ public sealed class MeterDroplet : FontAwesomeIconBase
     /// Built on first read and cached statically, so the class text and Unicode passed here are
     /// fixed for the whole process.
     /// </summary>
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(classStyle: "solid",
-        @class: "meter-droplet", Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid",
+        iconCode: "meter-droplet", Unicode);
     
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(classStyle: "regular",
-        @class: "meter-droplet", Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular",
+        iconCode: "meter-droplet", Unicode);
     
-    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(classStyle: "light",
-        @class: "meter-droplet", Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light",
+        iconCode: "meter-droplet", Unicode);
 
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(classStyle: "thin",
-        @class: "meter-droplet", Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin",
+        iconCode: "meter-droplet", Unicode);
     
     #endregion
     
@@ -135,20 +135,20 @@ public sealed class MeterDroplet : FontAwesomeIconBase
     /// classic set.
     /// </summary>
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-        classStyle: "solid",
-        @class: "meter-droplet", Unicode);
+        style: "solid",
+        iconCode: "meter-droplet", Unicode);
     
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-        classStyle: "regular",
-        @class: "meter-droplet", Unicode);
+        style: "regular",
+        iconCode: "meter-droplet", Unicode);
     
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-        classStyle: "light",
-        @class: "meter-droplet", Unicode);
+        style: "light",
+        iconCode: "meter-droplet", Unicode);
     
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-        classStyle: "thin",
-        @class: "meter-droplet", Unicode);
+        style: "thin",
+        iconCode: "meter-droplet", Unicode);
     
     #endregion
    
@@ -159,20 +159,20 @@ public sealed class MeterDroplet : FontAwesomeIconBase
     /// Sharp variants are cached in the same lazy, static way.
     /// </summary>
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-        classStyle: "solid",
-        @class: "meter-droplet", Unicode);
+        style: "solid",
+        iconCode: "meter-droplet", Unicode);
     
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-        classStyle: "regular",
-        @class: "meter-droplet", Unicode);
+        style: "regular",
+        iconCode: "meter-droplet", Unicode);
     
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-        classStyle: "light",
-        @class: "meter-droplet", Unicode);
+        style: "light",
+        iconCode: "meter-droplet", Unicode);
     
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-        classStyle: "thin",
-        @class: "meter-droplet", Unicode);
+        style: "thin",
+        iconCode: "meter-droplet", Unicode);
     
     #endregion
     
@@ -184,20 +184,20 @@ public sealed class MeterDroplet : FontAwesomeIconBase
     /// and all later callers share it.
     /// </summary>
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "solid",
-        @class: "meter-droplet", Unicode);
+        style: "solid",
+        iconCode: "meter-droplet", Unicode);
     
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "regular",
-        @class: "meter-droplet", Unicode);
+        style: "regular",
+        iconCode: "meter-droplet", Unicode);
     
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "light",
-        @class: "meter-droplet", Unicode);
+        style: "light",
+        iconCode: "meter-droplet", Unicode);
     
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "thin",
-        @class: "meter-droplet", Unicode);
+        style: "thin",
+        iconCode: "meter-droplet", Unicode);
     
     #endregion
 }

@@ -113,17 +113,17 @@ public sealed class MeterFire : FontAwesomeIconBase
     /// <summary>
     /// Created lazily, then returned from the static cache on every later read.
     /// </summary>
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(classStyle: "solid",
-        @class: "meter-fire", Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid",
+        iconCode: "meter-fire", Unicode);
     
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(classStyle: "regular",
-        @class: "meter-fire", Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular",
+        iconCode: "meter-fire", Unicode);
     
-    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(classStyle: "light",
-        @class: "meter-fire", Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light",
+        iconCode: "meter-fire", Unicode);
 
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(classStyle: "thin",
-        @class: "meter-fire", Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin",
+        iconCode: "meter-fire", Unicode);
     
     #endregion
     
@@ -134,20 +134,20 @@ public sealed class MeterFire : FontAwesomeIconBase
     /// what separates the two families.
     /// </summary>
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-        classStyle: "solid",
-        @class: "meter-fire", Unicode);
+        style: "solid",
+        iconCode: "meter-fire", Unicode);
     
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-        classStyle: "regular",
-        @class: "meter-fire", Unicode);
+        style: "regular",
+        iconCode: "meter-fire", Unicode);
     
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-        classStyle: "light",
-        @class: "meter-fire", Unicode);
+        style: "light",
+        iconCode: "meter-fire", Unicode);
     
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-        classStyle: "thin",
-        @class: "meter-fire", Unicode);
+        style: "thin",
+        iconCode: "meter-fire", Unicode);
     
     #endregion
    
@@ -158,20 +158,20 @@ public sealed class MeterFire : FontAwesomeIconBase
     /// Sharp variants use the same lazy, static caching.
     /// </summary>
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-        classStyle: "solid",
-        @class: "meter-fire", Unicode);
+        style: "solid",
+        iconCode: "meter-fire", Unicode);
     
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-        classStyle: "regular",
-        @class: "meter-fire", Unicode);
+        style: "regular",
+        iconCode: "meter-fire", Unicode);
     
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-        classStyle: "light",
-        @class: "meter-fire", Unicode);
+        style: "light",
+        iconCode: "meter-fire", Unicode);
     
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-        classStyle: "thin",
-        @class: "meter-fire", Unicode);
+        style: "thin",
+        iconCode: "meter-fire", Unicode);
     
     #endregion
     
@@ -183,20 +183,20 @@ public sealed class MeterFire : FontAwesomeIconBase
     /// later read returns it.
     /// </summary>
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "solid",
-        @class: "meter-fire", Unicode);
+        style: "solid",
+        iconCode: "meter-fire", Unicode);
     
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "regular",
-        @class: "meter-fire", Unicode);
+        style: "regular",
+        iconCode: "meter-fire", Unicode);
     
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "light",
-        @class: "meter-fire", Unicode);
+        style: "light",
+        iconCode: "meter-fire", Unicode);
     
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "thin",
-        @class: "meter-fire", Unicode);
+        style: "thin",
+        iconCode: "meter-fire", Unicode);
     
     #endregion
 }

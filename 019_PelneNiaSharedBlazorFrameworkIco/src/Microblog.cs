@@ -37,8 +37,8 @@ public sealed class Microblog : FontAwesomeIconBase
 
     #region Classic
 
-    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(classStyle: "brands",
-        @class: "microblog", Unicode);
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style: "brands",
+        iconCode: "microblog", Unicode);
     
     #endregion
 }

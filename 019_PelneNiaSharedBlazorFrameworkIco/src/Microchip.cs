@@ -111,17 +111,17 @@ public sealed class Microchip : FontAwesomeIconBase
     /// <summary>
     /// Created lazily and then cached statically for the rest of the process.
     /// </summary>
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(classStyle: "solid",
-        @class: "microchip", Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid",
+        iconCode: "microchip", Unicode);
     
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(classStyle: "regular",
-        @class: "microchip", Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular",
+        iconCode: "microchip", Unicode);
     
-    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(classStyle: "light",
-        @class: "microchip", Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light",
+        iconCode: "microchip", Unicode);
 
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(classStyle: "thin",
-        @class: "microchip", Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin",
+        iconCode: "microchip", Unicode);
     
     #endregion
     
@@ -132,20 +132,20 @@ public sealed class Microchip : FontAwesomeIconBase
     /// classic set.
     /// </summary>
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-        classStyle: "solid",
-        @class: "microchip", Unicode);
+        style: "solid",
+        iconCode: "microchip", Unicode);
     
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-        classStyle: "regular",
-        @class: "microchip", Unicode);
+        style: "regular",
+        iconCode: "microchip", Unicode);
     
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-        classStyle: "light",
-        @class: "microchip", Unicode);
+        style: "light",
+        iconCode: "microchip", Unicode);
     
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-        classStyle: "thin",
-        @class: "microchip", Unicode);
+        style: "thin",
+        iconCode: "microchip", Unicode);
     
     #endregion
    
@@ -156,20 +156,20 @@ public sealed class Microchip : FontAwesomeIconBase
     /// Sharp variants are cached lazily in static fields, like the other families.
     /// </summary>
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-        classStyle: "solid",
-        @class: "microchip", Unicode);
+        style: "solid",
+        iconCode: "microchip", Unicode);
     
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-        classStyle: "regular",
-        @class: "microchip", Unicode);
+        style: "regular",
+        iconCode: "microchip", Unicode);
     
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-        classStyle: "light",
-        @class: "microchip", Unicode);
+        style: "light",
+        iconCode: "microchip", Unicode);
     
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-        classStyle: "thin",
-        @class: "microchip", Unicode);
+        style: "thin",
+        iconCode: "microchip", Unicode);
     
     #endregion
     
@@ -180,20 +180,20 @@ public sealed class Microchip : FontAwesomeIconBase
     /// Sharp duotone variants are created on first read and shared by all later callers.
     /// </summary>
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "solid",
-        @class: "microchip", Unicode);
+        style: "solid",
+        iconCode: "microchip", Unicode);
     
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "regular",
-        @class: "microchip", Unicode);
+        style: "regular",
+        iconCode: "microchip", Unicode);
     
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "light",
-        @class: "microchip", Unicode);
+        style: "light",
+        iconCode: "microchip", Unicode);
     
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-        classStyle: "thin",
-        @class: "microchip", Unicode);
+        style: "thin",
+        iconCode: "microchip", Unicode);
     
     #endregion
 }

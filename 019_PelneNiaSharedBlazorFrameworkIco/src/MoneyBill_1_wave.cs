@@ -1,4 +1,3 @@
-using FontAwesome.Blazor;
 using System;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons

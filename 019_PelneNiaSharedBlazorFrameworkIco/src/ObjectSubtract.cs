@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Enums;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

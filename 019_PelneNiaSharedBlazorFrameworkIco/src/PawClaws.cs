@@ -1,5 +1,4 @@
 using System;
-using PelneNia.Shared.Blazor.Framework.Enumerations;
 
 #pragma warning disable CS1591 // This config exists to surpress warnings caused by the lack of documentation
 

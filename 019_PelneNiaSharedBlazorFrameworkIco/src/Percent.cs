@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Abstractions;
 
 // ReSharper disable All
 

@@ -1,6 +1,4 @@
 using System;
-using PelneNia.Shared.Blazor.Framework.Icons.Enums;
-using PelneNia.Shared.Blazor.Framework.Icons.Interfaces;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

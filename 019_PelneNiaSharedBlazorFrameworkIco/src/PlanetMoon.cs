@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Utilities;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

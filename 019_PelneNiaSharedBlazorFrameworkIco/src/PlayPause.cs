@@ -22,7 +22,7 @@ public sealed class PlayPause : FontAwesomeIconBase
         Unicode = char.ConvertFromUtf32(int.Parse("e22f", System.Globalization.NumberStyles.HexNumber));
         // Reading a variant property here also creates and caches that variant. A style value not
         // listed falls back to Solid.
-        var icon = defaultIconStyle switch
+        FontAwesomeIconBase icon = defaultIconStyle switch
         {
             DefaultIconStyle.Solid => Solid,
             DefaultIconStyle.Regular => Regular,

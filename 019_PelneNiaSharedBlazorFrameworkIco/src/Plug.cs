@@ -17,7 +17,7 @@ public sealed class Plug : FontAwesomeIconBase
         Unicode = char.ConvertFromUtf32(int.Parse("f1e6", System.Globalization.NumberStyles.HexNumber));
         // Evaluating a property here builds and caches that variant as a side effect. A style
         // value not listed falls back to Solid.
-        var icon = defaultIconStyle switch
+        FontAwesomeIconBase icon = defaultIconStyle switch
         {
             DefaultIconStyle.Solid => Solid,
             DefaultIconStyle.Regular => Regular,

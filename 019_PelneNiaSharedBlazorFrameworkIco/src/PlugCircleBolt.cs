@@ -21,7 +21,7 @@ public sealed class PlugCircleBolt : FontAwesomeIconBase
         Unicode = char.ConvertFromUtf32(int.Parse("e55b", System.Globalization.NumberStyles.HexNumber));
         // Each arm reads a property that builds and caches a variant. Unlisted style values fall
         // back to Solid.
-        var icon = defaultIconStyle switch
+        FontAwesomeIconBase icon = defaultIconStyle switch
         {
             DefaultIconStyle.Solid => Solid,
             DefaultIconStyle.Regular => Regular,

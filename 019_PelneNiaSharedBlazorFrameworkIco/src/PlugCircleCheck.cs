@@ -21,7 +21,7 @@ public sealed class PlugCircleCheck : FontAwesomeIconBase
         Unicode = char.ConvertFromUtf32(int.Parse("e55c", System.Globalization.NumberStyles.HexNumber));
         // Reading a variant here builds and caches it as a side effect. Unlisted style values fall
         // back to Solid.
-        var icon = defaultIconStyle switch
+        FontAwesomeIconBase icon = defaultIconStyle switch
         {
             DefaultIconStyle.Solid => Solid,
             DefaultIconStyle.Regular => Regular,

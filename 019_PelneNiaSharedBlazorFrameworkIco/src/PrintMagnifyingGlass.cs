@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Enums;
 using PelneNia.Shared.Blazor.Framework.Extensions;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;

@@ -1,5 +1,4 @@
 using Microsoft.AspNetCore.Components;
-using FontAwesomeIconGenerator;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons
 {

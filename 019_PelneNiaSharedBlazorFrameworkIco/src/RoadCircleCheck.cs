@@ -1,7 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Styles.Classis;
-using PelneNia.Shared.Blazor.Framework.Icons.Styles.Classis.Duotone;
-using PelneNia.Shared.Blazor.Framework.Icons.Styles.Classis.Sharp;
-using PelneNia.Shared.Blazor.Framework.Icons.Styles.Classis.Sharp.Duotone;
 
 // ReSharper disable InconsistentNaming
 namespace PelneNia.Shared.Blazor.Framework.Icons;

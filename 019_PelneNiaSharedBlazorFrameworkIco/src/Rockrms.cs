@@ -25,6 +25,6 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
             _default = defaultType;
         }
 
-        public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style: "brands", icon: "rockrms", unicode: Unicode);
+        public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style: "brands", iconCode: "rockrms", unicode: Unicode);
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using PelneNia.Shared.Blazor.Framework.Icons.FontAwesome;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

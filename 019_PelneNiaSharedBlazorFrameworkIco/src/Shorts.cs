@@ -1,4 +1,3 @@
-using static PelneNia.Shared.Blazor.Framework.Icons.VersionedIcons;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

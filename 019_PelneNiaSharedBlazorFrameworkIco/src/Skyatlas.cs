@@ -24,5 +24,5 @@ public sealed class Skyatlas : FontAwesomeIconBase
         _default = fontAwesomeIcon;
     }
 
-    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(family: "brands", name: "skyatlas", unicode: Unicode);
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style: "brands", iconCode: "skyatlas", unicode: Unicode);
 }

@@ -24,5 +24,5 @@ public sealed class Skype : FontAwesomeIconBase
         _default = fontAwesomeIcon;
     }
 
-    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(family: "brands", name: "skype", unicode: Unicode);
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style: "brands", iconCode: "skype", unicode: Unicode);
 }

@@ -24,5 +24,5 @@ public sealed class Slack : FontAwesomeIconBase
         _default = fontAwesomeIcon;
     }
 
-    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(family: "brands", name: "slack", unicode: Unicode);
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style: "brands", iconCode: "slack", unicode: Unicode);
 }

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Options;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

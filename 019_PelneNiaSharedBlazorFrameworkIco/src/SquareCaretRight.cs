@@ -1,6 +1,5 @@
 using System;
 
-using FontAwesomeAssets;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons
 {

@@ -55,39 +55,39 @@ public sealed class SquareHeart : FontAwesomeIconBase
     /// because Unicode is always the same constant for this class.
     /// </summary>
     private static ClassicFontAwesomeIcon? _Solid;
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new(family: "solid", name: "square-heart", unicode: Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new(style: "solid", iconCode: "square-heart", unicode: Unicode);
     private static ClassicFontAwesomeIcon? _Regular;
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new(family: "regular", name: "square-heart", unicode: Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new(style: "regular", iconCode: "square-heart", unicode: Unicode);
     private static ClassicFontAwesomeIcon? _Light;
-    public ClassicFontAwesomeIcon Light => _Light ??= new(family: "light", name: "square-heart", unicode: Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new(style: "light", iconCode: "square-heart", unicode: Unicode);
     private static ClassicFontAwesomeIcon? _Thin;
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new(family: "thin", name: "square-heart", unicode: Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new(style: "thin", iconCode: "square-heart", unicode: Unicode);
     /// <summary>
     /// The duotone, sharp and sharp duotone variants reuse the same family strings as the classic
     /// ones. Only the icon type tells them apart.
     /// </summary>
     private static DuotoneFontAwesomeIcon? _DuotoneSolid;
-    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(family: "solid", name: "square-heart", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(style: "solid", iconCode: "square-heart", unicode: Unicode);
     private static DuotoneFontAwesomeIcon? _DuotoneRegular;
-    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(family: "regular", name: "square-heart", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(style: "regular", iconCode: "square-heart", unicode: Unicode);
     private static DuotoneFontAwesomeIcon? _DuotoneLight;
-    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(family: "light", name: "square-heart", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(style: "light", iconCode: "square-heart", unicode: Unicode);
     private static DuotoneFontAwesomeIcon? _DuotoneThin;
-    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(family: "thin", name: "square-heart", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(style: "thin", iconCode: "square-heart", unicode: Unicode);
     private static SharpFontAwesomeIcon? _SharpSolid;
-    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(family: "solid", name: "square-heart", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(style: "solid", iconCode: "square-heart", unicode: Unicode);
     private static SharpFontAwesomeIcon? _SharpRegular;
-    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(family: "regular", name: "square-heart", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(style: "regular", iconCode: "square-heart", unicode: Unicode);
     private static SharpFontAwesomeIcon? _SharpLight;
-    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(family: "light", name: "square-heart", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(style: "light", iconCode: "square-heart", unicode: Unicode);
     private static SharpFontAwesomeIcon? _SharpThin;
-    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(family: "thin", name: "square-heart", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(style: "thin", iconCode: "square-heart", unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(family: "solid", name: "square-heart", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(style: "solid", iconCode: "square-heart", unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(family: "regular", name: "square-heart", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(style: "regular", iconCode: "square-heart", unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(family: "light", name: "square-heart", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(style: "light", iconCode: "square-heart", unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(family: "thin", name: "square-heart", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(style: "thin", iconCode: "square-heart", unicode: Unicode);
 }

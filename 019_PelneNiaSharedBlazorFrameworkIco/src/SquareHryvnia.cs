@@ -55,39 +55,39 @@ public sealed class SquareHryvnia : FontAwesomeIconBase
     /// the same code.
     /// </summary>
     private static ClassicFontAwesomeIcon? _Solid;
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new(family: "solid", name: "square-hryvnia", unicode: Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new(style: "solid", iconCode: "square-hryvnia", unicode: Unicode);
     private static ClassicFontAwesomeIcon? _Regular;
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new(family: "regular", name: "square-hryvnia", unicode: Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new(style: "regular", iconCode: "square-hryvnia", unicode: Unicode);
     private static ClassicFontAwesomeIcon? _Light;
-    public ClassicFontAwesomeIcon Light => _Light ??= new(family: "light", name: "square-hryvnia", unicode: Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new(style: "light", iconCode: "square-hryvnia", unicode: Unicode);
     private static ClassicFontAwesomeIcon? _Thin;
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new(family: "thin", name: "square-hryvnia", unicode: Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new(style: "thin", iconCode: "square-hryvnia", unicode: Unicode);
     /// <summary>
     /// The family strings repeat across the four groups. The style group comes from the icon class,
     /// not from the string.
     /// </summary>
     private static DuotoneFontAwesomeIcon? _DuotoneSolid;
-    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(family: "solid", name: "square-hryvnia", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(style: "solid", iconCode: "square-hryvnia", unicode: Unicode);
     private static DuotoneFontAwesomeIcon? _DuotoneRegular;
-    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(family: "regular", name: "square-hryvnia", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(style: "regular", iconCode: "square-hryvnia", unicode: Unicode);
     private static DuotoneFontAwesomeIcon? _DuotoneLight;
-    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(family: "light", name: "square-hryvnia", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(style: "light", iconCode: "square-hryvnia", unicode: Unicode);
     private static DuotoneFontAwesomeIcon? _DuotoneThin;
-    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(family: "thin", name: "square-hryvnia", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(style: "thin", iconCode: "square-hryvnia", unicode: Unicode);
     private static SharpFontAwesomeIcon? _SharpSolid;
-    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(family: "solid", name: "square-hryvnia", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(style: "solid", iconCode: "square-hryvnia", unicode: Unicode);
     private static SharpFontAwesomeIcon? _SharpRegular;
-    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(family: "regular", name: "square-hryvnia", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(style: "regular", iconCode: "square-hryvnia", unicode: Unicode);
     private static SharpFontAwesomeIcon? _SharpLight;
-    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(family: "light", name: "square-hryvnia", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(style: "light", iconCode: "square-hryvnia", unicode: Unicode);
     private static SharpFontAwesomeIcon? _SharpThin;
-    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(family: "thin", name: "square-hryvnia", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(style: "thin", iconCode: "square-hryvnia", unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(family: "solid", name: "square-hryvnia", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(style: "solid", iconCode: "square-hryvnia", unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(family: "regular", name: "square-hryvnia", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(style: "regular", iconCode: "square-hryvnia", unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(family: "light", name: "square-hryvnia", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(style: "light", iconCode: "square-hryvnia", unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(family: "thin", name: "square-hryvnia", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(style: "thin", iconCode: "square-hryvnia", unicode: Unicode);
 }

@@ -1,4 +1,3 @@
-using static PelneNia.Shared.Blazor.Framework.Icons.Enums;
 // ReSharper disable InconsistentNaming
 // ReSharper disable RedundantExtendsListEntry
 // ReSharper disable ClassNeverInstantiated.Global

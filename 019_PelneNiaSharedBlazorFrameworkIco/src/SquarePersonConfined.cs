@@ -1,4 +1,3 @@
-using FuturePatch.Libraries.FluentFontAwesome;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 #nullable enable

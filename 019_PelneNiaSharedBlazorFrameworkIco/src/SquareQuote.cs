@@ -64,7 +64,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -77,7 +77,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -90,7 +90,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -103,7 +103,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -120,7 +120,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -133,7 +133,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -146,7 +146,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -159,7 +159,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -176,7 +176,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -189,7 +189,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -202,7 +202,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -215,7 +215,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -232,7 +232,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -245,7 +245,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -258,7 +258,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 
@@ -271,7 +271,7 @@ public sealed class SquareQuote : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-quote",
+		iconCode:		"square-quote",
 		unicode:		Unicode
 	);
 }

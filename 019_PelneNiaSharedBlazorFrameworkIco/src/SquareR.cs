@@ -62,7 +62,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -75,7 +75,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -88,7 +88,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -101,7 +101,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -118,7 +118,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -131,7 +131,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -144,7 +144,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -157,7 +157,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -173,7 +173,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -186,7 +186,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -199,7 +199,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -212,7 +212,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -228,7 +228,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -241,7 +241,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -254,7 +254,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 
@@ -267,7 +267,7 @@ public sealed class SquareR : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-r",
+		iconCode:		"square-r",
 		unicode:		Unicode
 	);
 }

@@ -35,7 +35,7 @@ public sealed class SquareReddit : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(
 		style:			"brands",
-		iconName:		"square-reddit",
+		iconCode:		"square-reddit",
 		unicode:		Unicode
 	);
 }

@@ -63,7 +63,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -76,7 +76,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -89,7 +89,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -102,7 +102,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -119,7 +119,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -132,7 +132,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -145,7 +145,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -158,7 +158,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -175,7 +175,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -188,7 +188,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -201,7 +201,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -214,7 +214,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -230,7 +230,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -243,7 +243,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -256,7 +256,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 
@@ -269,7 +269,7 @@ public sealed class SquareRenminbi : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-renminbi",
+		iconCode:		"square-renminbi",
 		unicode:		Unicode
 	);
 }

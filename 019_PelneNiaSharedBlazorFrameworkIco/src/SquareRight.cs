@@ -62,7 +62,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -75,7 +75,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -88,7 +88,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -101,7 +101,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -118,7 +118,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -131,7 +131,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -144,7 +144,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -157,7 +157,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -173,7 +173,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -186,7 +186,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -199,7 +199,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -212,7 +212,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -229,7 +229,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"solid",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -242,7 +242,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"regular",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -255,7 +255,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"light",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 
@@ -268,7 +268,7 @@ public sealed class SquareRight : FontAwesomeIconBase
 	/// </summary>
 	public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
 		style:			"thin",
-		iconName:		"square-right",
+		iconCode:		"square-right",
 		unicode:		Unicode
 	);
 }

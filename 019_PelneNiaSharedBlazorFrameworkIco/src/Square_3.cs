@@ -1,5 +1,4 @@
 using System;
-using PelneNia.Shared.Blazor.Framework.Icons.Internal;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -67,21 +67,21 @@ public sealed class Square_5 : FontAwesomeIconBase
     /// Uses null-coalescing assignment, so the new variant is stored on first access and every
     /// later access returns that same instance.
     /// </summary>
-    public ClassicFontAwesomeIcon Solid => _Solid ??= new(style: "solid", name: "square-5", unicode: Unicode);
-    public ClassicFontAwesomeIcon Regular => _Regular ??= new(style: "regular", name: "square-5", unicode: Unicode);
-    public ClassicFontAwesomeIcon Light => _Light ??= new(style: "light", name: "square-5", unicode: Unicode);
-    public ClassicFontAwesomeIcon Thin => _Thin ??= new(style: "thin", name: "square-5", unicode: Unicode);
-    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(style: "solid", name: "square-5", unicode: Unicode);
-    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(style: "regular", name: "square-5", unicode: Unicode);
-    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(style: "light", name: "square-5", unicode: Unicode);
-    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(style: "thin", name: "square-5", unicode: Unicode);
-    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(style: "solid", name: "square-5", unicode: Unicode);
-    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(style: "regular", name: "square-5", unicode: Unicode);
-    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(style: "light", name: "square-5", unicode: Unicode);
-    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(style: "thin", name: "square-5", unicode: Unicode);
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(style: "solid", name: "square-5", unicode: Unicode);
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(style: "regular", name: "square-5", unicode: Unicode);
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(style: "light", name: "square-5", unicode: Unicode);
-    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(style: "thin", name: "square-5", unicode: Unicode);
+    public ClassicFontAwesomeIcon Solid => _Solid ??= new(style: "solid", iconCode: "square-5", unicode: Unicode);
+    public ClassicFontAwesomeIcon Regular => _Regular ??= new(style: "regular", iconCode: "square-5", unicode: Unicode);
+    public ClassicFontAwesomeIcon Light => _Light ??= new(style: "light", iconCode: "square-5", unicode: Unicode);
+    public ClassicFontAwesomeIcon Thin => _Thin ??= new(style: "thin", iconCode: "square-5", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(style: "solid", iconCode: "square-5", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(style: "regular", iconCode: "square-5", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(style: "light", iconCode: "square-5", unicode: Unicode);
+    public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(style: "thin", iconCode: "square-5", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(style: "solid", iconCode: "square-5", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(style: "regular", iconCode: "square-5", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(style: "light", iconCode: "square-5", unicode: Unicode);
+    public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(style: "thin", iconCode: "square-5", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(style: "solid", iconCode: "square-5", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(style: "regular", iconCode: "square-5", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(style: "light", iconCode: "square-5", unicode: Unicode);
+    public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(style: "thin", iconCode: "square-5", unicode: Unicode);
 }
 #pragma warning restore

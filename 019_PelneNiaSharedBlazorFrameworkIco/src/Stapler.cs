@@ -21,64 +21,64 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
 		/// instance. It keeps the Unicode value set when it was first read.
 		/// </summary>
 		private static ClassicFontAwesomeIcon? _Solid;
-		public ClassicFontAwesomeIcon Solid => _Solid ??= new(Style: "solid", Name: "stapler", Unicode: Unicode);
+		public ClassicFontAwesomeIcon Solid => _Solid ??= new(style: "solid", iconCode: "stapler", unicode: Unicode);
 
 		private static ClassicFontAwesomeIcon? _Regular;
-		public ClassicFontAwesomeIcon Regular => _Regular ??= new(Style: "regular", Name: "stapler", Unicode: Unicode);
+		public ClassicFontAwesomeIcon Regular => _Regular ??= new(style: "regular", iconCode: "stapler", unicode: Unicode);
 
 		private static ClassicFontAwesomeIcon? _Light;
-		public ClassicFontAwesomeIcon Light => _Light ??= new(Style: "light", Name: "stapler", Unicode: Unicode);
+		public ClassicFontAwesomeIcon Light => _Light ??= new(style: "light", iconCode: "stapler", unicode: Unicode);
 
 		private static ClassicFontAwesomeIcon? _Thin;
-		public ClassicFontAwesomeIcon Thin => _Thin ??= new(Style: "thin", Name: "stapler", Unicode: Unicode);
+		public ClassicFontAwesomeIcon Thin => _Thin ??= new(style: "thin", iconCode: "stapler", unicode: Unicode);
 
 		#endregion
 
 		#region Duotone (DuotoneFontAwesomeIcon)
 
 		private static DuotoneFontAwesomeIcon? _DuotoneSolid;
-		public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(Style: "solid", Name: "stapler", Unicode: Unicode);
+		public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(style: "solid", iconCode: "stapler", unicode: Unicode);
 
 		private static DuotoneFontAwesomeIcon? _DuotoneRegular;
-		public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(Style: "regular", Name: "stapler", Unicode: Unicode);
+		public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(style: "regular", iconCode: "stapler", unicode: Unicode);
 
 		private static DuotoneFontAwesomeIcon? _DuotoneLight;
-		public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(Style: "light", Name: "stapler", Unicode: Unicode);
+		public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(style: "light", iconCode: "stapler", unicode: Unicode);
 
 		private static DuotoneFontAwesomeIcon? _DuotoneThin;
-		public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(Style: "thin", Name: "stapler", Unicode: Unicode);
+		public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(style: "thin", iconCode: "stapler", unicode: Unicode);
 
 		#endregion
 
 		#region Sharp (SharpFontAwesomeIcon)
 
 		private static SharpFontAwesomeIcon? _SharpSolid;
-		public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(Style: "solid", Name: "stapler", Unicode: Unicode);
+		public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(style: "solid", iconCode: "stapler", unicode: Unicode);
 
 		private static SharpFontAwesomeIcon? _SharpRegular;
-		public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(Style: "regular", Name: "stapler", Unicode: Unicode);
+		public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(style: "regular", iconCode: "stapler", unicode: Unicode);
 
 		private static SharpFontAwesomeIcon? _SharpLight;
-		public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(Style: "light", Name: "stapler", Unicode: Unicode);
+		public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(style: "light", iconCode: "stapler", unicode: Unicode);
 
 		private static SharpFontAwesomeIcon? _SharpThin;
-		public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(Style: "thin", Name: "stapler", Unicode: Unicode);
+		public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(style: "thin", iconCode: "stapler", unicode: Unicode);
 
 		#endregion
 
 		#region SharpDuotone (SharpDuotoneFontAwesomeIcon)
 
 		private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
-		public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(Style: "solid", Name: "stapler", Unicode: Unicode);
+		public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(style: "solid", iconCode: "stapler", unicode: Unicode);
 
 		private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
-		public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(Style: "regular", Name: "stapler", Unicode: Unicode);
+		public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(style: "regular", iconCode: "stapler", unicode: Unicode);
 
 		private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
-		public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(Style: "light", Name: "stapler", Unicode: Unicode);
+		public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(style: "light", iconCode: "stapler", unicode: Unicode);
 
 		private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
-		public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(Style: "thin", Name: "stapler", Unicode: Unicode);
+		public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(style: "thin", iconCode: "stapler", unicode: Unicode);
 
 		#endregion
 

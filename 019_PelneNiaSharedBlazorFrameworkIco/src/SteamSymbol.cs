@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Services;
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 /// <summary>
 /// Brand-only icon. Its one cached variant supplies CompositeIcon whatever default style is

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Services;
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 /// <summary>
 /// Glyph definition for the steering-wheel icon, with sixteen lazily built variants in static

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Services;
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 /// <summary>
 /// Glyph definition for the sterling-sign icon. Its variants are created on demand and cached

@@ -32,9 +32,9 @@ public sealed class Stripe : FontAwesomeIconBase
     }
 
     public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(
-        Style: "brands",
-        Name: "stripe",
-        Unicode: Unicode
+        style: "brands",
+        iconCode: "stripe",
+        unicode: Unicode
     );
     private static ClassicFontAwesomeIcon? _Brands;
 }

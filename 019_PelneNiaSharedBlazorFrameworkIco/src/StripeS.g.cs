@@ -32,9 +32,9 @@ public sealed class StripeS : FontAwesomeIconBase
     }
 
     public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(
-        Style: "brands",
-        Name: "stripe-s",
-        Unicode: Unicode
+        style: "brands",
+        iconCode: "stripe-s",
+        unicode: Unicode
     );
     private static ClassicFontAwesomeIcon? _Brands;
 }

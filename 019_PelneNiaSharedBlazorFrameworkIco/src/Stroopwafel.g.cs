@@ -32,102 +32,102 @@ public sealed class Stroopwafel : FontAwesomeIconBase
     }
 
     public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
-        Style: "solid",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "solid",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static ClassicFontAwesomeIcon? _Solid;
     public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
-        Style: "regular",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "regular",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static ClassicFontAwesomeIcon? _Regular;
     public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
-        Style: "light",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "light",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static ClassicFontAwesomeIcon? _Light;
     public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
-        Style: "thin",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "thin",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static ClassicFontAwesomeIcon? _Thin;
 
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
-        Style: "solid",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "solid",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static DuotoneFontAwesomeIcon? _DuotoneSolid;
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
-        Style: "regular",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "regular",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static DuotoneFontAwesomeIcon? _DuotoneRegular;
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
-        Style: "light",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "light",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static DuotoneFontAwesomeIcon? _DuotoneLight;
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
-        Style: "thin",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "thin",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static DuotoneFontAwesomeIcon? _DuotoneThin;
 
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
-        Style: "solid",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "solid",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static SharpFontAwesomeIcon? _SharpSolid;
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
-        Style: "regular",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "regular",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static SharpFontAwesomeIcon? _SharpRegular;
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
-        Style: "light",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "light",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static SharpFontAwesomeIcon? _SharpLight;
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
-        Style: "thin",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "thin",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static SharpFontAwesomeIcon? _SharpThin;
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
-        Style: "solid",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "solid",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
-        Style: "regular",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "regular",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
-        Style: "light",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "light",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
-        Style: "thin",
-        Name: "stroopwafel",
-        Unicode: Unicode
+        style: "thin",
+        iconCode: "stroopwafel",
+        unicode: Unicode
     );
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
 }

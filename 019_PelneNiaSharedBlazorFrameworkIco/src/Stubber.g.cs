@@ -32,9 +32,9 @@ public sealed class Stubber : FontAwesomeIconBase
     }
 
     public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(
-        Style: "brands",
-        Name: "stubber",
-        Unicode: Unicode
+        style: "brands",
+        iconCode: "stubber",
+        unicode: Unicode
     );
     private static ClassicFontAwesomeIcon? _Brands;
 }

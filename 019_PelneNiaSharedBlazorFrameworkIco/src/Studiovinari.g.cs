@@ -32,9 +32,9 @@ public sealed class Studiovinari : FontAwesomeIconBase
     }
 
     public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(
-        Style: "brands",
-        Name: "studiovinari",
-        Unicode: Unicode
+        style: "brands",
+        iconCode: "studiovinari",
+        unicode: Unicode
     );
     private static ClassicFontAwesomeIcon? _Brands;
 }

@@ -32,9 +32,9 @@ public sealed class Stumbleupon : FontAwesomeIconBase
     }
 
     public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(
-        Style: "brands",
-        Name: "stumbleupon",
-        Unicode: Unicode
+        style: "brands",
+        iconCode: "stumbleupon",
+        unicode: Unicode
     );
     private static ClassicFontAwesomeIcon? _Brands;
 }

@@ -32,9 +32,9 @@ public sealed class StumbleuponCircle : FontAwesomeIconBase
     }
 
     public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(
-        Style: "brands",
-        Name: "stumbleupon-circle",
-        Unicode: Unicode
+        style: "brands",
+        iconCode: "stumbleupon-circle",
+        unicode: Unicode
     );
     private static ClassicFontAwesomeIcon? _Brands;
 }

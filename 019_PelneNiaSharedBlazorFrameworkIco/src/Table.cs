@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Enums;
 using static System.Convert;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;

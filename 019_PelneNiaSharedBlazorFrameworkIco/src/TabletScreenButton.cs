@@ -47,7 +47,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
             Unicode = Convert.ToChar(Convert.ToInt32("f3fa", 16)).ToString();
             // Only the selected variant is created here; the other fifteen stay null until their
             // getters are read.
-            var icon = (defaultIconStyle) switch
+            FontAwesomeIconBase icon = (defaultIconStyle) switch
             {
                 DefaultIconStyle.Solid => Solid,
                 DefaultIconStyle.Regular => Regular,

@@ -43,7 +43,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
             Unicode = Convert.ToChar(Convert.ToInt32("f490", 16)).ToString();
             // Only the chosen default is created here. The other variants are built on first
             // access through their properties.
-            var icon = (defaultIconStyle) switch
+            FontAwesomeIconBase icon = (defaultIconStyle) switch
             {
                 DefaultIconStyle.Solid => Solid,
                 DefaultIconStyle.Regular => Regular,

@@ -45,7 +45,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
             // it when creating the variant. Moving this below the switch would cache a variant
             // with null Unicode for every later instance too.
             Unicode = Convert.ToChar(Convert.ToInt32("f566", 16)).ToString();
-            var icon = (defaultIconStyle) switch
+            FontAwesomeIconBase icon = (defaultIconStyle) switch
             {
                 DefaultIconStyle.Solid => Solid,
                 DefaultIconStyle.Regular => Regular,

@@ -40,7 +40,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
             // This runs before the switch on purpose, since the selected getter passes Unicode to
             // the new variant. With the order swapped, the cached default would carry null.
             Unicode = Convert.ToChar(Convert.ToInt32("f826", 16)).ToString();
-            var icon = (defaultIconStyle) switch
+            FontAwesomeIconBase icon = (defaultIconStyle) switch
             {
                 DefaultIconStyle.Solid => Solid,
                 DefaultIconStyle.Regular => Regular,

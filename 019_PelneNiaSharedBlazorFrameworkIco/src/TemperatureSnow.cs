@@ -46,7 +46,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
             Unicode = ((char) unicodeValue).ToString();
 
             // Only the variant picked here, plus any read later, is created. The rest stay null.
-            var @default = defaultIconStyle switch
+            FontAwesomeIconBase @default = defaultIconStyle switch
             {
                 DefaultIconStyle.Solid => Solid,
                 DefaultIconStyle.Regular => Regular,

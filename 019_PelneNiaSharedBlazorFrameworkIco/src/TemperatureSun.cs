@@ -46,7 +46,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
 
             // Calling a getter here creates and caches that variant as a side effect. Unselected
             // variants are built only if they are read later.
-            var @default = defaultIconStyle switch
+            FontAwesomeIconBase @default = defaultIconStyle switch
             {
                 DefaultIconStyle.Solid => Solid,
                 DefaultIconStyle.Regular => Regular,

@@ -47,7 +47,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
 
             // Reading a variant property here creates and caches that variant. Variants that are
             // never selected or read stay null.
-            var @default = defaultIconStyle switch
+            FontAwesomeIconBase @default = defaultIconStyle switch
             {
                 DefaultIconStyle.Solid => Solid,
                 DefaultIconStyle.Regular => Regular,

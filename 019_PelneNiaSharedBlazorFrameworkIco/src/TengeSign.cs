@@ -47,7 +47,7 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
 
             // Reading the selected property builds and caches only that variant. The others stay
             // null until they are accessed.
-            var @default = defaultIconStyle switch
+            FontAwesomeIconBase @default = defaultIconStyle switch
             {
                 DefaultIconStyle.Solid => Solid,
                 DefaultIconStyle.Regular => Regular,

@@ -1,4 +1,3 @@
-using MiviVik.IconPackIcons;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Metadata;
 using Microsoft.AspNetCore.Components;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;

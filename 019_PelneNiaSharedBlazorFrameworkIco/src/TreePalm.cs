@@ -1,5 +1,4 @@
 using System;
-using FontAwesome.Extensions;
 using Microsoft.AspNetCore.Components;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;

@@ -62,59 +62,59 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// The ??= builds the variant on first read and returns the cached one after that. All
         /// variants share the icon name "trees" and differ only in family and wrapper type.
         /// </summary>
-        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(family: "solid", name: "trees", unicode: Unicode);
+        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid", iconCode: "trees", unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Regular;
-        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(family: "regular", name: "trees", unicode: Unicode);
+        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular", iconCode: "trees", unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Light;
-        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(family: "light", name: "trees", unicode: Unicode);
+        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light", iconCode: "trees", unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Thin;
-        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(family: "thin", name: "trees", unicode: Unicode);
+        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin", iconCode: "trees", unicode: Unicode);
 
         /// <summary>
         /// Duotone variants reuse the same family names as the classic ones. Only the wrapper type
         /// tells them apart.
         /// </summary>
         private static DuotoneFontAwesomeIcon? _DuotoneSolid;
-        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(family: "solid", name: "trees", unicode: Unicode);
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style: "solid", iconCode: "trees", unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneRegular;
-        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(family: "regular", name: "trees", unicode: Unicode);
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style: "regular", iconCode: "trees", unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneLight;
-        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(family: "light", name: "trees", unicode: Unicode);
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style: "light", iconCode: "trees", unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneThin;
-        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(family: "thin", name: "trees", unicode: Unicode);
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", iconCode: "trees", unicode: Unicode);
 
         /// <summary>
         /// Sharp and sharp duotone variants follow the same pattern: static cache, built once,
         /// family plus wrapper type.
         /// </summary>
         private static SharpFontAwesomeIcon? _SharpSolid;
-        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(family: "solid", name: "trees", unicode: Unicode);
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style: "solid", iconCode: "trees", unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpRegular;
-        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(family: "regular", name: "trees", unicode: Unicode);
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", iconCode: "trees", unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpLight;
-        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(family: "light", name: "trees", unicode: Unicode);
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style: "light", iconCode: "trees", unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpThin;
-        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(family: "thin", name: "trees", unicode: Unicode);
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style: "thin", iconCode: "trees", unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(family: "solid", name: "trees", unicode: Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style: "solid", iconCode: "trees", unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(family: "regular", name: "trees", unicode: Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style: "regular", iconCode: "trees", unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(family: "light", name: "trees", unicode: Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style: "light", iconCode: "trees", unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(family: "thin", name: "trees", unicode: Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style: "thin", iconCode: "trees", unicode: Unicode);
     }
 }

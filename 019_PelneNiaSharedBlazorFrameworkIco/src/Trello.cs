@@ -30,6 +30,6 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// Static, so the first built instance is shared by all Trello instances.
         /// </summary>
         private static ClassicFontAwesomeIcon? _Brands;
-        public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(family: "brands", name: "trello", unicode: Unicode);
+        public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon(style: "brands", iconCode: "trello", unicode: Unicode);
     }
 }

@@ -54,62 +54,62 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// <summary>
         /// Built on first access through ??=. Later reads return the same object.
         /// </summary>
-        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(family: "solid", name: "triangle", unicode: Unicode);
+        public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(style: "solid", iconCode: "triangle", unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Regular;
-        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(family: "regular", name: "triangle", unicode: Unicode);
+        public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(style: "regular", iconCode: "triangle", unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Light;
-        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(family: "light", name: "triangle", unicode: Unicode);
+        public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(style: "light", iconCode: "triangle", unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Thin;
-        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(family: "thin", name: "triangle", unicode: Unicode);
+        public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(style: "thin", iconCode: "triangle", unicode: Unicode);
 
         /// <summary>
         /// Duotone variants use the same family strings as the classic ones and are told apart only
         /// by the wrapper type.
         /// </summary>
         private static DuotoneFontAwesomeIcon? _DuotoneSolid;
-        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(family: "solid", name: "triangle", unicode: Unicode);
+        public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(style: "solid", iconCode: "triangle", unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneRegular;
-        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(family: "regular", name: "triangle", unicode: Unicode);
+        public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(style: "regular", iconCode: "triangle", unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneLight;
-        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(family: "light", name: "triangle", unicode: Unicode);
+        public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(style: "light", iconCode: "triangle", unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneThin;
-        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(family: "thin", name: "triangle", unicode: Unicode);
+        public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(style: "thin", iconCode: "triangle", unicode: Unicode);
 
         /// <summary>
         /// Sharp variants are cached the same way, each built once on first access.
         /// </summary>
         private static SharpFontAwesomeIcon? _SharpSolid;
-        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(family: "solid", name: "triangle", unicode: Unicode);
+        public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(style: "solid", iconCode: "triangle", unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpRegular;
-        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(family: "regular", name: "triangle", unicode: Unicode);
+        public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(style: "regular", iconCode: "triangle", unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpLight;
-        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(family: "light", name: "triangle", unicode: Unicode);
+        public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(style: "light", iconCode: "triangle", unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpThin;
-        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(family: "thin", name: "triangle", unicode: Unicode);
+        public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(style: "thin", iconCode: "triangle", unicode: Unicode);
 
         /// <summary>
         /// Sharp duotone variants combine both kinds, with the family string still solid, regular,
         /// light or thin.
         /// </summary>
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(family: "solid", name: "triangle", unicode: Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(style: "solid", iconCode: "triangle", unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(family: "regular", name: "triangle", unicode: Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(style: "regular", iconCode: "triangle", unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(family: "light", name: "triangle", unicode: Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(style: "light", iconCode: "triangle", unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
-        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(family: "thin", name: "triangle", unicode: Unicode);
+        public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(style: "thin", iconCode: "triangle", unicode: Unicode);
     }
 }

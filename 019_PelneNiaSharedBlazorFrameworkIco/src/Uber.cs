@@ -29,8 +29,8 @@ public sealed class Uber : FontAwesomeIconBase
     public override string CompositeIcon => _default.CompositeIcon;
 
     public ClassicFontAwesomeIcon Brands => _Brands ??= new(
-        prefix: "brands",
-        iconName: "uber",
+        style: "brands",
+        iconCode: "uber",
         unicode: Unicode);
     /// <summary>
     /// Static, so the first instance builds the variant and every instance shares it.

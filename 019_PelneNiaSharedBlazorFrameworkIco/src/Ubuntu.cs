@@ -29,8 +29,8 @@ public sealed class Ubuntu : FontAwesomeIconBase
     public override string CompositeIcon => _default.CompositeIcon;
 
     public ClassicFontAwesomeIcon Brands => _Brands ??= new(
-        prefix: "brands",
-        iconName: "ubuntu",
+        style: "brands",
+        iconCode: "ubuntu",
         unicode: Unicode);
     /// <summary>
     /// Static, so the first instance builds the variant and every instance shares it.

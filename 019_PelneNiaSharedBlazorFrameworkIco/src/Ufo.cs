@@ -57,26 +57,26 @@ public sealed class Ufo : FontAwesomeIconBase
     /// instance shares it. This holds only because every instance sets the same Unicode.
     /// </summary>
     public ClassicFontAwesomeIcon Solid => _Solid ??= new(
-        prefix: "solid",
-        iconName: "ufo",
+        style: "solid",
+        iconCode: "ufo",
         unicode: Unicode);
     private static ClassicFontAwesomeIcon? _Solid;
 
     public ClassicFontAwesomeIcon Regular => _Regular ??= new(
-        prefix: "regular",
-        iconName: "ufo",
+        style: "regular",
+        iconCode: "ufo",
         unicode: Unicode);
     private static ClassicFontAwesomeIcon? _Regular;
 
     public ClassicFontAwesomeIcon Light => _Light ??= new(
-        prefix: "light",
-        iconName: "ufo",
+        style: "light",
+        iconCode: "ufo",
         unicode: Unicode);
     private static ClassicFontAwesomeIcon? _Light;
 
     public ClassicFontAwesomeIcon Thin => _Thin ??= new(
-        prefix: "thin",
-        iconName: "ufo",
+        style: "thin",
+        iconCode: "ufo",
         unicode: Unicode);
     private static ClassicFontAwesomeIcon? _Thin;
 
@@ -85,26 +85,26 @@ public sealed class Ufo : FontAwesomeIconBase
     /// family.
     /// </summary>
     public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new(
-        prefix: "solid",
-        iconName: "ufo",
+        style: "solid",
+        iconCode: "ufo",
         unicode: Unicode);
     private static DuotoneFontAwesomeIcon? _DuotoneSolid;
 
     public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new(
-        prefix: "regular",
-        iconName: "ufo",
+        style: "regular",
+        iconCode: "ufo",
         unicode: Unicode);
     private static DuotoneFontAwesomeIcon? _DuotoneRegular;
 
     public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new(
-        prefix: "light",
-        iconName: "ufo",
+        style: "light",
+        iconCode: "ufo",
         unicode: Unicode);
     private static DuotoneFontAwesomeIcon? _DuotoneLight;
 
     public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new(
-        prefix: "thin",
-        iconName: "ufo",
+        style: "thin",
+        iconCode: "ufo",
         unicode: Unicode);
     private static DuotoneFontAwesomeIcon? _DuotoneThin;
 
@@ -112,26 +112,26 @@ public sealed class Ufo : FontAwesomeIconBase
     /// Sharp variants also reuse the plain prefix strings; SharpFontAwesomeIcon sets the family.
     /// </summary>
     public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new(
-        prefix: "solid",
-        iconName: "ufo",
+        style: "solid",
+        iconCode: "ufo",
         unicode: Unicode);
     private static SharpFontAwesomeIcon? _SharpSolid;
 
     public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new(
-        prefix: "regular",
-        iconName: "ufo",
+        style: "regular",
+        iconCode: "ufo",
         unicode: Unicode);
     private static SharpFontAwesomeIcon? _SharpRegular;
 
     public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new(
-        prefix: "light",
-        iconName: "ufo",
+        style: "light",
+        iconCode: "ufo",
         unicode: Unicode);
     private static SharpFontAwesomeIcon? _SharpLight;
 
     public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new(
-        prefix: "thin",
-        iconName: "ufo",
+        style: "thin",
+        iconCode: "ufo",
         unicode: Unicode);
     private static SharpFontAwesomeIcon? _SharpThin;
 
@@ -140,26 +140,26 @@ public sealed class Ufo : FontAwesomeIconBase
     /// family.
     /// </summary>
     public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new(
-        prefix: "solid",
-        iconName: "ufo",
+        style: "solid",
+        iconCode: "ufo",
         unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new(
-        prefix: "regular",
-        iconName: "ufo",
+        style: "regular",
+        iconCode: "ufo",
         unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new(
-        prefix: "light",
-        iconName: "ufo",
+        style: "light",
+        iconCode: "ufo",
         unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
 
     public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new(
-        prefix: "thin",
-        iconName: "ufo",
+        style: "thin",
+        iconCode: "ufo",
         unicode: Unicode);
     private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
 

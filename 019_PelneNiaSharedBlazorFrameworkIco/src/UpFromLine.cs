@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.IconLibrary;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

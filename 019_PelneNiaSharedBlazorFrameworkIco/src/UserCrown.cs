@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Configuration;
 using System;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons

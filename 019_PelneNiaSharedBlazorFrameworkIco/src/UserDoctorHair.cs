@@ -1,4 +1,3 @@
-using Fonticon.Fontawesome.Kit.Style;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -1,4 +1,3 @@
-using TheSerta.FontAwesome.Blazor.Icon;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Services;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

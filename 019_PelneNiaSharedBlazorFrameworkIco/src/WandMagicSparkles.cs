@@ -1,6 +1,5 @@
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 
-using static IconHelpers;
 /// <summary>
 /// Each instance picks one default variant, but all sixteen variants are cached in static fields,
 /// so every WandMagicSparkles instance shares the same variant objects whatever default style it

@@ -1,6 +1,5 @@
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 
-using static IconHelpers;
 /// <summary>
 /// This mirrors WandMagicSparkles. The sixteen variants are cached in static fields and shared by
 /// every WandSparkles instance, so only the default choice is per instance.

@@ -1,6 +1,5 @@
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 
-using static IconHelpers;
 /// <summary>
 /// The variant objects are cached statically and shared across all Warehouse instances. Each
 /// instance holds only its own default pick.

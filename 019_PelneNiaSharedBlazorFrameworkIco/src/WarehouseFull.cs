@@ -1,6 +1,5 @@
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 
-using static IconHelpers;
 /// <summary>
 /// This follows the same shape as Warehouse. Static caches share each of the sixteen variants
 /// across all WarehouseFull instances, while the default selection is per instance.

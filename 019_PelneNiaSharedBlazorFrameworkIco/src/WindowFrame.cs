@@ -1,4 +1,3 @@
-using Icon;
 using System;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons

@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Icons.Helper;
 
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 

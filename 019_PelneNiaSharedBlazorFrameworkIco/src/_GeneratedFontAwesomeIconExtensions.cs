@@ -76,25 +76,25 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         /// </summary>
         public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
             style: "solid",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Regular;
         public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
             style: "regular",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Light;
         public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
             style: "light",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Thin;
         public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
             style: "thin",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         /// <summary>
@@ -104,25 +104,25 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         private static DuotoneFontAwesomeIcon? _DuotoneSolid;
         public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
             style: "solid",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneRegular;
         public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
             style: "regular",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneLight;
         public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
             style: "light",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneThin;
         public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
             style: "thin",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         /// <summary>
@@ -132,25 +132,25 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         private static SharpFontAwesomeIcon? _SharpSolid;
         public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
             style: "solid",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpRegular;
         public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
             style: "regular",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpLight;
         public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
             style: "light",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpThin;
         public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
             style: "thin",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         /// <summary>
@@ -160,25 +160,25 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
             style: "solid",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
             style: "regular",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
             style: "light",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
             style: "thin",
-            iconName: "van-shuttle",
+            iconCode: "van-shuttle",
             unicode: Unicode);
     }
 }
@@ -235,97 +235,97 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         private static ClassicFontAwesomeIcon? _Solid;
         public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
             style: "solid",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Regular;
         public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
             style: "regular",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Light;
         public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
             style: "light",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Thin;
         public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
             style: "thin",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneSolid;
         public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
             style: "solid",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneRegular;
         public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
             style: "regular",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneLight;
         public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
             style: "light",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneThin;
         public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
             style: "thin",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpSolid;
         public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
             style: "solid",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpRegular;
         public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
             style: "regular",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpLight;
         public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
             style: "light",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpThin;
         public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
             style: "thin",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
             style: "solid",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
             style: "regular",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
             style: "light",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
             style: "thin",
-            iconName: "vault",
+            iconCode: "vault",
             unicode: Unicode);
     }
 }
@@ -379,97 +379,97 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         private static ClassicFontAwesomeIcon? _Solid;
         public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
             style: "solid",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Regular;
         public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
             style: "regular",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Light;
         public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
             style: "light",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Thin;
         public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
             style: "thin",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneSolid;
         public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
             style: "solid",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneRegular;
         public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
             style: "regular",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneLight;
         public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
             style: "light",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneThin;
         public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
             style: "thin",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpSolid;
         public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
             style: "solid",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpRegular;
         public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
             style: "regular",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpLight;
         public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
             style: "light",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpThin;
         public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
             style: "thin",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
             style: "solid",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
             style: "regular",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
             style: "light",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
             style: "thin",
-            iconName: "vent-damper",
+            iconCode: "vent-damper",
             unicode: Unicode);
     }
 }
@@ -528,97 +528,97 @@ namespace PelneNia.Shared.Blazor.Framework.Icons
         private static ClassicFontAwesomeIcon? _Solid;
         public ClassicFontAwesomeIcon Solid => _Solid ??= new ClassicFontAwesomeIcon(
             style: "solid",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Regular;
         public ClassicFontAwesomeIcon Regular => _Regular ??= new ClassicFontAwesomeIcon(
             style: "regular",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Light;
         public ClassicFontAwesomeIcon Light => _Light ??= new ClassicFontAwesomeIcon(
             style: "light",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static ClassicFontAwesomeIcon? _Thin;
         public ClassicFontAwesomeIcon Thin => _Thin ??= new ClassicFontAwesomeIcon(
             style: "thin",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneSolid;
         public DuotoneFontAwesomeIcon DuotoneSolid => _DuotoneSolid ??= new DuotoneFontAwesomeIcon(
             style: "solid",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneRegular;
         public DuotoneFontAwesomeIcon DuotoneRegular => _DuotoneRegular ??= new DuotoneFontAwesomeIcon(
             style: "regular",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneLight;
         public DuotoneFontAwesomeIcon DuotoneLight => _DuotoneLight ??= new DuotoneFontAwesomeIcon(
             style: "light",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static DuotoneFontAwesomeIcon? _DuotoneThin;
         public DuotoneFontAwesomeIcon DuotoneThin => _DuotoneThin ??= new DuotoneFontAwesomeIcon(
             style: "thin",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpSolid;
         public SharpFontAwesomeIcon SharpSolid => _SharpSolid ??= new SharpFontAwesomeIcon(
             style: "solid",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpRegular;
         public SharpFontAwesomeIcon SharpRegular => _SharpRegular ??= new SharpFontAwesomeIcon(
             style: "regular",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpLight;
         public SharpFontAwesomeIcon SharpLight => _SharpLight ??= new SharpFontAwesomeIcon(
             style: "light",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static SharpFontAwesomeIcon? _SharpThin;
         public SharpFontAwesomeIcon SharpThin => _SharpThin ??= new SharpFontAwesomeIcon(
             style: "thin",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneSolid;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon(
             style: "solid",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneRegular;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon(
             style: "regular",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneLight;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneLight => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon(
             style: "light",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
 
         private static SharpDuotoneFontAwesomeIcon? _SharpDuotoneThin;
         public SharpDuotoneFontAwesomeIcon SharpDuotoneThin => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon(
             style: "thin",
-            iconName: "venus",
+            iconCode: "venus",
             unicode: Unicode);
     }
 }

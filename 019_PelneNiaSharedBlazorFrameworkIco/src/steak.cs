@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Services;
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 /// <summary>
 /// Glyph definition for the steak icon. Each style variant is built on first read and cached in a

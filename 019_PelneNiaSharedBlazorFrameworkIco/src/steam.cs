@@ -1,4 +1,3 @@
-using PelneNia.Shared.Blazor.Framework.Services;
 namespace PelneNia.Shared.Blazor.Framework.Icons;
 /// <summary>
 /// Brand-only icon. It has a single variant, so the configured default style has no effect.

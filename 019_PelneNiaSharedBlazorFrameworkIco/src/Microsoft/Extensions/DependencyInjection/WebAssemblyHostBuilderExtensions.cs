@@ -41,7 +41,7 @@ public static class WebAssemblyHostBuilderExtensions
         builder.Services.AddSingleton<INotificationDispatcher, NotificationDispatcher>();
 
         // Theming
-        builder.Services.AddScoped<IThemeService, ThemeService>();
+        builder.Services.AddScoped<IThemeService, PelneNia.Shared.Blazor.Framework.Theme.ThemeService>();
 
         // AuthorizationCore / AuthenticationStateProvider / CascadingAuthenticationState
         builder.Services.AddAuthorizationCore(options => options.AddPolicies(config.PolicyProviderTypes));

@@ -1,10 +1,11 @@
 namespace PelneNia.Shared.Blazor.Framework.Components.Auth;
 
 /// <summary>
-/// Names the two sign-in modes, Always and OnDemand.
+/// Names the sign-in modes: Always, OnDemand and Entraid (sign-in through Microsoft Entra ID).
 /// </summary>
 public enum AuthenticationMode
 {
     Always,
-    OnDemand
+    OnDemand,
+    Entraid
 }

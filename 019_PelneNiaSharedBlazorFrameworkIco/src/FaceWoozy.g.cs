@@ -1,0 +1,141 @@
+#pragma warning disable
+#nullable disable
+
+using System;
+
+namespace PelneNia.Shared.Blazor.Framework.Icons
+{
+	/// <summary>
+	/// Icon representation of "FaceWoozy".
+	/// </summary>
+	public sealed class FaceWoozy : FontAwesomeIconBase
+	{
+		private readonly FontAwesomeIconBase _default;
+				private static ClassicFontAwesomeIcon _Solid;
+		private static ClassicFontAwesomeIcon _Regular;
+		private static ClassicFontAwesomeIcon _Light;
+		private static ClassicFontAwesomeIcon _Thin;
+		private static DuotoneFontAwesomeIcon _DuotoneSolid;
+		private static DuotoneFontAwesomeIcon _DuotoneRegular;
+		private static DuotoneFontAwesomeIcon _DuotoneLight;
+		private static DuotoneFontAwesomeIcon _DuotoneThin;
+		private static SharpFontAwesomeIcon _SharpSolid;
+		private static SharpFontAwesomeIcon _SharpRegular;
+		private static SharpFontAwesomeIcon _SharpLight;
+		private static SharpFontAwesomeIcon _SharpThin;
+		private static SharpDuotoneFontAwesomeIcon _SharpDuotoneSolid;
+		private static SharpDuotoneFontAwesomeIcon _SharpDuotoneRegular;
+		private static SharpDuotoneFontAwesomeIcon _SharpDuotoneLight;
+		private static SharpDuotoneFontAwesomeIcon _SharpDuotoneThin;
+
+		/// <summary>
+		/// CSS class of the default icon set and style.
+		/// </summary>
+		public override string CompositeIcon => _default.CompositeIcon;
+
+		internal FaceWoozy(DefaultIconStyle defaultIconStyle)
+		{
+			Unicode = Convert.ToChar(Convert.ToInt32("e3a2", 16)).ToString();
+			_default = defaultIconStyle switch
+			{
+								DefaultIconStyle.Solid => Solid,
+DefaultIconStyle.Regular => Regular,
+DefaultIconStyle.Light => Light,
+DefaultIconStyle.Thin => Thin,
+DefaultIconStyle.DuotoneSolid => DuotoneSolid,
+DefaultIconStyle.DuotoneRegular => DuotoneRegular,
+DefaultIconStyle.DuotoneLight => DuotoneLight,
+DefaultIconStyle.DuotoneThin => DuotoneThin,
+DefaultIconStyle.SharpSolid => SharpSolid,
+DefaultIconStyle.SharpRegular => SharpRegular,
+DefaultIconStyle.SharpLight => SharpLight,
+DefaultIconStyle.SharpThin => SharpThin,
+DefaultIconStyle.SharpDuotoneSolid => SharpDuotoneSolid,
+DefaultIconStyle.SharpDuotoneRegular => SharpDuotoneRegular,
+DefaultIconStyle.SharpDuotoneLight => SharpDuotoneLight,
+DefaultIconStyle.SharpDuotoneThin => SharpDuotoneThin,
+				_ => Solid
+			};
+		}
+
+				public ClassicFontAwesomeIcon Solid
+		{
+			get => _Solid ??= new ClassicFontAwesomeIcon("solid", "face-woozy", Unicode);
+		}
+
+		public ClassicFontAwesomeIcon Regular
+		{
+			get => _Regular ??= new ClassicFontAwesomeIcon("regular", "face-woozy", Unicode);
+		}
+
+		public ClassicFontAwesomeIcon Light
+		{
+			get => _Light ??= new ClassicFontAwesomeIcon("light", "face-woozy", Unicode);
+		}
+
+		public ClassicFontAwesomeIcon Thin
+		{
+			get => _Thin ??= new ClassicFontAwesomeIcon("thin", "face-woozy", Unicode);
+		}
+
+		public DuotoneFontAwesomeIcon DuotoneSolid
+		{
+			get => _DuotoneSolid ??= new DuotoneFontAwesomeIcon("solid", "face-woozy", Unicode);
+		}
+
+		public DuotoneFontAwesomeIcon DuotoneRegular
+		{
+			get => _DuotoneRegular ??= new DuotoneFontAwesomeIcon("regular", "face-woozy", Unicode);
+		}
+
+		public DuotoneFontAwesomeIcon DuotoneLight
+		{
+			get => _DuotoneLight ??= new DuotoneFontAwesomeIcon("light", "face-woozy", Unicode);
+		}
+
+		public DuotoneFontAwesomeIcon DuotoneThin
+		{
+			get => _DuotoneThin ??= new DuotoneFontAwesomeIcon("thin", "face-woozy", Unicode);
+		}
+
+		public SharpFontAwesomeIcon SharpSolid
+		{
+			get => _SharpSolid ??= new SharpFontAwesomeIcon("solid", "face-woozy", Unicode);
+		}
+
+		public SharpFontAwesomeIcon SharpRegular
+		{
+			get => _SharpRegular ??= new SharpFontAwesomeIcon("regular", "face-woozy", Unicode);
+		}
+
+		public SharpFontAwesomeIcon SharpLight
+		{
+			get => _SharpLight ??= new SharpFontAwesomeIcon("light", "face-woozy", Unicode);
+		}
+
+		public SharpFontAwesomeIcon SharpThin
+		{
+			get => _SharpThin ??= new SharpFontAwesomeIcon("thin", "face-woozy", Unicode);
+		}
+
+		public SharpDuotoneFontAwesomeIcon SharpDuotoneSolid
+		{
+			get => _SharpDuotoneSolid ??= new SharpDuotoneFontAwesomeIcon("solid", "face-woozy", Unicode);
+		}
+
+		public SharpDuotoneFontAwesomeIcon SharpDuotoneRegular
+		{
+			get => _SharpDuotoneRegular ??= new SharpDuotoneFontAwesomeIcon("regular", "face-woozy", Unicode);
+		}
+
+		public SharpDuotoneFontAwesomeIcon SharpDuotoneLight
+		{
+			get => _SharpDuotoneLight ??= new SharpDuotoneFontAwesomeIcon("light", "face-woozy", Unicode);
+		}
+
+		public SharpDuotoneFontAwesomeIcon SharpDuotoneThin
+		{
+			get => _SharpDuotoneThin ??= new SharpDuotoneFontAwesomeIcon("thin", "face-woozy", Unicode);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+
+namespace PelneNia.Shared.Blazor.Framework.Icons;
+
+/// <summary>
+/// Brand glyph with a single variant, which is always the default whatever style is configured.
+/// </summary>
+public sealed class Zhihu : FontAwesomeIconBase
+{
+    private readonly FontAwesomeIconBase _default;
+
+    public override string CompositeIcon => _default.CompositeIcon;
+
+    internal Zhihu(DefaultIconStyle defaultIconStyle)
+    {
+        const int unicode = 0xf63f;
+        Unicode = ((char)unicode).ToString();
+
+        // The defaultIconStyle argument is ignored because a brand glyph exists only in the brands
+        // style.
+        _default = Brands;
+    }
+
+    private static ClassicFontAwesomeIcon? _Brands;
+    public ClassicFontAwesomeIcon Brands => _Brands ??= new ClassicFontAwesomeIcon("brands", "zhihu", Unicode);
+}
