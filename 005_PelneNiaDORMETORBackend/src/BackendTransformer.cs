@@ -9,7 +9,7 @@ using Stellvertreter = PelneNia.DORMETOR.Contracts.Stellvertreter;
 
 namespace PelneNia.DORMETOR.Backend;
 
-public class BackendTransformer
+public static class BackendTransformer
 {
     public static containerType TransformContainer(VertragsContainer frontendContainer, bool istTestuebermittlung, IConfiguration configuration, string requestId)
     {
@@ -45,7 +45,7 @@ public class BackendTransformer
         return container;
     }
 
-    public static kontextTypeSoftware TransformSoftwareinformation(SoftwareInformation softwareInformation, IConfiguration configuration)
+    public static kontextTypeSoftware TransformSoftwareinformation(this SoftwareInformation softwareInformation, IConfiguration configuration)
     {
             kontextTypeSoftware software = new kontextTypeSoftware
             {
@@ -145,12 +145,12 @@ public class BackendTransformer
         return resultatStatus switch
         {
             Contracts.Backend.ResultatStatusType.OK => UebermittlungsStatus.OK,
-            Contracts.Backend.ResultatStatusType.Fachliche_Verletzung => UebermittlungsStatus.Fachlich_Falsch,
-            Contracts.Backend.ResultatStatusType.Keine_Berechtigung_WebService => UebermittlungsStatus.Keine_Berechtigung_WebService,
-            Contracts.Backend.ResultatStatusType.Wartung => UebermittlungsStatus.Wartungsfenster,
-            Contracts.Backend.ResultatStatusType.Interner_Fehler => UebermittlungsStatus.Interner_Fehler,
-            Contracts.Backend.ResultatStatusType.Ungueltige_Stammdaten => UebermittlungsStatus.Stammdaten_Falsch,
-            _ => UebermittlungsStatus.Undefiniert,
+            Contracts.Backend.ResultatStatusType.FachlicheVerletzung => UebermittlungsStatus.FachlicheVerletzung,
+            Contracts.Backend.ResultatStatusType.KeineBerechtigungWebService => UebermittlungsStatus.KeineBerechtigungWebService,
+            Contracts.Backend.ResultatStatusType.Wartung => UebermittlungsStatus.Wartung,
+            Contracts.Backend.ResultatStatusType.InternerFehler => UebermittlungsStatus.InternerFehler,
+            Contracts.Backend.ResultatStatusType.UngueltigeStammdaten => UebermittlungsStatus.UngueltigeStammdaten,
+            _ => UebermittlungsStatus.KeineAngabe,
         };
     }
 
@@ -159,12 +159,12 @@ public class BackendTransformer
         return resultatStatus switch
         {
             resultatStatusType.OK => UebermittlungsStatus.OK,
-            resultatStatusType.Fachliche_Verletzung => UebermittlungsStatus.Fachlich_Falsch,
-            resultatStatusType.Keine_Berechtigung_WebService => UebermittlungsStatus.Keine_Berechtigung_WebService,
-            resultatStatusType.Wartung => UebermittlungsStatus.Wartungsfenster,
-            resultatStatusType.Interner_Fehler => UebermittlungsStatus.Interner_Fehler,
-            resultatStatusType.Ungueltige_Stammdaten => UebermittlungsStatus.Stammdaten_Falsch,
-            _ => UebermittlungsStatus.Undefiniert,
+            resultatStatusType.Fachliche_Verletzung => UebermittlungsStatus.FachlicheVerletzung,
+            resultatStatusType.Keine_Berechtigung_WebService => UebermittlungsStatus.KeineBerechtigungWebService,
+            resultatStatusType.Wartung => UebermittlungsStatus.Wartung,
+            resultatStatusType.Interner_Fehler => UebermittlungsStatus.InternerFehler,
+            resultatStatusType.Ungueltige_Stammdaten => UebermittlungsStatus.UngueltigeStammdaten,
+            _ => UebermittlungsStatus.KeineAngabe,
         };
     }
 }

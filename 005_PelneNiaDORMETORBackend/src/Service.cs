@@ -127,12 +127,12 @@ namespace PelneNia.DORMETOR.Backend
             // therefore always sees exactly one element.
             if (listeRoutingTyp.Any() != true)
             {
-                throw new DormetorException(null, ExceptionCode.KeinRoutingTyp,
+                throw new DormetorException(null, ExceptionCode.KeinRoutingVorhanden,
                     vertragsmetainformationstyp.ToString(), referenzDatum.ToString("d"));
             }
             if (listeRoutingTyp.Count > 1)
             {
-                throw new DormetorException(null, ExceptionCode.MehrAlsEinRoutingTyp,
+                throw new DormetorException(null, ExceptionCode.KeinEindeutigesRoutingVorhanden,
                     vertragsmetainformationstyp.ToString(), referenzDatum.ToString("d"));
             }
 
@@ -154,11 +154,11 @@ namespace PelneNia.DORMETOR.Backend
             // maintenance flag below only applies in test configuration, and it returns an error
             // result instead of throwing.
             var (isActive, message, exceptionCode, resultStatusType) =
-                CheckForWartungsfenster(RoutingTyp.HZV, isTest);
+                CheckForWartungsfenster(RoutingTyp.PelneNia, isTest);
 
             if (isActive)
             {
-                throw new MaintainanceException(ExceptionCode.MomentanKeinEmpfangHzv, message,
+                throw new MaintainanceException(ExceptionCode.WartungsfensterAktivHZV, message,
                     exceptionCode, resultStatusType);
             }
 
@@ -170,7 +170,7 @@ namespace PelneNia.DORMETOR.Backend
                     {
                         FehlerCode = WartungsFehlerCodeWeldelor,
                         FehlerText = WartungstextWeldelor,
-                        ResultatStatus = ResultatStatusType.FehlerAbbruch,
+                        ResultatStatus = ResultatStatusType.Wartung,
                     };
                 }
             }
@@ -190,11 +190,11 @@ namespace PelneNia.DORMETOR.Backend
             // Same order as the HZV call: the gateway window throws, and configured test
             // maintenance returns error code 900 with the MEDI text.
             var (isActive, message, exceptionCode, resultStatusType) =
-                CheckForWartungsfenster(RoutingTyp.meRoutingAbrechnung, isTest);
+                CheckForWartungsfenster(RoutingTyp.Medi, isTest);
 
             if (isActive)
             {
-                throw new MaintainanceException(ExceptionCode.MomentanKeinEmpfangMedi, message,
+                throw new MaintainanceException(ExceptionCode.WartungsfensterAktivMEDI, message,
                     exceptionCode, resultStatusType);
             }
 
@@ -206,7 +206,7 @@ namespace PelneNia.DORMETOR.Backend
                     {
                         FehlerCode = WartungsFehlerCodeMedi,
                         FehlerText = WartungstextMedi,
-                        ResultatStatus = ResultatStatusType.FehlerAbbruch,
+                        ResultatStatus = ResultatStatusType.Wartung,
                     };
                 }
             }
@@ -239,10 +239,10 @@ namespace PelneNia.DORMETOR.Backend
         IBackendHttpRequest IBackendService.CreateEavBackendHttpRequest(string backendPath, bool istTestuebermittlung)
         {
             var (isActive, message, exceptionCode, resultStatusType) =
-                CheckForWartungsfenster(RoutingTyp.eav, istTestuebermittlung);
+                CheckForWartungsfenster(RoutingTyp.ITVernetzung, istTestuebermittlung);
             if (isActive)
             {
-                throw new MaintainanceException(ExceptionCode.MomentanKeinEmpfangEav, message,
+                throw new MaintainanceException(ExceptionCode.WartungsfensterAktivEAV, message,
                     exceptionCode, resultStatusType);
             }
 
@@ -258,7 +258,7 @@ namespace PelneNia.DORMETOR.Backend
                 CheckForWartungsfenster(RoutingTyp.Arriba, istTestuebermittlung);
             if (isActive)
             {
-                throw new MaintainanceException(ExceptionCode.MomentanKeinEmpfangArriba, message,
+                throw new MaintainanceException(ExceptionCode.WartungsfensterAktivArriba, message,
                     exceptionCode, resultStatusType);
             }
 
@@ -270,10 +270,10 @@ namespace PelneNia.DORMETOR.Backend
         IBackendHttpRequest IBackendService.CreateDeteBackendHttpRequest(string backendPath, bool istTestuebermittlung)
         {
             var (isActive, message, exceptionCode, resultStatusType) =
-                CheckForWartungsfenster(RoutingTyp.eav, istTestuebermittlung);
+                CheckForWartungsfenster(RoutingTyp.ITVernetzung, istTestuebermittlung);
             if (isActive)
             {
-                throw new MaintainanceException(ExceptionCode.MomentanKeinEmpfangDete, message,
+                throw new MaintainanceException(ExceptionCode.WartungsfensterAktivDETE, message,
                     exceptionCode, resultStatusType);
             }
 
@@ -283,7 +283,7 @@ namespace PelneNia.DORMETOR.Backend
                 httpRequestMessage, GetCredentialHeaders, configuration, headerService);
         }
 
-        (bool result, string message) IBackendService.CheckWeldelorConnectivity(bool istTestuebermittlung, string vertragspartneridentifikator, string bsnr)
+        (bool requestPerformed, string message) IBackendService.CheckWeldelorConnectivity(bool istTestuebermittlung, string vertragspartneridentifikator, string bsnr)
         {
             var umgebung = istTestuebermittlung || configuration.IstTest ? "test" : "prod";
             var uri = $"{ShellBaseUrl}:{configuration.BackendPort}/api/health/v1/{umgebung}/hzv";
@@ -334,7 +334,7 @@ namespace PelneNia.DORMETOR.Backend
             }
         }
 
-        public (bool result, string message) CheckMediConnectivity(bool istTestuebermittlung, string vertragspartneridentifikator, string bsnr)
+        public (bool requestPerformed, string message) CheckMediConnectivity(bool istTestuebermittlung, string vertragspartneridentifikator, string bsnr)
         {
             var requestMessage = new HttpRequestMessage(HttpMethod.Get,
                 new Uri("https://ssl.abrechnungsrouter.example/MediHealth"));
@@ -401,7 +401,7 @@ namespace PelneNia.DORMETOR.Backend
             // HZV and meRoutingAbrechnung get the zip wrapped in CMS for the certificate. Every
             // other routing type gets the zip XML-encrypted and then zipped a second time under
             // the same file name. Which branch runs decides the byte format the receiver gets.
-            byte[] buffer = (routingTyp == RoutingTyp.HZV || routingTyp == RoutingTyp.meRoutingAbrechnung)
+            byte[] buffer = (routingTyp == RoutingTyp.PelneNia || routingTyp == RoutingTyp.Medi)
                 ? CmsEncrypt(zipOutBuffer, base64Certificate)
                 : Zip(Utilities.Encryption.XmlEncrypt(zipOutBuffer, base64Certificate), filename);
 
@@ -421,31 +421,31 @@ namespace PelneNia.DORMETOR.Backend
             }
             catch (ProtocolException ex) when (ex.Message.Contains("status code 901"))
             {
-                throw new DormetorException(ex, ExceptionCode.KeinKontaktAuthentifizierungsservice);
+                throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerOnlineKeyNichtErkannt);
             }
             catch (ProtocolException ex) when (ex.Message.Contains("status code 902"))
             {
-                throw new DormetorException(ex, ExceptionCode.KeinKontaktVertragsdienstleistungsService);
+                throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerAbrechnungsrouterNichtVerfuegbar);
             }
             catch (ProtocolException ex) when (ex.Message.Contains("status code 904"))
             {
-                throw new DormetorException(ex, ExceptionCode.MomentanKeinEmpfang);
+                throw new DormetorException(ex, ExceptionCode.WartungsfensterAktiv);
             }
             catch (ProtocolException ex) when (ex.Message.Contains("status code 905"))
             {
-                throw new DormetorException(ex, ExceptionCode.MomentanKeinEmpfangHzv);
+                throw new DormetorException(ex, ExceptionCode.WartungsfensterAktivHZV);
             }
             catch (ProtocolException ex) when (ex.Message.Contains("status code 906"))
             {
-                throw new DormetorException(ex, ExceptionCode.MomentanKeinEmpfangEav);
+                throw new DormetorException(ex, ExceptionCode.WartungsfensterAktivEAV);
             }
             catch (ProtocolException ex)
             {
-                throw new DormetorException(ex, ExceptionCode.KeinKontaktPruefdienstleistungsService);
+                throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerAbrechnungsrouterNichtErreichbar);
             }
             catch (Exception ex)
             {
-                throw new DormetorException(ex, ExceptionCode.KeinKontaktPruefdienstleistungsService);
+                throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerAbrechnungsrouterNichtErreichbar);
             }
         }
 
@@ -521,23 +521,23 @@ namespace PelneNia.DORMETOR.Backend
             string base64Certificate;
             switch (routingTyp)
             {
-                case RoutingTyp.HZV:
+                case RoutingTyp.PelneNia:
                     base64Certificate =
                         "MIIJUDCCB7igAwIBAgIQDrgA/hGslwHdk6pfqDyDTjANBgkqhkiG9w0BAQsFADBoMQswCQYDVQQGEwJERTEnMCUGA1UECgweRGV1dHNjaGUgVGVsZWtvbSBTZWN1cml0eSBHbWJIMTAwLgYDVQQDDCdUZWxla29tIFNlY3VyaXR5IFNlcnZlcklEIE9WIENsYXNzIDIgQ0EwHhcNMjMwMTE3MTE1MzI2WhcNMjQwMTIxMjM1OTU5WjB4MQswCQYDVQQGEwJERTEhMB8GA1UEChMYSEFFVkcgUmVjaGVuemVudHJ1bSBHbWJIMRwwGgYDVQQIExNOb3JkcmhlaW4tV2VzdGZhbGVuMQ4wDAYDVQQHEwVLb2VsbjEYMBYGA1UEAxMPd3d3LmhhZXZnLXJ6LmRlMIICIjANBgkqhkiG9w0BAQEFAAOCAg8AMIICCgKCAgEA0lLO5T5OIDIffH/upvqq1y34bfQZa7O2OfJE87RLupLQJPLqhtFQovXYBHnDf4WtfoMsrDAA9C41WEwdcxAJDsaTlWGnV0QZNCj6216IOWEoBo3YRfX3KlAlcMrCiQot6iXNlNtrA9VP4JMQgR8+ud1jQXDyN72Nua3rV2lH+5l7uEoN0OYYJ1ADsHqkV10xxIBnMiDY5W92KI9TRhxhc9MkGpiH3J/wuceyIZ8enJbQw+GjvLp5ksaPCBJDPJshV9/R+ncEgfbCdowA+3vXAw5BhZI2DSJ6QOBaLaytL8/ftjOH5EY+usuC6wzwik7/x379AE6wnWhq4MDVSUH1uDkd1ao3eFCX/A1wmZkKXRvbkWZtuw2BR9KWgGh/PdUIDHhhmyTMILufCFfI518iaArxYnCedyWNl80tfV3ttlaHuOqZUO+goBVrtKc1lkJXfxF9TBsQoOi/pgqVX/MSVwEpVnyBy46XfAxobZavFd5E9pgPdRFDfqAPoPxNSPvXA88v8l0eeAPiaBZsQ76KlT7DFohSMbzjQPlZi1h8W04y1gbwDu8oQnqiereEkJMMygmpZHKgFnDpxgrWBAFT6HSge2oTj1sXd7+uiC98z00RgOe0H/fkQZ9+f2gevdHKiYnmFxFgR/vcBCSEIGR26+dNVo0LHUpatKhnVrfgJO0CAwEAAaOCBGQwggRgMB8GA1UdIwQYMBaAFBwFk7F/qDQwjFLglkCgcqMQXeD/MA4GA1UdDwEB/wQEAwIFoDAdBgNVHSUEFjAUBggrBgEFBQcDAgYIKwYBBQUHAwEwHQYDVR0OBBYEFCAOKtu4OPdHCqIoRhr1TzIxtDrkMFMGA1UdIARMMEowSAYGZ4EMAQICMD4wPAYIKwYBBQUHAgEWMGh0dHA6Ly9kb2NzLnNlcnZlcmlkLnRlbGVzZWMuZGUvY3BzL3NlcnZlcmlkLmh0bTBeBgNVHR8EVzBVMFOgUaBPhk1odHRwOi8vY3JsLnNlcnZlcmlkLnRlbGVzZWMuZGUvcmwvVGVsZWtvbV9TZWN1cml0eV9TZXJ2ZXJJRF9PVl9DbGFzc18yX0NBLmNybDCBnwYIKwYBBQUHAQEEgZIwgY8wMQYIKwYBBQUHMAGGJWh0dHA6Ly9vY3NwLnNlcnZlcmlkLnRlbGVzZWMuZGUvb2NzcHIwWgYIKwYBBQUHMAKGTmh0dHA6Ly9jcnQuc2VydmVyaWQudGVsZXNlYy5kZS9jcnQvVGVsZWtvbV9TZWN1cml0eV9TZXJ2ZXJJRF9PVl9DbGFzc18yX0NBLmNydDAMBgNVHRMBAf8EAjAAMBoGA1UdEQQTMBGCD3d3dy5oYWV2Zy1yei5kZTCCAmwGCisGAQQB1nkCBAIEggJcBIICWAJWAHUA7s3QZNXbGs7FXLedtM0TojKHRny87N7DUUhZRnEftZsAAAGFv5PAXwAABAMARjBEAiAuNeFuAS3ujziIyKCobatatN3DYpA/XryWwJ2TNYgCrgIgVMqOD3ogvxdyOWTGpCqM8NdRU1+FdNMSdwNvvl39OHYAdgB2/4g/Crb7lVHCYcz1h7o0tKTNuyncaEIKn+ZnTFo6dAAAAYW/k8AoAAAEAwBHMEUCIECR5VVBICmlNyoKp5QCr7fy5Xz7SxeRNf2okz+q2x+DAiEAiQ01hAz4RqdsY/aCQPZybgc74irdKpqzakLZF1v7qFkAdgBVgdTCFpA2AUrqC5tXPFPwwOQ4eHAlCBcvo6odBxPTDAAAAYW/k8FhAAAEAwBHMEUCIDW1dLb1HOiG6VOzFqccJAlPiuXA5OTh/1iRJfXVRTp3AiEAqrp9Dldg7AIoJsAOOtXKE9jsU7CKJRaaKUIUVFGYyDcAdQBz2Z6JG0yWeKAgfUed5rLGHNBRXnEZKoxrgBB6wXdytQAAAYW/k8IrAAAEAwBGMEQCIB4LEyXxNqtGlJn1wyinZhjRTUUTjsChL1DCfRwdfBHdAiB5SXiauCAOOSgHmjjXbHf0VGVAI4+SHE02/w+EvlMs9wB2ANq2v2s/tbYin5vCu1xr6HCRcWy7UYSFNL2kPTBI1/urAAABhb+TwsIAAAQDAEcwRQIhAIlhiAs24A5Wli+HFVVmguHvKidWBnRcGIa2XMxtFfyXAiBCvQOWw3A3QfPaYtn85vmgHLVmdkrME/O6vgWwg3kHMTANBgkqhkiG9w0BAQsFAAOCAYEADrpDMiPWdLfhJcGJwfMudYUH2bmsgLhySuwxHJFx1Jf+YVKivE+uBsLKkYjNrPiw/t19+QyP5QeOfG8eWaiMDnEEltH0FtiDLllOymeFj5Ie4mAPUDd6yakaulTXPCaxMKWSOpVszdmghwEC5KgtImhsNkivXNEOh1wmDLtxgBIRjpI1C4EdjBaHohhvKXnk0t68nUNQpV/vLu0HtmVjDQlVyo5rXK9TBrKBPF5abmxF2k9wx1fhyllaLPS5jS6lIiHoiEzvC7SGeK4DlsmRRZm8qYfpl6OjMjjDPzEV1vF/dfc5Cl4zz2Ls+GGG9e4biLoeYKtXifoHbw9j9hZWbCqusLNNI2ggApYZtIc4T9WzDF6pHheuUPXV1pXbix1leH4ZE3y0yW48OzoATsefWl6GBqj9RcXaq6eqi5Mwmz8DlVt3JxIgeec9Ec/e+Y/wyyDQVVn1Y6DJuWQj0abfw1B82AACPjI8izJfdeOfOYttxwCguynZ5f9J/bwPuv88";
                     break;
-                case RoutingTyp.Verbandsrouting:
+                case RoutingTyp.Adacor:
                     base64Certificate =
                         "MIIDpjCCAo4CCQDy5UDBRaXnqDANBgkqhkiG9w0BAQUFADCBlDELMAkGA1UEBhMCREUxDzANBgNVBAgTBkhlc3NlbjEXMBUGA1UEBxMORnJhbmtmdXJ0L01haW4xHDAaBgNVBAoTE0FEQUNPUiBIb3N0aW5nIEdtYkgxGjAYBgNVBAMTEUhhdXNhZXJ6dGV2ZXJiYW5kMSEwHwYJKoZIhvcNAQkBFhJ0ZWNobmlrQGFkYWNvci5jb20wHhcNMTAxMDExMDkxMDM3WhcNMTIwNzAxMDkxMDM3WjCBlDELMAkGA1UEBhMCREUxDzANBgNVBAgTBkhlc3NlbjEXMBUGA1UEBxMORnJhbmtmdXJ0L01haW4xHDAaBgNVBAoTE0FEQUNPUiBIb3N0aW5nIEdtYkgxGjAYBgNVBAMTEUhhdXNhZXJ6dGV2ZXJiYW5kMSEwHwYJKoZIhvcNAQkBFhJ0ZWNobmlrQGFkYWNvci5jb20wggEiMA0GCSqGSIb3DQEBAQUAA4IBDwAwggEKAoIBAQC+OfTV4Gg04TLI9O6eZFCJJ+NJr4maUK3z6xjYqtmt7gdw7A/6g69AnTiVleUKTSUIgo3Bcg8dk9c5G/1mApLI2QWpLimmwQPCPQbqZXpouxJH87mvb7LQs9/PLmtwVK31v/7SknM02m11EPlsFEkP0MvR8qG6aql3i5wMO87sVYiS0o+ZMZ3V3DOc7kD4SFNzeGMuaxI4kvUTzROSeawudQbUynIFty4HgjWWpBBfGWb06cITCFINJCGplTqel6KXtALl/TuIEXsgALV6cojhbTmKvau6gz/W8c2epPQvNesA0VCBzwsKcUmwhA6wODJpcEcvUZxl+iDTDvPkpsCJAgMBAAEwDQYJKoZIhvcNAQEFBQADggEBAKBgekrNXOaHs2NpBO8SLZnJebuiC1Mif2JeRtWgeEtdiCxWKsHFsVNfSyB1MJLyWHklhTIm1tq2D78NxZOkp+1rH7tNsq2jGH70Pcf6Aqh/0uszzfHoG2buVdyIryfQap1V3WJpf9hzVKPC/v4LsQuS+Kt85QNa/XHkQI03KO3S4O53DnjjMo+a4VqPjyZr/DC64LiqHnoaOUgGo/LT66sO0b+C6WJez2wrHqpz6CJkql1XgJuvztacg3XT4yoL0qAC7Frgu+xkBvadHI9edLerlNnXygbsIlJNBfjYZxKl3SBbW06RiIs9p2onZ0EQE3ND+CkrCRCQ4gtbWOuL0EU=";
                     break;
-                case RoutingTyp.meRoutingAbrechnung:
+                case RoutingTyp.Medi:
                     base64Certificate =
                         "MIIFnjCCA4agAwIBAgIJAJ+lbxKbY0AlMA0GCSqGSIb3DQEBDQUAMH0xCzAJBgNVBAYTAkRFMRswGQYDVQQIDBJCYWRlbi1Xw7xydHRlbWJlcmcxEjAQBgNVBAcTCVN0dXR0Z2FydDEXMBUGA1UEChMOTUVESVZFUkJVTkQgQUcxCzAJBgNVBAsTAklUMRcwFQYDVQQDEw5TdmVuIEd1dGVrdW5zdDAeFw0yNTA1MjYwODMzMDFaFw0yODEyMzEwODMzMDFaMH0xCzAJBgNVBAYTAkRFMRswGQYDVQQIDBJCYWRlbi1Xw7xydHRlbWJlcmcxEjAQBgNVBAcTCVN0dXR0Z2FydDEXMBUGA1UEChMOTUVESVZFUkJVTkQgQUcxCzAJBgNVBAsTAklUMRcwFQYDVQQDEw5TdmVuIEd1dGVrdW5zdDCCAiIwDQYJKoZIhvcNAQEBBQADggIPADCCAgoCggIBAOUnN2Z7xGpTIf66TfE++U5upFq8C7auemQbLVSSn8OcApQ56tnOaDqa97IMk9Vwfy4Ep3dKyhS/1EXKfoEAj+ImsSouEIkFK4Z00IlnHhB3bmcN2DXr9HE7lyEVm0AuA/hEl7ZIcKi4UlRpEO7flqAYEex+4V7WahZj7M/v7lGBctxY/7aj3TPVSWQlz6ovyWoPizPFAM4SmYSANWZGQDdrsK7jcMJL7HeswM1mbIqWY3RZI2WWUZ0G9by+QsQyi2GQyadocGIOJ3gic1co4tef1JTxgAD+jCBFZN7Q9fSjoWSC4lUmZ2d0q675tKqk2A7m4trBPpnX5wJ+IBrmP5yUuYtvj3YHAQVRoBABSEC2bqeEx/vfDiJTcT/246YC0Lzi1OItk2HvJrpMzriZ1133zJycof9qtMXyBPcbWpUup+xNye+lyR1Pnvry5ggOb0ee69EHGPaTUWWzsnratkthXzbwvWNbDNPh+D8TfYdmkcV6Jycq/Y2yU+RzTF9f3nWkOCqFQFmJQWCqeOV9DkpQF1GI0QmciYuSnAZ2daBYpaiPC7hfpOWUODPh+Dmse72gPtxXsr4B9XheaXpYstdiG9eHuatC4SEZGUSYDXBbTqH87VYlCkQN/Pi/9K2ikUARBCvUQCSsEL/TR0R/UCuDKtMzhZ9qaNyGlmXrWOZLAgMBAAGjITAfMB0GA1UdDgQWBBRcTf+wldquxeSkzm/2d/v3HtQQ9DANBgkqhkiG9w0BAQ0FAAOCAgEAk28kkh3djoXb83keNFWeGt6NSSLqmxzDAtNPZdA+tj9BHZ3eWKh0LryhRiYg5Hvvw4/ut5rHfaBaIidtwPUuiVSmScEheOucxI+hrFI8xvxyhB8Qn84PTNuiHyGVJRkV/ZezBbelXrBm8WcII0uZ7jtNUFKZXkpn+JLTFaMTfXWUutQAyCS2jXH/Z4VwWCwA4J/J+wBTc5+8sGpj36PYLIzfnzmbu/AX5uod3CkOYBIdqueRjL0yx0owfyemORs7ufHU8TrkWYHyG2haqAe6gCs/q9vuCxCUzv2BCTMnr0UJyfxHe1P/0Q0y1l3ybTGi4qkHKENTqnoBtBmWI29hcskTtcrzK3ccRKRwVEeFWtVHmJX0t3FuxKJgX4rE1cwVm6Je0WTpm32Csu18vP4nccNgZyhtt2ia/qqyVfoPowM9AS+Bg5JO2u+K9Z7aVQ2p586tgo1iKCvXZD1inSGwB2K1MzFVxNSFvtNZ3grWiclNDMqY2a0x53cPbkbedLVXD5c5DQaSsrwa2A1uLQ7AhIdBKyG5BXN4fY/fA2tz9J4fV3G6hAyYDvdclKGuQj2CcLhURj+haT3qeGliM8fHZt+h5tqQ5XBLzbqWSlxg4M9LkoUE0exR97LI8YljoeFpeDSOkk9+nIei1mqiAZCnTUuKjqnDv+kLeEnSJrAl/Wk=";
                     break;
-                case RoutingTyp.Kassenrouting:
+                case RoutingTyp.ITSCare:
                     base64Certificate =
                         "MIIDbDCCAlSgAwIBAgIDAYbYMA0GCSqGSIb3DQEBCwUAMEkxCzAJBgNVBAYTAkRFMTowOAYDVQQKEzFJVFNHIFRydXN0Q2VudGVyIGZ1ZXIgc29uc3RpZ2UgTGVpc3R1bmdzZXJicmluZ2VyMB4XDTEzMDIyODAwMDAwMFoXDTE1MTIzMTIzNTk1OVowgacxCzAJBgNVBAYTAkRFMTowOAYDVQQKEzFJVFNHIFRydXN0Q2VudGVyIGZ1ZXIgc29uc3RpZ2UgTGVpc3R1bmdzZXJicmluZ2VyMSwwKgYDVQQLEyMgSVRTQ2FyZSBmdWVyIEFPSy1CYWRlbi1XdWVydGVtYmVyZzEUMBIGA1UECxMLSUsxMDgwMTgwMDcxGDAWBgNVBAMTD0hhcnRtdXQgS3J1ZWdlcjCCASIwDQYJKoZIhvcNAQEBBQADggEPADCCAQoCggEBAK/S6I9Axwwb0AYXPxaeMZPA43lJtDdW3FaShUrSTpttUvbgKHKZGjJD6Rs/hGfinWW1NBeTPnnREyulK7HOV6r8TrifTr8AzmCGHqYmv/Sh6duapwlyJjCLvY31TF+L8PtTHIyxTYlUw1BCds6am0mUG810+u5FjZM63qoxJXNW6Pl9IBtR2Cn/jeXjidel9AIDpwg4vpxAMJmsuPUJ5MmRlWPtw8KYLJmD0Vq9dWyERdR+XVN5jlrmEyGlk1j2XdrZNNK6kP/m3dMlfAn8TEKXAnUDHRADwYkfGDcKbwvE/z71IWvZZOgu3WDQ5kuE5wWXwkILylZkoeF4FtVJRi8CAwEAATANBgkqhkiG9w0BAQsFAAOCAQEAG7tL6UwLO4ec4Mtt/HsKg3jAL/HhWvOwwvNxMViI5PUDbHx8nQaPAnugo0KRZhtKvJqxx9NN/wAUWUpdBUHk/siTxrJpnKU1aNyRgxLEMlmIUJWAiSNuTegZeBt7Ocw7ix4WTYQlSWSKnF9laha1ztovxIqciEpSllsLJQGHs1z4cVro/2eG2HsMsNmM5MhgWSUUC8bvpF5YztWepBCIfl/FYzAWLhfIBr0bF+nkcYZvkfRherDY8pzICPltvj9bPbwkgO9sC57xtccnxupAr3sK9xU295cgq/mXM/wlqjeDltUAUW1Jt9SK2bKF6NUC+jdb4DrpQpP342lw71CGjQ==";
                     break;
-                case RoutingTyp.eav:
+                case RoutingTyp.ITVernetzung:
                     throw new NotSupportedException();
                 default:
                     throw new ArgumentException();
@@ -635,16 +635,16 @@ namespace PelneNia.DORMETOR.Backend
             {
                 message = messageShell;
                 // Routing types without their own code fall back to the generic
-                // MomentanKeinEmpfang.
+                // WartungsfensterAktiv.
                 exceptionCode = routingTyp switch
                 {
-                    RoutingTyp.HZV => (int)ExceptionCode.MomentanKeinEmpfangHzv,
-                    RoutingTyp.meRoutingAbrechnung => (int)ExceptionCode.MomentanKeinEmpfangMedi,
-                    RoutingTyp.eav => (int)ExceptionCode.MomentanKeinEmpfangEav,
-                    RoutingTyp.Arriba => (int)ExceptionCode.MomentanKeinEmpfangArriba,
-                    _ => (int)ExceptionCode.MomentanKeinEmpfang
+                    RoutingTyp.PelneNia => (int)ExceptionCode.WartungsfensterAktivHZV,
+                    RoutingTyp.Medi => (int)ExceptionCode.WartungsfensterAktivMEDI,
+                    RoutingTyp.ITVernetzung => (int)ExceptionCode.WartungsfensterAktivEAV,
+                    RoutingTyp.Arriba => (int)ExceptionCode.WartungsfensterAktivArriba,
+                    _ => (int)ExceptionCode.WartungsfensterAktiv
                 };
-                resultStatusType = ResultatStatusType.FehlerAbbruch;
+                resultStatusType = ResultatStatusType.Wartung;
                 return (true, message, exceptionCode, resultStatusType);
             }
             
@@ -662,9 +662,9 @@ namespace PelneNia.DORMETOR.Backend
             var umgebung = istTest ? "test" : "prod";
             var target = routingTyp switch
             {
-                RoutingTyp.HZV => "hzv",
-                RoutingTyp.meRoutingAbrechnung => "medi",
-                RoutingTyp.eav => "eav",
+                RoutingTyp.PelneNia => "hzv",
+                RoutingTyp.Medi => "medi",
+                RoutingTyp.ITVernetzung => "eav",
                 RoutingTyp.Arriba => "arriba",
                 _ => ""
             };
