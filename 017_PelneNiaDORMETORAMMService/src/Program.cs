@@ -150,8 +150,8 @@ namespace PelneNia.DORMETOR.AMM.Service
             // entry.
             var example = new LiefereArzneimittelListeResultat
             {
-                Status = ResultatStatus.Success,
-                UebermittlungsStatus = UebermittlungsStatus.Completed,
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK,
                 ArzneimittelListe = new ArzneimittelListe
                 {
                     Eintraege =
@@ -228,8 +228,8 @@ namespace PelneNia.DORMETOR.AMM.Service
             // throw a FormatException when the example is generated.
             var example = new LiefereArzneimittelListeGZipResultat
             {
-                Status = ResultatStatus.Success,
-                UebermittlungsStatus = UebermittlungsStatus.Completed,
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK,
                 GZip = Convert.FromBase64String(
                     "H4sIAAAAAAAACsSTz0rEMBDG74LvUHJv0z8XWdIsLuiyuMqiroi30g5poE2WJN0u+2oefCRfwdSWulihPQg75JKZ35eZbyCf7x9kfigLZw9KcyliFHg+ckCkMuOCxWj7fOteoTm9vCDX6iiAl9wYKNZcG3CsUOjZQfMY5cbsZhjXde3VkScVw6HvB/j1fv2U5lAmLhfaJCIF1KuycRWyfR2H3HBhVAKs69jr8gT2zFVHLwOc78qWtvxg0vYB1tUtsXl7oEEbBDeXvnKqvUsMMKk40KWqQBD8d7HXLisoDGcvUtDQDwPXbw7BJ+nf6ILrDo3c6Adt0p0XPGJmotmwjelmF6AgzQWYc7i26EqbldgortNKf9uixo5F8DD/v4uK2pi0qEd5lu2MWCW4/y/Ntx3C9AsAAP//AwBXPOhA9gMAAA=="),
             };
@@ -272,8 +272,8 @@ namespace PelneNia.DORMETOR.AMM.Service
         {
             var example = new LiefereArzneimittelInformationenResultat
             {
-                Status = ResultatStatus.Success,
-                UebermittlungsStatus = UebermittlungsStatus.Completed,
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK,
                 Packungen =
                 [
                     new Packung
@@ -367,8 +367,8 @@ namespace PelneNia.DORMETOR.AMM.Service
         {
             var example = new SubstitutionResultat
             {
-                Status = ResultatStatus.Success,
-                UebermittlungsStatus = UebermittlungsStatus.Completed,
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK,
                 Substitutionen =
                 [
                     new Substitution
@@ -532,8 +532,8 @@ namespace PelneNia.DORMETOR.AMM.Service
         {
             var example = new LieferePznAtcFuerHochverordnungListeResultat
             {
-                Status = ResultatStatus.Success,
-                UebermittlungsStatus = UebermittlungsStatus.Completed,
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK,
                 PznAtcFuerHochverordnungListe =
                 [
                     new PznAtcFuerHochverordnungListeEintrag
@@ -592,7 +592,7 @@ namespace PelneNia.DORMETOR.AMM.Service
                             Vorname = "Günther",
                             Nachname = "Meier",
                             Geburtsdatum = "1970-12-31",
-                            Geschlecht = PatientGeschlecht.Male,
+                            Geschlecht = PatientGeschlecht.M,
                             AktuelleVertragsteilnahmen =
                             [
                                 new Vertragsteilnahme
@@ -713,8 +713,8 @@ namespace PelneNia.DORMETOR.AMM.Service
             // later under that identifier, not in this reply.
             var example = new VerordnungsdatenUebermittlungResultat
             {
-                Status = ResultatStatus.Success,
-                UebermittlungsStatus = UebermittlungsStatus.Pending,
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.KeineAngabe,
                 TransferId = "3a098e7c-7444-43dc-9afe-3b65b13349e0"
             };
 

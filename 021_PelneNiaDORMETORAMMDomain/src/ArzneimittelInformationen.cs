@@ -10,9 +10,9 @@ internal static class ArzneimittelInformationen
     {
         var parameter = Shared.GetRequestParameter(persistenceService, ArzneimittelModulMethode.LiefereArzneimittelInformationen, ik, referenzdatum);
         var arzneimittelInformationen = GetArzneimittelInformationen(persistenceService, pzns, parameter);
-        // Meldungen gets all requested PZNs, including unknown ones, so that unknown entries can
+        // ArzneimittelMeldungen gets all requested PZNs, including unknown ones, so that unknown entries can
         // still show warning texts.
-        var meldungen = new Meldungen(persistenceService, pzns, arzneimittelInformationen.Select(ai => ai.AtcCode.Code).Distinct(), parameter);
+        var meldungen = new ArzneimittelMeldungen(persistenceService, pzns, arzneimittelInformationen.Select(ai => ai.AtcCode.Code).Distinct(), parameter);
         var priscusListe = Shared.GetPriscusListe(persistenceService, parameter.Referenzdatum, parameter.Referenzdatum);
         var packungen = new List<Packung>();
 
@@ -45,7 +45,7 @@ internal static class ArzneimittelInformationen
                      "INNER JOIN Mengeneinheit AS PackungsgroesseMengeneinheit ON Arzneimittel.PackungsgroesseMengeneinheitID = PackungsgroesseMengeneinheit.MengeneinheitID " +
                      "INNER JOIN Darreichungsform ON Arzneimittel.DarreichungsformID = Darreichungsform.DarreichungsformID " +
                      "INNER JOIN ArzneimittelWirkstoff ON Arzneimittel.PZN = ArzneimittelWirkstoff.PZN " +
-                     "WHERE " + Shared.GetInCommand("Arzneimittel.PZN", pzns.Select(pzn => Convert.ToInt32(pzn).ToString()), conditionOnly: false, addFirstDelimiter: false) +
+                     "WHERE " + Shared.GetInCommand("Arzneimittel.PZN", pzns.Select(pzn => Convert.ToInt32(pzn).ToString()), notIn: false, addApostrophes: false) +
                      "ORDER BY Arzneimittel.PZN, ArzneimittelWirkstoff.Komponente, ArzneimittelWirkstoff.Rang";
 
         var arzneimittelInformationen = new Dictionary<int, ArzneimittelInformation>();
@@ -132,7 +132,7 @@ internal static class ArzneimittelInformationen
 
         string sql = "SELECT AtcCode, ArzneimittelKategorieID " +
                      "FROM AcqubaAtc " +
-                     "WHERE " + Shared.GetInCommand("AtcCode", atcCodes, conditionOnly: false, addFirstDelimiter: true) +
+                     "WHERE " + Shared.GetInCommand("AtcCode", atcCodes, notIn: false, addApostrophes: true) +
                      "AND @p1 BETWEEN GueltigVon AND GueltigBis " +
                      Shared.GetConditionIkGruppeHauptKassenIkKvRegion(parameter);
 
@@ -154,7 +154,7 @@ internal static class ArzneimittelInformationen
     {
         string sql = "SELECT PZN, ArzneimittelKategorieID, Sortierreihenfolge " +
                      "FROM AcqubaPzn " +
-                     "WHERE " + Shared.GetInCommand("PZN", arzneimittelInformationen.Select(a => a.PZN.ToString()), conditionOnly: false, addFirstDelimiter: false) +
+                     "WHERE " + Shared.GetInCommand("PZN", arzneimittelInformationen.Select(a => a.PZN.ToString()), notIn: false, addApostrophes: false) +
                      "AND @p1 BETWEEN GueltigVon AND GueltigBis " +
                      Shared.GetConditionIkGruppeHauptKassenIkKvRegion(parameter);
 
@@ -178,7 +178,7 @@ internal static class ArzneimittelInformationen
                      "FROM Rabattgruppe " +
                      "INNER JOIN RabattgruppeArzneimittel ON Rabattgruppe.RabattgruppeID = RabattgruppeArzneimittel.RabattgruppeID " +
                      "INNER JOIN RabattgruppeKassenIK ON Rabattgruppe.RabattgruppeID = RabattgruppeKassenIK.RabattgruppeID " +
-                     "WHERE RabattgruppeKassenIK.KassenIK = @p1 AND " + Shared.GetInCommand("RabattgruppeArzneimittel.PZN", arzneimittelInformationen.Select(a => a.PZN.ToString()), conditionOnly: false, addFirstDelimiter: false);
+                     "WHERE RabattgruppeKassenIK.KassenIK = @p1 AND " + Shared.GetInCommand("RabattgruppeArzneimittel.PZN", arzneimittelInformationen.Select(a => a.PZN.ToString()), notIn: false, addApostrophes: false);
 
         using IDataReader dr = persistenceService.Database.ExecuteQuery(sql, parameter.HauptKassenIk);
         while (dr.Read())
@@ -212,7 +212,7 @@ internal static class ArzneimittelInformationen
         arzneimittelInformationen.Where(ai => ai.ArzneimittelKategorie == ArzneimittelKategorie.Keine && pzns.Contains(ai.PZN)).ToList().ForEach(ai => ai.ArzneimittelKategorie = ArzneimittelKategorie.GruenBerechnet);
     }
 
-    internal static Packung GetPackungForArzneimittel(ArzneimittelInformation arzneimittelInformation, RequestParameter parameter, Meldungen meldungen, HashSet<int> priscusListe)
+    internal static Packung GetPackungForArzneimittel(ArzneimittelInformation arzneimittelInformation, RequestParameter parameter, ArzneimittelMeldungen meldungen, HashSet<int> priscusListe)
     {
         var packung = new Packung
         {
@@ -320,7 +320,7 @@ internal static class ArzneimittelInformationen
         }
     }
 
-    internal static Packung GetPackungForUnknownArzneimittel(string pzn, Meldungen meldungen)
+    internal static Packung GetPackungForUnknownArzneimittel(string pzn, ArzneimittelMeldungen meldungen)
     {
         return new Packung
         {

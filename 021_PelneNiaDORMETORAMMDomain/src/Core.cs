@@ -51,7 +51,7 @@ public class Core
                 {
                     ArzneimittelListe = new ArzneimittelListe(),
                     Meldungen = meldungen.ToArray(),
-                    Status = ResultatStatus.Failure
+                    Status = ResultatStatus.Fehlgeschlagen
                 };
             }
             else
@@ -59,7 +59,7 @@ public class Core
                 result = new LiefereArzneimittelListeResultat
                 {
                     ArzneimittelListe = Arzneimittel.Get(persistenceService, configuration, int.Parse(container.IK), container.ReferenzDatum),
-                    Status = ResultatStatus.Success
+                    Status = ResultatStatus.OK
                 };
             }
             return result;
@@ -77,7 +77,7 @@ public class Core
             LiefereArzneimittelListeResultat liefereArzneimittelListeResultat = liefereArzneimittelListe.Invoke(container);
             LiefereArzneimittelListeGZipResultat result;
             // Passes through the inner status and messages unchanged; GZip is set only on success.
-            if (liefereArzneimittelListeResultat.Status != ResultatStatus.Success)
+            if (liefereArzneimittelListeResultat.Status != ResultatStatus.OK)
             {
                 result = new LiefereArzneimittelListeGZipResultat
                 {
@@ -90,7 +90,7 @@ public class Core
                 result = new LiefereArzneimittelListeGZipResultat
                 {
                     GZip = Arzneimittel.GetGZipCompressedBytes(liefereArzneimittelListeResultat.ArzneimittelListe),
-                    Status = ResultatStatus.Success
+                    Status = ResultatStatus.OK
                 };
             }
             return result;
@@ -108,7 +108,7 @@ public class Core
                 result = new LiefereArzneimittelInformationenResultat
                 {
                     Meldungen = meldungen.ToArray(),
-                    Status = ResultatStatus.Failure
+                    Status = ResultatStatus.Fehlgeschlagen
                 };
             }
             else
@@ -116,7 +116,7 @@ public class Core
                 result = new LiefereArzneimittelInformationenResultat
                 {
                     Packungen = ArzneimittelInformationen.Get(persistenceService, int.Parse(container.IK), container.ReferenzDatum, container.PZNs),
-                    Status = ResultatStatus.Success
+                    Status = ResultatStatus.OK
                 };
             }
             return result;
@@ -134,7 +134,7 @@ public class Core
                 result = new SubstitutionResultat
                 {
                     Meldungen = meldungen.ToArray(),
-                    Status = ResultatStatus.Failure
+                    Status = ResultatStatus.Fehlgeschlagen
                 };
             }
             else
@@ -142,7 +142,7 @@ public class Core
                 result = new SubstitutionResultat
                 {
                     Substitutionen = Substitutionen.Get(persistenceService, int.Parse(container.IK), container.ReferenzDatum, container.PZN),
-                    Status = ResultatStatus.Success
+                    Status = ResultatStatus.OK
                 };
             }
             return result;
@@ -155,14 +155,14 @@ public class Core
         {
             // Unlike the other methods, the databases are attached only after validation succeeds,
             // using the contract identifier from the container.
-            List<Meldung> meldungen = Validation.Validate(configuration, persistenceService, container.VertragsIdentifikator, container, Vertragsmetainformationstyp.Arzneimittel);
+            List<Meldung> meldungen = Validation.Validate(configuration, persistenceService, container.VertragsIdentifikator, container, Vertragsmetainformationstyp.Arzneimittelmodul);
             LieferePznAtcFuerHochverordnungListeResultat result;
             if (meldungen.Any())
             {
                 result = new LieferePznAtcFuerHochverordnungListeResultat
                 {
                     Meldungen = meldungen.ToArray(),
-                    Status = ResultatStatus.Failure
+                    Status = ResultatStatus.Fehlgeschlagen
                 };
             }
             else
@@ -171,7 +171,7 @@ public class Core
                 result = new LieferePznAtcFuerHochverordnungListeResultat
                 {
                     PznAtcFuerHochverordnungListe = Hochverordnungen.Get(persistenceService),
-                    Status = ResultatStatus.Success
+                    Status = ResultatStatus.OK
                 };
             }
             return result;
@@ -189,8 +189,8 @@ public class Core
                 result = new VerordnungsdatenUebermittlungResultat
                 {
                     Meldungen = meldungen.ToArray(),
-                    Status = ResultatStatus.Failure,
-                    UebermittlungsStatus = UebermittlungsStatus.None
+                    Status = ResultatStatus.Fehlgeschlagen,
+                    UebermittlungsStatus = UebermittlungsStatus.KeineAngabe
                 };
             }
             else
@@ -243,16 +243,16 @@ public class Core
             // AbstractResultat.
             result = new TResult
             {
-                Status = ResultatStatus.Failure,
-                UebermittlungsStatus = UebermittlungsStatus.None,
+                Status = ResultatStatus.Fehlgeschlagen,
+                UebermittlungsStatus = UebermittlungsStatus.KeineAngabe,
                 Meldungen =
                 [
                     new()
                     {
-                        Art = Meldungsart.Nachricht,
+                        Art = Meldungsart.Fehler,
                         Code = exceptionid,
                         Nachricht = meldungstext,
-                        UebermittlungsStatus = UebermittlungsStatus.None
+                        UebermittlungsStatus = UebermittlungsStatus.KeineAngabe
                     }
                 ]
             };

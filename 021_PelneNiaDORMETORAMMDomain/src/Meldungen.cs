@@ -10,11 +10,11 @@ namespace PelneNia.DORMETOR.AMM.Domain;
 /// Loads all warning texts for the requested PZNs and ATC codes in one query, then hands out the
 /// matching texts per package from memory.
 /// </summary>
-internal class Meldungen
+internal class ArzneimittelMeldungen
 {
     public List<AcqubaMeldung> AcqubaMeldungen { get; set; }
 
-    public Meldungen(IPersistenceService persistenceService, IEnumerable<string> pzns, IEnumerable<string> atcCodes, RequestParameter parameter)
+    public ArzneimittelMeldungen(IPersistenceService persistenceService, IEnumerable<string> pzns, IEnumerable<string> atcCodes, RequestParameter parameter)
     {
         AcqubaMeldungen = [];
         // Materialises the codes once so the Any check and the IN list enumerate the same values.

@@ -62,7 +62,7 @@ internal static class Substitutionen
     /// </summary>
     internal static Contracts.Substitution[] GetSubstitutionenForUnknownArzneimittel(IPersistenceService persistenceService, string pzn, RequestParameter parameter)
     {
-        var meldungen = new Meldungen(persistenceService, [pzn], [], parameter);
+        var meldungen = new ArzneimittelMeldungen(persistenceService, [pzn], [], parameter);
         var packung = GetPackungForUnknownArzneimittel(pzn, meldungen);
 
         return
@@ -618,7 +618,7 @@ internal static class Substitutionen
         // package.
         var pzns = substitutionsVorschlaege.Values.SelectMany(v => v).Select(ai => ai.PZN).Distinct().Select(pzn => pzn.ToString());
         var atcCodes = substitutionsVorschlaege.Values.SelectMany(v => v).Select(ai => ai.AtcCode.Code).Distinct();
-        var meldungen = new Meldungen(persistenceService, pzns, atcCodes, argument.RequestParameter);
+        var meldungen = new ArzneimittelMeldungen(persistenceService, pzns, atcCodes, argument.RequestParameter);
         // The reference date is passed as both arguments.
         var priscus = Shared.GetPriscusListe(persistenceService, argument.RequestParameter.Referenzdatum,
             argument.RequestParameter.Referenzdatum);

@@ -21,17 +21,17 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			// function allowed, then software information.
 			if (string.IsNullOrEmpty(vertragsidentifikator))
 			{
-				return [Meldungen.GetMeldung(ErrorCode.V_0031_VERTRAGSIDENTIFIKATOR_NOT_SET)];
+				return [Meldungen.GetMeldung(ErrorCode.KeinGueltigerVertragsidentifikatorUebermittelt)];
 			}
 
 			if (persistenceService.GetVertrag(vertragsidentifikator!) == null)
 			{
-				return [Meldungen.GetMeldung(ErrorCode.V_0012_VERTRAGSIDENTIFIKATOR_NOT_FOUND)];
+				return [Meldungen.GetMeldung(ErrorCode.VertragUnbekannt)];
 			}
 
 			if (!persistenceService.CanExecuteDormetorFunktion(vertragsidentifikator!, vertragsmetainformationstyp))
 			{
-				return [Meldungen.GetMeldung(ErrorCode.V_0004_VERTRAG_IST_NICHT_GUELTIG, new Referenz { Id = vertragsidentifikator!, ReferenzTyp = ReferenzTyp.VERTRAGSIDENTIFIKATOR })];
+				return [Meldungen.GetMeldung(ErrorCode.MethodeNichtUnterstuetzt, new Referenz { Id = vertragsidentifikator!, ReferenzTyp = ReferenzTyp.Vertragsidentifikator })];
 			}
 
 			return Validator.ValidateSoftwareInformation(container.ArztInformationsSystem);
@@ -45,7 +45,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 		{
 			if (!Validator.IsValidKrankenkassenIk(ik))
 			{
-				return [Meldungen.GetMeldung(ErrorCode.V_0138_IK_DER_KRANKENKASSE_UNGUELTIG)];
+				return [Meldungen.GetMeldung(ErrorCode.FormatfehlerKassenIk)];
 			}
 
 			// The conversion relies on IsValidKrankenkassenIk having accepted the string. A main
@@ -54,13 +54,13 @@ namespace PelneNia.DORMETOR.AMM.Domain
 
 			if (hauptKassenIk == 0)
 			{
-				return [Meldungen.GetMeldung(ErrorCode.V_0153_KEIN_GUELTIGER_EINTRAG_ZUM_ANGEFRAGTEN_DATUM)];
+				return [Meldungen.GetMeldung(ErrorCode.IkNichtInEinschlussliste)];
 			}
 
 			// A group ID of 0 means the main insurer IK has no group assignment.
 			if (getIkGruppeId(hauptKassenIk) == 0)
 			{
-				return [Meldungen.GetMeldung(ErrorCode.V_1077_KEINE_IKGRUPPENZUORDNUNG)];
+				return [Meldungen.GetMeldung(ErrorCode.IkNichtInAcqubaIkGruppe)];
 			}
 
 			return [];
@@ -86,7 +86,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			Func<int, int> getIkGruppeId,
 			Action<string> prepareDatabase)
 		{
-			var result = Validate(configuration, persistenceService, container.VertragsIdentifikator, container, Vertragsmetainformationstyp.DORMETOR_ANFRAGEN);
+			var result = Validate(configuration, persistenceService, container.VertragsIdentifikator, container, Vertragsmetainformationstyp.Arzneimittelmodul);
 
 			if (result.Any())
 			{
@@ -107,7 +107,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			// the IK itself is valid.
 			if (container.ReferenzDatum < GetAcqubaUpdateInformation(persistenceService))
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0142_IK_IST_NICHT_IN_ARZNEIMITTELLISTE_ENTHALTEN));
+				result.Add(Meldungen.GetMeldung(ErrorCode.UngueltigesReferenzDatumArzneimitteldaten));
 			}
 
 			return result;
@@ -120,7 +120,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			Func<int, int> getIkGruppeId,
 			Action<string> prepareDatabase)
 		{
-			var result = Validate(configuration, persistenceService, container.VertragsIdentifikator, container, Vertragsmetainformationstyp.DORMETOR_ANFRAGEN);
+			var result = Validate(configuration, persistenceService, container.VertragsIdentifikator, container, Vertragsmetainformationstyp.Arzneimittelmodul);
 
 			if (result.Any())
 			{
@@ -134,14 +134,14 @@ namespace PelneNia.DORMETOR.AMM.Domain
 
 			if (container.PZNs == null || container.PZNs.Length == 0)
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_1013_ES_EXISTIERT_MINDESTENS_EINE_REFERENZ_AUF_EINE_PZN));
+				result.Add(Meldungen.GetMeldung(ErrorCode.KeineGueltigenPznsUebermittelt));
 			}
 			else
 			{
 				// Each PZN is checked on its own and referenced by its own value, so duplicates
 				// each produce their own messages.
 				container.PZNs.ToList().ForEach(pzn => result.AddRange(
-					Validator.ValidatePzn(pzn, new Referenz { Id = pzn, ReferenzTyp = ReferenzTyp.ARZNEIMITTELIDENTIFIKATOR })));
+					Validator.ValidatePzn(pzn, [new Referenz { Id = pzn, ReferenzTyp = ReferenzTyp.Arzneimittel }])));
 			}
 
 			return result;
@@ -154,7 +154,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			Func<int, int> getIkGruppeId,
 			Action<string> prepareDatabase)
 		{
-			var result = Validate(configuration, persistenceService, container.VertragsIdentifikator, container, Vertragsmetainformationstyp.DORMETOR_ANFRAGEN);
+			var result = Validate(configuration, persistenceService, container.VertragsIdentifikator, container, Vertragsmetainformationstyp.Arzneimittelmodul);
 
 			if (result.Any())
 			{
@@ -165,7 +165,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			result = ValidateIk(persistenceService, container.IK, container.ReferenzDatum, getIkGruppeId);
 
 			// PZN messages are appended after any IK errors, as in the drug-information check.
-			result.AddRange(Validator.ValidatePzn(container.PZN, new Referenz { Id = container.PZN, ReferenzTyp = ReferenzTyp.ARZNEIMITTELIDENTIFIKATOR }));
+			result.AddRange(Validator.ValidatePzn(container.PZN, [new Referenz { Id = container.PZN, ReferenzTyp = ReferenzTyp.Arzneimittel }]));
 
 			return result;
 		}

@@ -13,7 +13,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			IPersistenceService persistenceService,
 			VerordnungsContainer container)
 		{
-			var result = Validate(configuration, persistenceService, container.Vertragskontext?.VertragsIdentifikator, container, Vertragsmetainformationstyp.DORMETOR_HAUSAPOTHEKENVERSORGUNG);
+			var result = Validate(configuration, persistenceService, container.Vertragskontext?.VertragsIdentifikator, container, Vertragsmetainformationstyp.UebermittlungVerordnungsdaten);
 
 			// A null Vertragskontext passes a null ID to Validate, which already returns V_0031.
 			// The second condition only lets the code below dereference the context.
@@ -33,13 +33,13 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			}
 
 			var abrechnungsquartal = new Quarter(container.Vertragskontext.AbrechnungsJahr, container.Vertragskontext.AbrechnungsQuartal);
-			var (gueltigAb, gueltigBis) = persistenceService.GetVertragsMetainformationGueltigVonBisReferenzdatum(container.Vertragskontext.VertragsIdentifikator, Vertragsmetainformationstyp.DORMETOR_HAUSAPOTHEKENVERSORGUNG);
+			var (gueltigAb, gueltigBis) = persistenceService.GetVertragsMetainformationGueltigVonBisReferenzdatum(container.Vertragskontext.VertragsIdentifikator, Vertragsmetainformationstyp.UebermittlungVerordnungsdaten);
 
 			// Only the first day of the billing quarter is compared with the contract's validity
 			// range for dispensing practices.
 			if (!DateTimeExtensions.IsInDateRange(abrechnungsquartal.Floor, gueltigAb, gueltigBis))
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_1034_VERTRAG_IM_ABRECHNUNGSZEITRAUM_NICHT_GUELTIG));
+				result.Add(Meldungen.GetMeldung(ErrorCode.AbrechnungsJahrQuartalIstUngueltig));
 			}
 
 			if (result.Any())
@@ -51,7 +51,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			// At this point that list is empty anyway.
 			if (container.Dokumentationen == null || !container.Dokumentationen.Any())
 			{
-				return [Meldungen.GetMeldung(ErrorCode.V_0103_DOKUMENTATIONEN_FEHLT)];
+				return [Meldungen.GetMeldung(ErrorCode.KeineDokumentationUebermittelt)];
 			}
 
 			result.AddRange(Validator.ValidateDokumentationen(container.Dokumentationen.Cast<IDokumentation>().ToArray(), vertrag.Vertragsidentifikator));
@@ -70,25 +70,25 @@ namespace PelneNia.DORMETOR.AMM.Domain
 		}
 
 		internal static List<Meldung> ValidateVerordnungen(
-			Verordnungen verordnungen,
+			Contracts.Verordnungen verordnungen,
 			string? patientenId,
 			Quarter abrechnungsquartal)
 		{
 			var patientenReferenz = !string.IsNullOrEmpty(patientenId)
-				? new Referenz { Id = patientenId, ReferenzTyp = ReferenzTyp.PATIENTENIDENTIFIKATOR }
+				? new Referenz { Id = patientenId, ReferenzTyp = ReferenzTyp.Patient }
 				: null;
 
 			var result = new List<Meldung>();
 
 			if (verordnungen == null)
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0069_VERORDNUNGEN_FEHLT, patientenReferenz));
+				result.Add(Meldungen.GetMeldung(ErrorCode.KeineVerordnungenUebermittelt, patientenReferenz));
 				return result;
 			}
 
 			if (verordnungen.Rezepte == null || verordnungen.Rezepte.Length == 0)
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0076_REZEPTE_FEHLEN, patientenReferenz));
+				result.Add(Meldungen.GetMeldung(ErrorCode.KeineRezepteUebermittelt, patientenReferenz));
 				return result;
 			}
 
@@ -98,7 +98,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			{
 				if (verordnungen.Rezepte[i] == null)
 				{
-					result.Add(Meldungen.GetMeldung(ErrorCode.V_1012_ANFRAGEN_OBJEKT_IST_LEER, patientenReferenz, $"Rezept[{i}]"));
+					result.Add(Meldungen.GetMeldung(ErrorCode.ElementDarfNichtNullSein, patientenReferenz, $"Rezept[{i}]"));
 				}
 			}
 
@@ -111,7 +111,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			// single prescription is checked.
 			result = Validator.ValidateStringsAreUnique(
 				verordnungen.Rezepte.Select(rezept => rezept.RezeptId),
-				ReferenzTyp.REZEPT,
+				ReferenzTyp.Rezept,
 				[patientenReferenz]);
 
 			if (result.Any())
@@ -142,7 +142,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			// is returned.
 			result = Validator.ValidateStringsAreUnique(
 				arzneimittelListe.OfType<ArzneimittelFreitext>().Select(a => a.ArzneimittelId),
-				ReferenzTyp.ARZNEIMITTELIDENTIFIKATOR,
+				ReferenzTyp.Arzneimittel,
 				[patientenReferenz]);
 
 			if (result.Any())
@@ -152,7 +152,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 
 			result = Validator.ValidateStringsAreUnique(
 				gleicheArzneimittelPzn,
-				ReferenzTyp.ARZNEIMITTELIDENTIFIKATOR,
+				ReferenzTyp.Arzneimittel,
 				[patientenReferenz]);
 
 			return result;
@@ -165,9 +165,9 @@ namespace PelneNia.DORMETOR.AMM.Domain
 		{
 			var result = new List<Meldung>();
 
-			if (!Validator.Validate(rezept.RezeptId, 1, 80, false, onlyIdentifierStandard: true))
+			if (!Validator.Validate(rezept.RezeptId, 1, 80, false, isMandatory: true))
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0055_REZEPT_NUMMER_FEHLERHAFT, patientenReferenz));
+				result.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerRezeptId, patientenReferenz));
 			}
 
 			// An empty prescription ID already produced V_0055. The remaining checks need the ID
@@ -179,28 +179,28 @@ namespace PelneNia.DORMETOR.AMM.Domain
 
 			// The patient reference may be null when no patient ID was sent. It is still placed
 			// first in the array.
-			var identifizierer = new[] { patientenReferenz!, new Referenz { Id = rezept.RezeptId!, ReferenzTyp = ReferenzTyp.REZEPT } };
+			var identifizierer = new[] { patientenReferenz!, new Referenz { Id = rezept.RezeptId!, ReferenzTyp = ReferenzTyp.Rezept } };
 
 			// Ortsangabe Unfall wurde angegeben, Datum fehlt aber
 			if (!string.IsNullOrEmpty(rezept.ArbeitsunfallOrt) && rezept.ArbeitsunfallDatum == null)
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0118_UNVOLLSTAENDIGE_INFORMATION_ZUM_ARBEITSUNFALL, identifizierer));
+				result.Add(Meldungen.GetMeldung(ErrorCode.KeinDatumZuArbeitsunfallAngegeben, identifizierer));
 			}
 
 			// Ortsangabe Unfall fehlt, Datum wurde angegeben
 			if (string.IsNullOrEmpty(rezept.ArbeitsunfallOrt) && rezept.ArbeitsunfallDatum != null)
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0117_UNVOLLSTAENDIGE_INFORMATION_ZU_DEN_UNFALLDATEN, identifizierer));
+				result.Add(Meldungen.GetMeldung(ErrorCode.KeinOrtBeiArbeitsunfallAngegeben, identifizierer));
 			}
 
 			// Verordnungszeitpunkt fehlt komplett
 			if (rezept.VerordnungsZeitpunkte == null)
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0036_WERTSTELLUNG_FEHLT_ODER_NICHT_VOLLSTAENDIG, identifizierer));
+				result.Add(Meldungen.GetMeldung(ErrorCode.KeinVerordnungszeitpunktUebermitttelt, identifizierer));
 			}
 			else if (!abrechnungsquartal.ContainsDate(rezept.VerordnungsZeitpunkte.Erstellt))
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0008_WERTSTELLUNG_LIEGT_AUSSERHALB_DES_ABRECHNUNGSZEITRAUMS, identifizierer));
+				result.Add(Meldungen.GetMeldung(ErrorCode.QuartalsuebergreifendeDokumentation, identifizierer));
 			}
 
 			result.AddRange(Validator.ValidateStellvertreter(rezept.Stellvertreter, identifizierer));
@@ -209,7 +209,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			return result;
 		}
 
-		internal static List<Meldung> ValidateArzneimittelListe(Arzneimittel[] arzneimittelListe, Referenz[] referenzen)
+		internal static List<Meldung> ValidateArzneimittelListe(Contracts.Arzneimittel[] arzneimittelListe, Referenz[] referenzen)
 		{
 			var result = new List<Meldung>();
 
@@ -217,12 +217,12 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			// V_0057. A null list gets both and then returns, since it cannot be iterated.
 			if (arzneimittelListe == null || arzneimittelListe.Length == 0)
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0075_ARZNEIMITTEL_FEHLEN, referenzen));
+				result.Add(Meldungen.GetMeldung(ErrorCode.KeineRezepteintraegeUebermittelt, referenzen));
 			}
 
 			if (arzneimittelListe == null || arzneimittelListe.Length > 3 || arzneimittelListe.Length == 0)
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0057_ARZNEIMITTEL_LISTE_FEHLERHAFT, referenzen));
+				result.Add(Meldungen.GetMeldung(ErrorCode.FalscheAnzahlArzneimittel, referenzen));
 			}
 
 			if (arzneimittelListe == null)
@@ -236,7 +236,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			{
 				if (arzneimittelListe[i] == null)
 				{
-					result.Add(Meldungen.GetMeldung(ErrorCode.V_1012_ANFRAGEN_OBJEKT_IST_LEER, referenzen, $"Arzneimittel[{i}]"));
+					result.Add(Meldungen.GetMeldung(ErrorCode.ElementDarfNichtNullSein, referenzen, $"Arzneimittel[{i}]"));
 				}
 			}
 
@@ -249,7 +249,7 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			// checked.
 			result = Validator.ValidateStringsAreUnique(
 				arzneimittelListe.Select(arzneimittel => arzneimittel.ArzneimittelId),
-				ReferenzTyp.ARZNEIMITTELIDENTIFIKATOR,
+				ReferenzTyp.Arzneimittel,
 				[.. referenzen]);
 
 			if (result.Count > 0)
@@ -268,24 +268,24 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			return result;
 		}
 
-		internal static List<Meldung> ValidateArzneimittel(Arzneimittel arzneimittel, List<Referenz> referenzen)
+		internal static List<Meldung> ValidateArzneimittel(Contracts.Arzneimittel arzneimittel, List<Referenz> referenzen)
 		{
 			var result = new List<Meldung>();
 			// A null ArzneimittelId is added as an empty ID. This lets the reference still be
 			// built and travel with the V_0056 message below.
-			referenzen.Add(new Referenz { Id = arzneimittel.ArzneimittelId ?? string.Empty, ReferenzTyp = ReferenzTyp.ARZNEIMITTELIDENTIFIKATOR });
+			referenzen.Add(new Referenz { Id = arzneimittel.ArzneimittelId ?? string.Empty, ReferenzTyp = ReferenzTyp.Arzneimittel });
 
 			// An invalid ID stops the checks for this medicine, so amount and PZN errors only show
 			// up once the ID is valid.
-			if (!Validator.Validate(arzneimittel.ArzneimittelId, 1, 80, false, onlyIdentifierStandard: true))
+			if (!Validator.Validate(arzneimittel.ArzneimittelId, 1, 80, false, isMandatory: true))
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0056_ARZNEIMITTEL_REFERENZ_FEHLERHAFT, [.. referenzen]));
+				result.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerArzneimittelId, [.. referenzen]));
 				return result;
 			}
 
 			if (!Validator.ValidateNumber(arzneimittel.Anzahl, 1, 1000000))
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0116_UNGUELTIGE_WERT_ANGEGEBEN, [.. referenzen]));
+				result.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeAnzahlPackungen, [.. referenzen]));
 			}
 
 			// Any medicine that is not ArzneimittelPzn is treated as ArzneimittelFreitext and must
@@ -294,9 +294,9 @@ namespace PelneNia.DORMETOR.AMM.Domain
 			{
 				result.AddRange(Validator.ValidatePzn(arzPzn.Pzn, [.. referenzen]));
 			}
-			else if (!Validator.Validate(((ArzneimittelFreitext)arzneimittel).Name, 1, 200, false, onlyIdentifierStandard: true))
+			else if (!Validator.Validate(((ArzneimittelFreitext)arzneimittel).Name, 1, 200, false, isMandatory: true))
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.V_0098_ARZNEIMITTELNAMEN_FEHLTEN, [.. referenzen]));
+				result.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerFreitextfeld, [.. referenzen]));
 			}
 
 			return result;

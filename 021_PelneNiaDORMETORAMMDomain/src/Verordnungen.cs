@@ -20,7 +20,7 @@ internal static class Verordnungen
         {
             var resultat1 = new VerordnungsdatenUebermittlungResultat();
             resultat1.Status = ResultatStatus.OK;
-            resultat1.UebermittlungsStatus = UebermittlungsStatus.NichtUebermittelt;
+            resultat1.UebermittlungsStatus = UebermittlungsStatus.KeineAngabe;
             // Status is NichtUebermittelt, yet Status is OK, because a check run counts as success
             // even though nothing was sent.
             resultat1.Uebermittlungsprotokoll = [];
@@ -46,17 +46,17 @@ internal static class Verordnungen
         // wrapped in DormetorException.
         var routingTyp = backendService.GetRoutingTyp(
             frontendContainer.Vertragskontext.VertragsIdentifikator,
-            Vertragsmetainformationstyp.Verordnung,
+            Vertragsmetainformationstyp.UebermittlungVerordnungsdaten,
             quarter);
 
         try
         {
             // Each routing type supplies its transfer method name, a connectivity check and a send
             // call. The method name is also written into the request container below.
-            var (methodName, connectionCallback, sendMethodCallback) =
+            (string, Func<(bool, string)>, Func<DataContainer, string, object>) routing =
                 routingTyp switch
                 {
-                    RoutingTyp.Weldelor=>
+                    RoutingTyp.PelneNia=>
                         ("SendeVerordnungsdaten_2011_Q3",
                         () =>
                         {
@@ -78,7 +78,7 @@ internal static class Verordnungen
                                     System.Globalization.CultureInfo.CurrentCulture),
                                 frontendContainer.Testuebermittlung || configuration.IstTest);
                         }),
-                    RoutingTyp.Medicproof =>
+                    RoutingTyp.Medi =>
                         ("SendeVerordnungsdatenFaV_2010_Q4",
                         () =>
                         {
@@ -102,6 +102,7 @@ internal static class Verordnungen
                         }),
                     _=> throw new NotSupportedException("Ungültige Routingeingabe für Verordnungen: " + routingTyp.ToString())
                 };
+            var (methodName, connectionCallback, sendMethodCallback) = routing;
 
             // A test transmission outside a test configuration only checks connectivity and
             // returns. The prescription data is never sent in this case.
@@ -114,14 +115,14 @@ internal static class Verordnungen
                 if (!isAvailable)
                 {
                     var pingResultat = new VerordnungsdatenUebermittlungResultat();
-                    pingResultat.Status = ResultatStatus.FehlerSemantisch;
-                    pingResultat.UebermittlungsStatus = UebermittlungsStatus.NichtUebermittelt;
+                    pingResultat.Status = ResultatStatus.Fehlgeschlagen;
+                    pingResultat.UebermittlungsStatus = UebermittlungsStatus.KeineAngabe;
                     return pingResultat;
                 }
 
                 var pingResultat1 = new VerordnungsdatenUebermittlungResultat();
                 pingResultat1.Status = ResultatStatus.OK;
-                pingResultat1.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+                pingResultat1.UebermittlungsStatus = UebermittlungsStatus.OK;
                 return pingResultat1;
             }
 
@@ -153,8 +154,8 @@ internal static class Verordnungen
         catch (Exception ex)
         {
             // Every failure inside the try block, including the routing NotSupportedException,
-            // reaches callers as ExceptionCode.Backend with the original as inner exception.
-            throw new DormetorException(ex, ExceptionCode.Backend);
+            // reaches callers as ExceptionCode.VerbindungsFehlerRechenzentrum with the original as inner exception.
+            throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerRechenzentrum);
         }
     }
 
@@ -184,24 +185,24 @@ internal static class Verordnungen
         {
             var meldung = new Meldung
             {
-                Art = Meldungsart.Systemmeldung,
+                Art = Meldungsart.Fehler,
                 Code = sendeRequestResultat.FehlerCode.ToString(),
-                Kategorie = Meldungskategorie.Fehler,
+                Kategorie = Meldungskategorie.Rechenzentrum,
                 Nachricht = sendeRequestResultat.FehlerText,
                 UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(sendeRequestResultat.ResultatStatus),
             };
 
             resultat.Meldungen = [meldung];
-            resultat.Status = ResultatStatus.FehlerSemantisch;
+            resultat.Status = ResultatStatus.Fehlgeschlagen;
         }
 
         resultat.UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(sendeRequestResultat.ResultatStatus);
 
         // A reply without error text but with a non-successful transfer status still becomes
         // FehlerSemantisch, with no Meldung.
-        if (resultat.UebermittlungsStatus != UebermittlungsStatus.Erfolgreich)
+        if (resultat.UebermittlungsStatus != UebermittlungsStatus.OK)
         {
-            resultat.Status = ResultatStatus.FehlerSemantisch;
+            resultat.Status = ResultatStatus.Fehlgeschlagen;
         }
 
         return resultat;
@@ -330,7 +331,7 @@ internal static class Verordnungen
     /// The result keeps the input order and length. Each entry is either a PZN drug or a free-text
     /// drug.
     /// </summary>
-    internal static BackendModel.arzneimittelType[] TransformArzneimittel(Arzneimittel[] arzneimittel)
+    internal static BackendModel.arzneimittelType[] TransformArzneimittel(Contracts.Arzneimittel[] arzneimittel)
     {
         var result = new BackendModel.arzneimittelType[arzneimittel.Length];
 
