@@ -20,7 +20,7 @@ internal class Program
         builder.AddBlazorFramework(c =>
         {
             c.ApplicationName = "DORMETOR Infoseite";
-            c.DefaultIconStyle = DefaultIconStyle.Brand;
+            c.DefaultIconStyle = DefaultIconStyle.Brands;
             c.ApplicationIcon = FontAwesomeIcon.HZV.Brands;
             // Links use NavLinkMatch.All so they are highlighted only on an exact path match;
             // without it "/" would also match every other page.

@@ -32,19 +32,23 @@ public static class GuiRoutes
 
     public static void MapGuiRoutes(this WebApplication app)
     {
-        app.MapGet("/module/info", (HttpContext ctx) => ModuleInfo());
-        app.MapGet("/module/activationKey", () => new JsonObject { ["activation_key"] = ActivationKey() });
-        app.MapGet("/module/logs/summary", () => new JsonObject { ["summaries"] = new JsonArray(LogSummaries().ToArray()) });
-        app.MapGet("/module/logs/summary/{id}", (string id) =>
+        // Die GUI meldet sich (über ihren Proxy) mit ihrem BERP-Schlüssel an, den die Shell ihr in den Einstellungen mitgibt.
+        var gui = app.MapGroup("").AddEndpointFilter(async (context, next) =>
+            context.HttpContext.Request.Headers.Authorization == "Bearer " + (string?)ProgramSettings("020", "GUI").Settings?["GuiBerpApiKey"]
+                ? await next(context) : Results.Unauthorized());
+        gui.MapGet("/module/info", (HttpContext ctx) => ModuleInfo());
+        gui.MapGet("/module/activationKey", () => new JsonObject { ["activation_key"] = ActivationKey() });
+        gui.MapGet("/module/logs/summary", () => new JsonObject { ["summaries"] = new JsonArray(LogSummaries().ToArray()) });
+        gui.MapGet("/module/logs/summary/{id}", (string id) =>
             LogSummaries().FirstOrDefault(s => string.Equals((string?)s["log_identifier"], id, StringComparison.OrdinalIgnoreCase)) is { } summary
                 ? Results.Json(new JsonObject { ["summary"] = summary })
                 : Results.NotFound());
-        app.MapGet("/module/logs", () => Results.File(LogZip(), "application/zip", "dormetor-logs.zip"));
-        app.MapGet("/network/endpoints/connectivity", (HttpContext ctx) => Connectivity(ctx.Connection.LocalPort));
+        gui.MapGet("/module/logs", () => Results.File(LogZip(), "application/zip", "dormetor-logs.zip"));
+        gui.MapGet("/network/endpoints/connectivity", (HttpContext ctx) => Connectivity(ctx.Connection.LocalPort));
 
-        app.MapGet("/certs", () => Store());
-        app.MapGet("/certs/status", (string vpid, string bsnr) => CertStatus(vpid, bsnr));
-        app.MapPost("/certs/vhoks/{operation}", async (string operation, HttpContext ctx) =>
+        gui.MapGet("/certs", () => Store());
+        gui.MapGet("/certs/status", (string vpid, string bsnr) => CertStatus(vpid, bsnr));
+        gui.MapPost("/certs/vhoks/{operation}", async (string operation, HttpContext ctx) =>
         {
             if (operation is not ("activate" or "deactivate"))
                 return Results.NotFound();
@@ -65,7 +69,7 @@ public static class GuiRoutes
             }
             return Results.Json(new JsonObject { ["operation"] = operation, ["results"] = results });
         });
-        app.MapPost("/certs/vhoks/install/file", async (HttpContext ctx) =>
+        gui.MapPost("/certs/vhoks/install/file", async (HttpContext ctx) =>
         {
             var form = await ctx.Request.ReadFormAsync();
             var file = form.Files["vhok_file"];
@@ -79,9 +83,9 @@ public static class GuiRoutes
                 : Results.Json(new JsonObject { ["success"] = true, ["installed_vhok"] = installed });
         });
 
-        app.MapGet("/certs/vhoks/install/oauth/availability", (string vpid) =>
+        gui.MapGet("/certs/vhoks/install/oauth/availability", (string vpid) =>
             new JsonObject { ["is_available"] = !Store().Any(c => (string?)c!["vpid"] == vpid && Gueltig(c!)) });
-        app.MapPost("/certs/vhoks/install/oauth/device/start", (string vpid, string provider, HttpContext ctx) =>
+        gui.MapPost("/certs/vhoks/install/oauth/device/start", (string vpid, string provider, HttpContext ctx) =>
         {
             var session = new DeviceSession
             {
@@ -102,7 +106,7 @@ public static class GuiRoutes
                 ["session_id"] = session.SessionId,
             };
         });
-        app.MapGet("/certs/vhoks/install/oauth/device/status/{sessionId}", (string sessionId) =>
+        gui.MapGet("/certs/vhoks/install/oauth/device/status/{sessionId}", (string sessionId) =>
         {
             if (!Sessions.TryGetValue(sessionId, out var session))
                 return new JsonObject { ["status"] = "unknown", ["status_code"] = 404 };
@@ -159,16 +163,7 @@ public static class GuiRoutes
 
     // --- module -----------------------------------------------------------------------------------------------
 
-    private static string DataFolder
-    {
-        get
-        {
-            var args = System.Environment.GetCommandLineArgs();
-            var folder = Path.GetFullPath(Path.Combine(args.Length > 2 ? args[2] : "run/shell", "gui"));
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-    }
+    private static string DataFolder => Directory.CreateDirectory(Path.Combine(BasisRoutes.DatenOrdner, "gui")).FullName;
 
     private static string? RepoRoot()
     {
@@ -181,7 +176,7 @@ public static class GuiRoutes
     /// <summary>The settings file of a served program: the shell's own copy, else the one beside the program.</summary>
     private static (string? Path, JsonNode? Settings) ProgramSettings(string prefix, string name)
     {
-        var path = Path.Combine(Path.GetDirectoryName(DataFolder)!, name + ".settings.json");
+        var path = Path.Combine(BasisRoutes.DatenOrdner, name + ".settings.json");
         if (!File.Exists(path) && RepoRoot() is { } root)
             path = Directory.GetDirectories(root, prefix + "_*").SelectMany(d => Directory.GetFiles(d, "*.json"))
                 .FirstOrDefault(f => File.ReadAllText(f).Contains("\"BackendPort\"")) ?? path;
