@@ -5,6 +5,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text.Json.Nodes;
 using PelneNia.DORMETOR.Tests.Common;
+using PelneNia.Shared.Types.StrongTypes;
 using Xunit;
 
 namespace PelneNia.DORMETOR.GUI.Tests;
@@ -35,9 +36,12 @@ public sealed class GuiProgramm : IDisposable
         settings["DatabaseDirectory"] = Daten;
         // Die Shell liest die Einstellungen der Programme, die sie bedient, aus ihrem Datenordner.
         File.WriteAllText(Path.Combine(Daten, "GUI.settings.json"), settings.ToJsonString());
+        // Die statischen Dateien der Blazor-App liefert der Host aus der Build-Ausgabe nur in der Umgebung Development (README).
+        System.Environment.SetEnvironmentVariable("ASPNETCORE_ENVIRONMENT", "Development");
         shell = ProgramProcess.Start(ProgramProcess.Dll("stubs/Shell", "Shell"), shellPort, shellPort.ToString(), Daten);
         gui = ProgramProcess.Start(ProgramProcess.Dll("020_PelneNiaDORMETORGUIService", "PelneNia.DORMETOR.GUI.Service"), guiPort, ProgramProcess.Argument(settings));
         Shell = new HttpClient { BaseAddress = new Uri($"http://localhost:{shellPort}/") };
+        Shell.DefaultRequestHeaders.Authorization = new("Bearer", (string)settings["GuiBerpApiKey"]!);
         Url = $"http://localhost:{guiPort}/new/";
     }
 
@@ -105,8 +109,10 @@ public class SeitenTests(GuiProgramm programm) : IClassFixture<GuiProgramm>
         var zip = Path.Combine(programm.Daten, "logs.zip");
         var result = programm.Seite("logs", zip);
         Assert.Equal("dormetor-logs.zip", (string?)result["download"]);
+        // Zwei Tage im HZV-Log (dazu der Tag des GUI-Logs): die INFO-Linie hat drei Punkte.
+        Assert.Equal(3, ((string)result["infoLinie"]!).Count(c => c is 'M' or 'L'));
         using var archiv = ZipFile.OpenRead(zip);
-        Assert.Equal("dormetor_hzv.log", Assert.Single(archiv.Entries).Name);
+        Assert.Contains(archiv.Entries, e => e.Name == "dormetor_hzv.log");
     }
 
     [Fact]
@@ -116,6 +122,7 @@ public class SeitenTests(GuiProgramm programm) : IClassFixture<GuiProgramm>
         programm.Shell.PostAsync("certs/vhoks/install/file", upload).Result.EnsureSuccessStatusCode();
 
         var result = programm.Seite("overview", "HW2OVER");
+        Assert.Contains("Erfolgreich", (string)result["getestet"]!);
         Assert.DoesNotContain("HW2OVER", (string)result["gefiltert"]!);
         var cert = programm.Shell.GetFromJsonAsync<JsonArray>("certs").Result!.Single(c => (string?)c!["vpid"] == "HW2OVER")!;
         Assert.False((bool)cert["is_active"]!);
@@ -124,9 +131,11 @@ public class SeitenTests(GuiProgramm programm) : IClassFixture<GuiProgramm>
     [Fact]
     public void vHOK_Bestellung_fuehrt_die_Geraeteanmeldung_bis_zur_Installation()
     {
-        var result = programm.Seite("request", "75340", "HW2ABCD", "5238637");
+        string vpid = Vertragspartneridentifikator.From((WeldelorID)75340).ToString();
+        var result = programm.Seite("request", "75340", vpid, "5238637");
         Assert.Contains("Fertig", (string)result["text"]!);
-        Assert.Contains(programm.Shell.GetFromJsonAsync<JsonArray>("certs").Result!, c => (string?)c!["bsnr"] == "5238637");
+        Assert.Contains(vpid, (string)result["text"]!);
+        Assert.Contains(programm.Shell.GetFromJsonAsync<JsonArray>("certs").Result!, c => (string?)c!["vpid"] == vpid && (string?)c!["bsnr"] == "5238637");
     }
 
     [Fact]
@@ -135,9 +144,12 @@ public class SeitenTests(GuiProgramm programm) : IClassFixture<GuiProgramm>
         string schluessel = programm.AktivierungsSchluessel;
         var falsch = Path.Combine(programm.Daten, "falsch.txt");
         File.WriteAllText(falsch, "kein vHOK");
-        var result = programm.Seite("upload", schluessel, falsch, programm.Vhok("HW2FILE", "7654321", schluessel), "Installation erfolgreich");
+        var result = programm.Seite("upload", schluessel, falsch, programm.Vhok("HW2FILE", "7654321", schluessel), "Installation erfolgreich",
+            programm.Vhok("HW2FREMD", "7654321", "anderer Schlüssel"));
         Assert.Contains("HW2FILE", (string)result["text"]!);
-        Assert.Contains(programm.Shell.GetFromJsonAsync<JsonArray>("certs").Result!, c => (string?)c!["vpid"] == "HW2FILE");
+        var certs = programm.Shell.GetFromJsonAsync<JsonArray>("certs").Result!;
+        Assert.Contains(certs, c => (string?)c!["vpid"] == "HW2FILE");
+        Assert.DoesNotContain(certs, c => (string?)c!["vpid"] == "HW2FREMD");
     }
 
     [Fact]

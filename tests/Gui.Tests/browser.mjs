@@ -19,7 +19,9 @@ const jobs = {
     connectivity: async () => { await page.goto(base + "connectivity"); await shown("Abrechnungsstrecke"); },
     logs: async () => {
         await page.goto(base + "logs");
-        await page.locator(".rz-chart svg path.rz-line").first().waitFor({ timeout: 30000 });
+        const info = page.locator('.rz-chart path[style*="stroke: var(--rz-primary)"]').first();
+        await info.waitFor({ timeout: 30000 });
+        result.infoLinie = await info.getAttribute("d");
         const [download] = await Promise.all([page.waitForEvent("download"), page.getByText("Logs herunterladen").click()]);
         await download.saveAs(rest[0]);
         result.download = download.suggestedFilename();
@@ -28,6 +30,8 @@ const jobs = {
     overview: async () => {
         await page.goto(base + "certificates/overview");
         await shown(rest[0]);
+        await shown("Erfolgreich");
+        result.getestet = await page.innerText("body");
         await page.locator("input[name=vpid-filter]").fill("gibtsnicht");
         await shown("Keine Zertifikate gefunden.");
         result.gefiltert = await page.innerText("body");
@@ -53,10 +57,17 @@ const jobs = {
         await login.click("button[value=allow]");
         await shown("Zur Übersicht", 60000);
     },
-    // vHOK Datei-Installation: falsche Datei abgewiesen, .vhok installiert
+    // vHOK Datei-Installation: ein fremder vHOK und eine falsche Datei abgewiesen, der eigene .vhok installiert
     upload: async () => {
-        await page.goto(base + "extra/vhok-installation");
-        await shown(rest[0]);
+        const open = async () => {
+            await page.goto(base + "extra/vhok-installation");
+            await page.waitForFunction(key => [...document.querySelectorAll("input")].some(i => i.value === key), rest[0], { timeout: 30000 });
+        };
+        await open();
+        await page.setInputFiles("#fileInput", rest[4]);
+        await page.locator("#form-input-continue-btn").click();
+        await shown("Beim installieren vom vHOK ist ein Fehler aufgetreten");
+        await open();
         await page.setInputFiles("#fileInput", rest[1]);
         await shown("Invalides Dateiformat");
         result.falsch = await page.innerText("body");
