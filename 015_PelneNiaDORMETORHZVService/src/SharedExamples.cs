@@ -28,7 +28,7 @@ public class SharedExamples
         Vorname = "Max",
         Nachname = "Mustermann",
         Geburtsdatum = "1980-12-31",
-        Geschlecht = PatientGeschlecht.Maennlich,
+        Geschlecht = PatientGeschlecht.M,
         AktuelleVertragsteilnahmen =
         [
             new Vertragsteilnahme

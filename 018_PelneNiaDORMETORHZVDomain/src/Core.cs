@@ -174,7 +174,7 @@ namespace PelneNia.DORMETOR.HZV.Domain
         {
             // Same handler as HoleVorgang, but the restriction is fixed to prefilled patient
             // documents only.
-            return TryExecuteBaseResultat(() => Einwilligungen.VorgangHolenWebMethod.Execute(configuration.DateTimeNow, vorgangsidentifikator, secret, systemOid, Antworteinschraenkung.NurVorausgefuelltePatientendokumente, backendService, headerService, configuration, logger));
+            return TryExecuteBaseResultat(() => Einwilligungen.VorgangHolenWebMethod.Execute(configuration.DateTimeNow, vorgangsidentifikator, secret, systemOid, Antworteinschraenkung.VorausgefuelltePdfs, backendService, headerService, configuration, logger));
         }
 
         public VorgangAktualisierenResultat AktualisiereVorgangBearbeitungszeitraum(BearbeitungszeitraumAktualisierenContainer container, string secret, string systemOid, string vorgangsidentifikator)
@@ -265,12 +265,12 @@ namespace PelneNia.DORMETOR.HZV.Domain
                 var exceptiontext = innerexception?.Message ?? "Interner Fehler";
                 var exceptioncode = innerexception?.ExceptionId ?? "X000007";
 
-                // Unlike TryExecuteBaseResultat, this sets UebermittlungsStatus.Abgelehnt on the
+                // Unlike TryExecuteBaseResultat, this sets UebermittlungsStatus.InternerFehler on the
                 // result itself as well as on the single error Meldung.
                 return new TResult
                 {
-                    Status = ResultatStatus.Fehler,
-                    UebermittlungsStatus = UebermittlungsStatus.Abgelehnt,
+                    Status = ResultatStatus.Fehlgeschlagen,
+                    UebermittlungsStatus = UebermittlungsStatus.InternerFehler,
                     Meldungen =
                     [
                         new Meldung
@@ -278,7 +278,7 @@ namespace PelneNia.DORMETOR.HZV.Domain
                             Art = Meldungsart.Fehler,
                             Code = exceptioncode,
                             Nachricht = exceptiontext,
-                            UebermittlungsStatus = UebermittlungsStatus.Abgelehnt
+                            UebermittlungsStatus = UebermittlungsStatus.InternerFehler
                         }
                     ]
                 };
@@ -310,7 +310,7 @@ namespace PelneNia.DORMETOR.HZV.Domain
 
                 string exceptionText = "Interner Fehler";
                 string exceptionCode = "X000007";
-                var ustatus = UebermittlungsStatus.Abgelehnt;
+                var ustatus = UebermittlungsStatus.InternerFehler;
 
                 // Order matters. The innermost exception is checked first, then the outer one. A
                 // MaintainanceException is recognised only as the innermost exception; anywhere
@@ -326,7 +326,7 @@ namespace PelneNia.DORMETOR.HZV.Domain
                     exceptionCode = maintainanceException.ExceptionId;
                     // Maintenance is the only case reported as NichtErreichbar. Every other
                     // failure keeps Abgelehnt.
-                    ustatus = UebermittlungsStatus.NichtErreichbar;
+                    ustatus = UebermittlungsStatus.Wartung;
                 }
                 else if (e is DormetorException exex)
                 {
@@ -338,7 +338,7 @@ namespace PelneNia.DORMETOR.HZV.Domain
                 // Callers reading the result-level status see its default.
                 return new TResult
                 {
-                    Status = ResultatStatus.Fehler,
+                    Status = ResultatStatus.Fehlgeschlagen,
                     Meldungen =
                     [
                         new Meldung

@@ -42,7 +42,7 @@ namespace PelneNia.DORMETOR.HZV.Service.Controllers
             string secret,
             string vorgangsidentifikator)
         {
-            return core.HoleVorgang(vorgangsidentifikator, secret, systemOid, Antworteinschraenkung.VOLLSTÄNDIG);
+            return core.HoleVorgang(vorgangsidentifikator, secret, systemOid, Antworteinschraenkung.Keine);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace PelneNia.DORMETOR.HZV.Service.Controllers
             // "In wartung", peer-pass auf "Abgebrochen".
             var container = new EmpfangsbestaetigungSendenContainer
             {
-                Vorgangsstatus = Vorgangsstatus.INWARTUNG,
+                Vorgangsstatus = Vorgangsstatus.Initiiert,
             };
 
             return core.LiefereEmpfangsbestaetigung(container, secret, systemOid, vorgangsidentifikator);
@@ -109,7 +109,7 @@ namespace PelneNia.DORMETOR.HZV.Service.Controllers
             string secret,
             string vorgangsidentifikator)
         {
-            return core.HoleVorgang(vorgangsidentifikator, secret, systemOid, Antworteinschraenkung.ENDE);
+            return core.HoleVorgang(vorgangsidentifikator, secret, systemOid, Antworteinschraenkung.Bearbeitungszeitraum);
         }
 
         [Route("einwilligungen/vorgaenge/{vorgangsidentifikator}/bearbeitungszeitraum")]
@@ -168,7 +168,7 @@ namespace PelneNia.DORMETOR.HZV.Service.Controllers
             string secret,
             string vorgangsidentifikator)
         {
-            return core.HoleVorgang(vorgangsidentifikator, secret, systemOid, Antworteinschraenkung.EINWILLIGUNGEN);
+            return core.HoleVorgang(vorgangsidentifikator, secret, systemOid, Antworteinschraenkung.Ergebnis);
         }
 
         /// <summary>
@@ -190,7 +190,7 @@ namespace PelneNia.DORMETOR.HZV.Service.Controllers
         {
             var container = new EmpfangsbestaetigungSendenContainer
             {
-                Vorgangsstatus = Vorgangsstatus.ANGEDRUCKT,
+                Vorgangsstatus = Vorgangsstatus.Initiiert,
             };
 
             return core.LiefereEmpfangsbestaetigung(container, secret, systemOid, vorgangsidentifikator);
@@ -256,7 +256,7 @@ namespace PelneNia.DORMETOR.HZV.Service.Controllers
             string secret,
             string vorgangsidentifikator)
         {
-            return core.HoleVorgang(vorgangsidentifikator, secret, systemOid, Antworteinschraenkung.STATUS);
+            return core.HoleVorgang(vorgangsidentifikator, secret, systemOid, Antworteinschraenkung.Vorgangsstatus);
         }
 
         /// <summary>

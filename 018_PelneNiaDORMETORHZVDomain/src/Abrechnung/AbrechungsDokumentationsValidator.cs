@@ -21,9 +21,9 @@ public static class AbrechungsDokumentationsValidator
     /// </summary>
     private static readonly List<DiagnoseSicherheit> diagnoseSicherheitenZVA =
     [
-        DiagnoseSicherheit.Zustand_nach,
-        DiagnoseSicherheit.A_u_Z,
-        DiagnoseSicherheit.V_a
+        DiagnoseSicherheit.Z,
+        DiagnoseSicherheit.A,
+        DiagnoseSicherheit.V
     ];
 
 
@@ -54,7 +54,7 @@ public static class AbrechungsDokumentationsValidator
         // Without a patient the reference is null. It is still passed on, so messages for that
         // document carry a null reference entry.
         Referenz? patientenReferenz = dokumentation?.Patient is not null ?
-            new() { ReferenzTyp = ReferenzTyp.PatientByPatientenId, Id = dokumentation.Patient.PatientenId } : null;
+            new() { ReferenzTyp = ReferenzTyp.Patient, Id = dokumentation.Patient.PatientenId } : null;
 
         resultMeldungen.AddRange(ValidateLeistungen(dokumentation?.Leistungen, dokumentation?.Patient, patientenReferenz, abrechnungsInformationen, databaseCache, configuration));
         resultMeldungen.AddRange(ValidateDiagnosen(dokumentation?.Diagnosen, patientenReferenz, abrechnungsInformationen, databaseCache));
@@ -93,7 +93,7 @@ public static class AbrechungsDokumentationsValidator
 
         // The list is replaced, not appended to. That is safe only because it is empty at this
         // point.
-        meldungen = Validator.ValidateStringsAreUnique(leistungen.Select(leistung => leistung.LeistungsId), ReferenzTyp.LeistungByLeistungsId, [patientenReferenz]);
+        meldungen = Validator.ValidateStringsAreUnique(leistungen.Select(leistung => leistung.LeistungsId), ReferenzTyp.Leistung, [patientenReferenz]);
         if (meldungen.Any())
         {
             return meldungen;
@@ -323,7 +323,7 @@ public static class AbrechungsDokumentationsValidator
 
         // Duplicate diagnosis IDs stop all further diagnosis checks, so code errors are not
         // reported until the IDs are unique.
-        meldungen = Validator.ValidateStringsAreUnique(diagnosen.Select(d => d.DiagnoseId), ReferenzTyp.DiagnoseByGdtInstanzId, [patientenReferenz]);
+        meldungen = Validator.ValidateStringsAreUnique(diagnosen.Select(d => d.DiagnoseId), ReferenzTyp.Diagnose, [patientenReferenz]);
         if (meldungen.Any())
         {
             return meldungen;
@@ -363,7 +363,7 @@ public static class AbrechungsDokumentationsValidator
         // database.
         if (abrechnungsInformationen.VertragHatDiagnosepruefungABRG669)
         {
-            if (diagnosen.All(d => d.Sicherheit == DiagnoseSicherheit.Gesichert
+            if (diagnosen.All(d => d.Sicherheit == DiagnoseSicherheit.G
                 && d.IstDauerDiagnose
                 && d.IstAkutdiagnose))
             {
@@ -404,12 +404,12 @@ public static class AbrechungsDokumentationsValidator
             return diagnoseResultat;
         }
 
-        if (diagnose.Sicherheit == DiagnoseSicherheit.INVALID)
+        if (diagnose.Sicherheit == DiagnoseSicherheit.KeineAngabe)
         {
             diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(104, diagnoseReferences));
         }
 
-        if (diagnose.CodeSystemName == DiagnoseCodeSystemName.INVALID)
+        if (diagnose.CodeSystemName == DiagnoseCodeSystemName.None)
         {
             diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(106, diagnoseReferences));
         }
@@ -458,7 +458,7 @@ public static class AbrechungsDokumentationsValidator
             diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(8, diagnoseReferences));
         }
         else if (!abrechnungsInformationen.VertragHatDiagnosepruefungABRG669 && abrechnungsInformationen.VertragHatAkutDiagnosen
-            && diagnose.Sicherheit == DiagnoseSicherheit.Gesichert && diagnose.IstDauerDiagnose && diagnose.IstAkutdiagnose)
+            && diagnose.Sicherheit == DiagnoseSicherheit.G && diagnose.IstDauerDiagnose && diagnose.IstAkutdiagnose)
         {
             diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(1006, diagnoseReferences, diagnose.DiagnoseCode ?? string.Empty, diagnose.CodeSystemName.ToString()));
         }
@@ -472,14 +472,14 @@ public static class AbrechungsDokumentationsValidator
 
             // A diagnosis that is not confirmed is always billable; a confirmed one is billable
             // only when it is terminal.
-            diagnoseResultat.IstAbrechnungsfaehig = diagnose.Sicherheit != DiagnoseSicherheit.Gesichert
-                || (diagnose.Sicherheit == DiagnoseSicherheit.Gesichert && diagnoseResultat.IstEndstellig);
+            diagnoseResultat.IstAbrechnungsfaehig = diagnose.Sicherheit != DiagnoseSicherheit.G
+                || (diagnose.Sicherheit == DiagnoseSicherheit.G && diagnoseResultat.IstEndstellig);
 
             diagnoseResultat.IstZVADiagnose = diagnoseSicherheitenZVA.Contains(diagnose.Sicherheit);
 
             // istGueltigeDiagnose keeps codes that failed the ICD or code-system check out of
             // message 24, which would otherwise list them a second time.
-            diagnoseResultat.IstGesichertUndNichtEndstellig = diagnose.Sicherheit == DiagnoseSicherheit.Gesichert && !diagnoseResultat.IstEndstellig && istGueltigeDiagnose;
+            diagnoseResultat.IstGesichertUndNichtEndstellig = diagnose.Sicherheit == DiagnoseSicherheit.G && !diagnoseResultat.IstEndstellig && istGueltigeDiagnose;
         }
     }
 
@@ -497,7 +497,7 @@ public static class AbrechungsDokumentationsValidator
                 meldungen.Add(Meldungen.GetMeldung(19, [
                     new Referenz{
                         Id = abrechnungsInformationen.Vertragsidentifikator,
-                        ReferenzTyp = ReferenzTyp.AbrechnungsinfosByVertragsId
+                        ReferenzTyp = ReferenzTyp.Vertragsidentifikator
                     },
                     patientenReferenz
                 ]));
@@ -540,7 +540,7 @@ public static class AbrechungsDokumentationsValidator
         // Uniqueness is checked only when every referral passed, so duplicate IDs show up only
         // after the other errors are fixed. Operations follow the same rule.
         return !meldungen.Any()
-            ? Validator.ValidateStringsAreUnique(ueberweisungen.Select(u => u.UeberweisungId), ReferenzTyp.UeberweisungByUeberweisungsId, [patientenReferenz])
+            ? Validator.ValidateStringsAreUnique(ueberweisungen.Select(u => u.UeberweisungId), ReferenzTyp.Ueberweisung, [patientenReferenz])
             : meldungen;
     }
 
@@ -550,7 +550,7 @@ public static class AbrechungsDokumentationsValidator
             ? [patientenReferenz,
                 new Referenz{
                     Id = ueberweisung.UeberweisungId,
-                    ReferenzTyp = ReferenzTyp.UeberweisungByUeberweisungsId
+                    ReferenzTyp = ReferenzTyp.Ueberweisung
                 }]
             : [patientenReferenz];
 
@@ -578,12 +578,12 @@ public static class AbrechungsDokumentationsValidator
             meldungen.Add(Meldungen.GetMeldung(43, referenzen));
         }
 
-        if (ueberweisung.AuftragsArt == UeberweisungAuftragsart.INVALID)
+        if (ueberweisung.AuftragsArt == UeberweisungAuftragsart.KeineAngabe)
         {
             meldungen.Add(Meldungen.GetMeldung(42, referenzen));
         }
 
-        if (ueberweisung.Ueberweisungsart == Ueberweisungsart.INVALID)
+        if (ueberweisung.Ueberweisungsart == Ueberweisungsart.KeineAngabe)
         {
             meldungen.Add(Meldungen.GetMeldung(38, referenzen));
         }
@@ -611,7 +611,7 @@ public static class AbrechungsDokumentationsValidator
                 meldungen.Add(Meldungen.GetMeldung(1035, [
                     new Referenz{
                         Id = abrechnungsInformationen.Vertragsidentifikator,
-                        ReferenzTyp = ReferenzTyp.AbrechnungsinfosByVertragsId
+                        ReferenzTyp = ReferenzTyp.Vertragsidentifikator
                     },
                     patientenReferenz
                 ]));
@@ -650,14 +650,14 @@ public static class AbrechungsDokumentationsValidator
         }
 
         return !meldungen.Any()
-            ? Validator.ValidateStringsAreUnique(operationen.Select(o => o.OperationId), ReferenzTyp.OperationByOperationsId, [patientenReferenz])
+            ? Validator.ValidateStringsAreUnique(operationen.Select(o => o.OperationId), ReferenzTyp.Operation, [patientenReferenz])
             : meldungen;
     }
 
     internal static IEnumerable<Meldung> ValidateOperation(Operation operation, Referenz? patientenReferenz, AbrechnungsInformationen abrechnungsInformationen)
     {
         Referenz[] referenzen = !string.IsNullOrEmpty(operation.OperationId)
-            ? [patientenReferenz, new Referenz { Id = operation.OperationId, ReferenzTyp = ReferenzTyp.OperationByOperationsId }]
+            ? [patientenReferenz, new Referenz { Id = operation.OperationId, ReferenzTyp = ReferenzTyp.Operation }]
             : [patientenReferenz];
 
         List<Meldung> meldungen = new List<Meldung>();
@@ -693,7 +693,7 @@ public static class AbrechungsDokumentationsValidator
                 meldungen.Add(Meldungen.GetMeldung(17, [
                     new Referenz{
                         Id = abrechnungsInformationen.Vertragsidentifikator,
-                        ReferenzTyp = ReferenzTyp.AbrechnungsinfosByVertragsId
+                        ReferenzTyp = ReferenzTyp.Vertragsidentifikator
                     },
                     patientenReferenz
                 ]));
@@ -738,7 +738,7 @@ public static class AbrechungsDokumentationsValidator
             return meldungen;
         }
 
-        return Validator.ValidateStringsAreUnique(praxisgebuehren.Select(p => p.PraxisgebuehrId), ReferenzTyp.PraxisgebuehrByPraxisgebuehrId, [patientenReferenz]);
+        return Validator.ValidateStringsAreUnique(praxisgebuehren.Select(p => p.PraxisgebuehrId), ReferenzTyp.Praxisgebuehr, [patientenReferenz]);
     }
 
     internal static IEnumerable<Meldung> ValidatePraxisgebuehr(Praxisgebuehr praxisgebuehr, Referenz? patientenReferenz,
@@ -748,7 +748,7 @@ public static class AbrechungsDokumentationsValidator
             ? [patientenReferenz,
                 new Referenz{
                     Id = praxisgebuehr.PraxisgebuehrId,
-                    ReferenzTyp = ReferenzTyp.PraxisgebuehrByPraxisgebuehrId}
+                    ReferenzTyp = ReferenzTyp.Praxisgebuehr}
                 ]
             : [patientenReferenz];
 

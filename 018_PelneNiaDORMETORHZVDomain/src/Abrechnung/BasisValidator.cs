@@ -37,13 +37,13 @@ internal static class BasisValidator
         // Check the leistungsId
         if (!Validator.Validate(leistung.LeistungsId, 1, 80, throwExceptionToggle: false))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.LeistungIdFehlt, referenzen));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerLeistungsId, referenzen));
         }
 
         // Normalize the Leistungsziffer
         if (string.IsNullOrEmpty(leistung.Leistungsziffer))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.Leistungsziffer, referenzen));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.LeistungszifferLeerOderNull, referenzen));
         }
         else
         {
@@ -56,13 +56,13 @@ internal static class BasisValidator
                     leistung.Leistungsziffer,
                     honoraranlageIdentifikator))
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UnbekannteLeistung, referenzen));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.LeistungszifferUnbekannt, referenzen));
             }
 
             // Check if Leistungsdatum lies in the future or outside the quarter
             if (leistung.Leistungsdatum == null)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.LeistungsdatumFehlt, referenzen));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigesLeistungsdatum, referenzen));
             }
             else
             {
@@ -72,13 +72,13 @@ internal static class BasisValidator
 
                 if (configuration.DateTimeNow < leistungsDatum)
                 {
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.LeistungsdatumZukunft, referenzen));
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.LeistungsDatumGroesserAlsTagesdatum, referenzen));
                 }
 
                 // A date both in the future and outside the quarter yields two messages.
                 if (!abrechnungsquartal.ContainsDate(leistungsDatum))
                 {
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.LeistungVeraltet, referenzen));
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.QuartalsuebergreifendeDokumentation, referenzen));
                 }
             }
         }
@@ -109,7 +109,7 @@ internal static class BasisValidator
         {
             return new List<Meldung>
             {
-                Meldungen.GetMeldung(ErrorCode.VoreinschreibeLeistungFehlt, patientenReferenz)
+                Meldungen.GetMeldung(ErrorCode.KeineLeistungenUebermittelt, patientenReferenz)
             };
         }
 
@@ -130,7 +130,7 @@ internal static class BasisValidator
 
         if (!databaseCache.IstVorEinschreibeLeistung(leistung.Leistungsziffer, honoraranlageIdentifikator))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.NichtVorEinschreibeLeistung, referenzen));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.LeistungIstKeineVoreinschreibeLeistung, referenzen));
         }
 
         // Patientenvalidierung
@@ -140,7 +140,7 @@ internal static class BasisValidator
             // birth date.
             if (leistung.Leistungsdatum != null && leistung.Leistungsdatum.Value < parsedGebrtsdatum)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.VorEinschreibeLeistungDatumVorGeburtsdatum, patientenReferenz));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.GeburtsdatumGroesserAlsDokumentationsdatum, patientenReferenz));
             }
         }
 

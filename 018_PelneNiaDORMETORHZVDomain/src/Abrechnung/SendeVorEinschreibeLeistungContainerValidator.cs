@@ -46,18 +46,18 @@ internal static class SendeVorEinschreibeLeistungContainerValidator
 
         // A contract outside its runtime still lets the quarter check run, so both messages can be
         // reported together.
-        if (!persistenceService.CanExecuteDormetorFunktion(vertrag.Vertragsidentifikator, Vertragsmetainformationstyp.VorEinschreibung))
+        if (!persistenceService.CanExecuteDormetorFunktion(vertrag.Vertragsidentifikator, Vertragsmetainformationstyp.UebermittlungAbrechnungsdaten))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VertragsLaufzeit, new Referenz
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.MethodeNichtUnterstuetzt, new Referenz
             {
                 Id = vertrag.Vertragsidentifikator,
-                ReferenzTyp = ReferenzTyp.Vertrag
+                ReferenzTyp = ReferenzTyp.Vertragsidentifikator
             }));
         }
 
         meldungen.AddRange(databaseService.ValidateAbrechnungsQuartal(
                        container.Vertragskontext,
-                       Vertragsmetainformationstyp.VorEinschreibung));
+                       Vertragsmetainformationstyp.UebermittlungAbrechnungsdaten));
 
         if (meldungen.Any())
         {
@@ -108,7 +108,7 @@ internal static class SendeVorEinschreibeLeistungContainerValidator
             // only Betreuungsvertrag can include this…
             if (container.VorEinschreibeLeistung.BetreuteamArzt != null || container.VorEinschreibeLeistung.BetreuteamBetriebsstaette != null)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.BetreuungsInformationInNichtBetreuungsvertrag));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.AngabeBetreuteamNichtUnterstuetzt));
             }
 
             return meldungen;
@@ -122,20 +122,20 @@ internal static class SendeVorEinschreibeLeistungContainerValidator
 
         if (container.VorEinschreibeLeistung.BetreuteamArzt == null)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.BetreuungsInformationenFehlen, referenzen));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AngabeBetreuteamArztFehlt, referenzen));
         }
         else if (!Validator.Validate(container.VorEinschreibeLeistung.BetreuteamArzt.Lanr, 9, 9, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.LifNichtValide, referenzen));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerLanr, referenzen));
         }
 
         if (container.VorEinschreibeLeistung.BetreuteamBetriebsstaette == null)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.BetreuungsBetriebsstaetteInformationenFehlen, referenzen));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AngabeBetreuteamBetriebsstaetteFehlt, referenzen));
         }
         else if (!Validator.Validate(container.VorEinschreibeLeistung.BetreuteamBetriebsstaette.Bsnr, 9, 9, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.BsnrNichtValide, referenzen));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerBsnr, referenzen));
         }
 
         return meldungen;

@@ -27,8 +27,8 @@ internal static class SendeVorEinschreibeLeistungWebMethod
             return new TransferResultat
             {
                 Meldungen = meldungen.ToArray(),
-                Status = ResultatStatus.ValidierungsFehler,
-                UebermittlungsStatus = UebermittlungsStatus.Nichtuebermittelt
+                Status = ResultatStatus.Fehlgeschlagen,
+                UebermittlungsStatus = UebermittlungsStatus.FachlicheVerletzung
             };
         }
 
@@ -84,7 +84,7 @@ internal static class SendeVorEinschreibeLeistungWebMethod
         try
         {
             var anlageDatum = Quarter.GetFirstDayOfQuarter(container.Vertragskontext.AbrechnungsJahr, container.Vertragskontext.AbrechnungsQuartal);
-            var routingTyp = backendService.GetRoutingTyp(container.Vertragskontext.VertragsIdentifikator, Vertragsmetainformationstyp.VorEinschreibung, anlageDatum);
+            var routingTyp = backendService.GetRoutingTyp(container.Vertragskontext.VertragsIdentifikator, Vertragsmetainformationstyp.UebermittlungAbrechnungsdaten, anlageDatum);
             // The method name is fixed for every quarter and contract; only the routing type
             // depends on the quarter's first day.
             var method = $"SendeAbrechnungsdaten_2015_Q4";
@@ -121,7 +121,7 @@ internal static class SendeVorEinschreibeLeistungWebMethod
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.FehlerBeimSendedatenAnBackend);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehler);
         }
     }
 
@@ -142,20 +142,20 @@ internal static class SendeVorEinschreibeLeistungWebMethod
         if (container.NurPrueflauf)
         {
             // upon nurPrueflauf final status and Uebermittlungsstatus are set
-            frontendResultat.UebermittlungsStatus = UebermittlungsStatus.Nichtuebermittelt;
+            frontendResultat.UebermittlungsStatus = UebermittlungsStatus.KeineAngabe;
 
             // Messages returned by the backend are never present in a check-only run, so the
             // status here is always PruefungErfolgreich.
             if (frontendResultat.Meldungen == null)
             {
                 // if there are no Meldungen & NurPrueflauf use PruefungErfolgreich
-                frontendResultat.Status = ResultatStatus.PruefungErfolgreich;
+                frontendResultat.Status = ResultatStatus.OK;
             }
             return;
         }
 
         // otherwise the Status depends on the Meldungen and the transferId is returned
-        frontendResultat.Status = frontendResultat.Meldungen == null ? ResultatStatus.PruefungErfolgreich : ResultatStatus.ValidierungsFehler;
+        frontendResultat.Status = frontendResultat.Meldungen == null ? ResultatStatus.OK : ResultatStatus.Fehlgeschlagen;
         frontendResultat.TransferId = requestId;
     }
 }

@@ -35,14 +35,14 @@ internal static class StarteAbrechnungContainerValidator
             container.Vertragspartneridentifikator,
             container.AbsenderBsnr));
 
-        Vertragsmetainformationstyp vertragsmetainformationstyp = Vertragsmetainformationstyp.StarteAbrechnung;
+        Vertragsmetainformationstyp vertragsmetainformationstyp = Vertragsmetainformationstyp.UebermittlungAbrechnungsdaten;
         // X6050 is reported when starting a billing is not an allowed function for this contract;
         // it is gathered together with partner errors before returning.
         if (!persistenceService.CanExecuteDormetorFunktion(vertrag.Vertragsidentifikator, vertragsmetainformationstyp))
         {
             meldungen.Add(Meldungen.GetMeldung(
-                ErrorCode.X6050,
-                new Referenz { Id = vertrag.Vertragsidentifikator, ReferenzTyp = ReferenzTyp.Vertrag }));
+                ErrorCode.MethodeNichtUnterstuetzt,
+                new Referenz { Id = vertrag.Vertragsidentifikator, ReferenzTyp = ReferenzTyp.Vertragsidentifikator }));
         }
 
         // Each stage returns as soon as messages exist, so later stages may assume earlier inputs
@@ -226,7 +226,7 @@ internal static class StarteAbrechnungContainerValidator
                     ueberweisung.BetreuteamArzt is not null
                     || ueberweisung.BetreuteamBetriebsstaette is not null) == true))
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.X1112));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.AngabeBetreuteamNichtUnterstuetzt));
             }
 
             return meldungen;
@@ -267,7 +267,7 @@ internal static class StarteAbrechnungContainerValidator
         {
             if (betreuteamArzt is null)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.X1113, referenzen));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.AngabeBetreuteamArztFehlt, referenzen));
                 return;
             }
 
@@ -275,7 +275,7 @@ internal static class StarteAbrechnungContainerValidator
             // X0013.
             if (!Validator.Validate(betreuteamArzt.Lanr, 9, 9, true, true))
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.X0013, referenzen));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerLanr, referenzen));
             }
         }
 
@@ -283,14 +283,14 @@ internal static class StarteAbrechnungContainerValidator
         {
             if (betreuteamBetriebsstaette is null)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.X1114, referenzen));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.AngabeBetreuteamBetriebsstaetteFehlt, referenzen));
                 return;
             }
 
             // The site's BSNR must likewise be exactly 9 characters, or X0015 is added.
             if (!Validator.Validate(betreuteamBetriebsstaette.Bsnr, 9, 9, true, true))
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.X0015, referenzen));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerBsnr, referenzen));
             }
         }
     }

@@ -30,7 +30,7 @@ internal static partial class StarteAbrechnungWebMethod
         var containerGuid = backendContainer.containerGuid.v;
         var systemOid = backendContainer.kontext.software.ais.systemOid.v;
         var routingTyp = backendService.GetRoutingTyp(container.Vertragskontext.VertragsIdentifikator,
-            Vertragsmetainformationstyp.Abrechnungsdaten, datum);
+            Vertragsmetainformationstyp.UebermittlungAbrechnungsdaten, datum);
 
         try
         {
@@ -39,7 +39,7 @@ internal static partial class StarteAbrechnungWebMethod
             // routing type throws.
             var (method, connectivityCheck, sendAction, invalidRouting) = routingTyp switch
             {
-                RoutingTyp.UploadDormetor => (
+                RoutingTyp.PelneNia => (
                     method: "SendeAbrechnungsdaten_2015_Q4",
                     connectivityCheck: (Func<(bool Result, string ErrorMessage)>)(() =>
                         backendService.CheckWeldelorConnectivity(container.Testuebermittlung,
@@ -61,7 +61,7 @@ internal static partial class StarteAbrechnungWebMethod
                         {
                             // Konnektivitätsfehler soll direkt im Modal-Dialog
                             // des Frontend angezeigt werden
-                            throw new DormetorException(null, ExceptionCode.VSDM_ConnectivityFailed, connectivityResult.ErrorMessage);
+                            throw new DormetorException(null, ExceptionCode.VerbindungsFehlerMitMeldung, connectivityResult.ErrorMessage);
                         }
                         // A successful probe returns a false backend flag, which later makes the
                         // caller build protocol, receipt and counts locally instead of reading a
@@ -69,7 +69,7 @@ internal static partial class StarteAbrechnungWebMethod
                         return (null, false);
                     })
                 ),
-                RoutingTyp.UploadPool => (
+                RoutingTyp.Medi => (
                     method: "SendeAbrechnungsdatenFaV_2010_Q4",
                     connectivityCheck: (Func<(bool Result, string ErrorMessage)>)(() =>
                         backendService.CheckMediConnectivity(container.Testuebermittlung,
@@ -88,7 +88,7 @@ internal static partial class StarteAbrechnungWebMethod
                         {
                             // Konnektivitätsfehler soll direkt im Modal-Dialog
                             // des Frontend angezeigt werden
-                            throw new DormetorException(null, ExceptionCode.VSDM_ConnectivityFailed, connectivityResult.ErrorMessage);
+                            throw new DormetorException(null, ExceptionCode.VerbindungsFehlerMitMeldung, connectivityResult.ErrorMessage);
                         }
                         return (null, false);
                     })
@@ -133,7 +133,7 @@ internal static partial class StarteAbrechnungWebMethod
             logger.LogError("Fehler beim Versand von Abrechnungen: " + ex);
             // Any other failure is logged with its full exception text and wrapped, with the
             // original kept as inner exception.
-            throw new DormetorException(ex, ExceptionCode.SENDE_ANFRAGE_ERROR);
+            throw new DormetorException(ex, ExceptionCode.VerbindungsFehler);
         }
     }
 
@@ -150,8 +150,8 @@ internal static partial class StarteAbrechnungWebMethod
         {
             return new AbrechnungsResultat
             {
-                Status = ResultatStatus.Hinweis,
-                UebermittlungsStatus = UebermittlungsStatus.Uebermittelt
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK
             };
         }
 
@@ -178,12 +178,12 @@ internal static partial class StarteAbrechnungWebMethod
     {
         if (container.NurPrueflauf)
         {
-            frontendResultat.UebermittlungsStatus = UebermittlungsStatus.NichtUebermittelt;
+            frontendResultat.UebermittlungsStatus = UebermittlungsStatus.KeineAngabe;
             // A check-only run never counts as transmitted; it is a warning only if messages
             // exist, and an empty list still gives a hint.
             frontendResultat.Status = frontendResultat.Meldungen?.Any() == true
-                ? ResultatStatus.Warnung
-                : ResultatStatus.Hinweis;
+                ? ResultatStatus.Fehlgeschlagen
+                : ResultatStatus.OK;
         }
         else
         {
@@ -201,11 +201,11 @@ internal static partial class StarteAbrechnungWebMethod
             }
 
             // Here any non-null message array, even an empty one, means a warning.
-            frontendResultat.Status = frontendResultat.Meldungen == null ? ResultatStatus.Hinweis : ResultatStatus.Warnung;
+            frontendResultat.Status = frontendResultat.Meldungen == null ? ResultatStatus.OK : ResultatStatus.Fehlgeschlagen;
             // The transfer status comes from the first message only; an empty non-null array would
             // throw here.
             frontendResultat.UebermittlungsStatus =
-                frontendResultat.Meldungen?[0].UebermittlungsStatus ?? UebermittlungsStatus.Uebermittelt;
+                frontendResultat.Meldungen?[0].UebermittlungsStatus ?? UebermittlungsStatus.OK;
             frontendResultat.TransferId = requestId;
         }
     }

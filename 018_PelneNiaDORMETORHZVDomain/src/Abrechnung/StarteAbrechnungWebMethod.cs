@@ -29,9 +29,9 @@ internal static partial class StarteAbrechnungWebMethod
             // transmitted.
             return new AbrechnungsResultat
             {
-                Status = ResultatStatus.Warnung,
+                Status = ResultatStatus.Fehlgeschlagen,
                 Meldungen = meldungsListe.ToArray(),
-                UebermittlungsStatus = UebermittlungsStatus.NichtUebermittelt
+                UebermittlungsStatus = UebermittlungsStatus.FachlicheVerletzung
             };
         }
 

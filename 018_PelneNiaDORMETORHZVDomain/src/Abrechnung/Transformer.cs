@@ -407,28 +407,28 @@ internal static class Transformer
       // FehlerCode is written out as text.
       if (string.IsNullOrEmpty(backendResultat.FehlerText))
       {
-         frontendResultat.Status = ResultatStatus.KOMPLETT_OK;
+         frontendResultat.Status = ResultatStatus.OK;
       }
       else
       {
          Meldung meldung = new Meldung
          {
-            Art = Meldungsart.FEHLER,
+            Art = Meldungsart.Fehler,
             Code = backendResultat.FehlerCode.ToString()!,
-            Kategorie = Meldungskategorie.FACHLICH,
+            Kategorie = Meldungskategorie.Validierung,
             Nachricht = backendResultat.FehlerText,
             UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(backendResultat.ResultatStatus)
          };
 
          frontendResultat.Meldungen = [meldung];
-         frontendResultat.Status = ResultatStatus.FEHLER;
+         frontendResultat.Status = ResultatStatus.Fehlgeschlagen;
       }
       // This check runs after the error branch, so any transfer status other than DEFINITIV forces
       // FEHLER. That holds even when FehlerText is empty.
       frontendResultat.UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(backendResultat.ResultatStatus);
-      if (frontendResultat.UebermittlungsStatus != UebermittlungsStatus.DEFINITIV)
+      if (frontendResultat.UebermittlungsStatus != UebermittlungsStatus.OK)
       {
-         frontendResultat.Status = ResultatStatus.FEHLER;
+         frontendResultat.Status = ResultatStatus.Fehlgeschlagen;
       }
 
       // The reply data is unpacked only when it is non-empty. Counts and the receipt can then fill
@@ -504,26 +504,26 @@ internal static class Transformer
       TransferResultat frontendResultat = new TransferResultat();
       if (string.IsNullOrEmpty(backendResultat.FehlerText))
       {
-         frontendResultat.Status = ResultatStatus.KOMPLETT_OK;
+         frontendResultat.Status = ResultatStatus.OK;
       }
       else
       {
          Meldung meldung = new Meldung
          {
-            Art = Meldungsart.FEHLER,
+            Art = Meldungsart.Fehler,
             Code = backendResultat.FehlerCode.ToString()!,
-            Kategorie = Meldungskategorie.TECHNISCH,
+            Kategorie = Meldungskategorie.Technisch,
             Nachricht = backendResultat.FehlerText,
             UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(backendResultat.ResultatStatus)
          };
 
          frontendResultat.Meldungen = [meldung];
-         frontendResultat.Status = ResultatStatus.FEHLER;
+         frontendResultat.Status = ResultatStatus.Fehlgeschlagen;
       }
       frontendResultat.UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(backendResultat.ResultatStatus);
       // This follows the same rule as the billing path: without a DEFINITIV transfer the status is
       // always FEHLER.
-      if (frontendResultat.UebermittlungsStatus != UebermittlungsStatus.DEFINITIV) frontendResultat.Status = ResultatStatus.FEHLER;
+      if (frontendResultat.UebermittlungsStatus != UebermittlungsStatus.OK) frontendResultat.Status = ResultatStatus.Fehlgeschlagen;
       return frontendResultat;
    }
 }

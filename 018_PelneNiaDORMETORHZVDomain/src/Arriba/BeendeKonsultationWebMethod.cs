@@ -18,7 +18,7 @@ internal class BeendeKonsultationWebMethod {
         if (meldungen.Any()) {
             return new KonsultationsbeendigungResultat {
                 Meldungen = meldungen.ToArray(),
-                Status = ResultatStatus.Fehler
+                Status = ResultatStatus.Fehlgeschlagen
             };
         }
 
@@ -37,8 +37,8 @@ internal class BeendeKonsultationWebMethod {
             // exception.
             if (response.StatusCode == HttpStatusCode.NotFound) {
                 return new KonsultationsbeendigungResultat {
-                    Meldungen = [Meldungen.GetMeldung(ErrorCode.Unbekannt, konsultationId)],
-                    Status = ResultatStatus.Fehler
+                    Meldungen = [Meldungen.GetMeldung(ErrorCode.KonsultationNichtGefunden, konsultationId)],
+                    Status = ResultatStatus.Fehlgeschlagen
                 };
             }
 
@@ -47,15 +47,15 @@ internal class BeendeKonsultationWebMethod {
             }
 
             return new KonsultationsbeendigungResultat {
-                Status = ResultatStatus.Erfolg,
-                Konsultationsstatus = KonsultationStatus.Abgeschlossen_Gelesen,
-                Konsultationsstatustext = Constants.KonsultationstatusTexte.GetValueOrDefault(KonsultationStatus.Abgeschlossen_Gelesen)
+                Status = ResultatStatus.OK,
+                Konsultationsstatus = KonsultationStatus.Abgerufen,
+                Konsultationsstatustext = Constants.KonsultationstatusTexte.GetValueOrDefault(KonsultationStatus.Abgerufen)
             };
         }
         catch (Exception ex) {
             // Every failure, including the status exception above, is wrapped as a failed external
             // request.
-            throw new DormetorException(ex, ExceptionCode.ExterneAnfrageFehlgeschlagen);
+            throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerArribaBackendNichtVerfuegbar);
         }
     }
 }

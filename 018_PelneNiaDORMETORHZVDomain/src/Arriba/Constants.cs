@@ -17,9 +17,9 @@ internal class Constants {
     /// </summary>
     internal static Dictionary<KonsultationStatus, string> KonsultationstatusTexte = new() {
         { KonsultationStatus.Erstellt, "Die Konsultation wurde angelegt, aber noch nicht im Browser gestartet." },
-        { KonsultationStatus.Gestartet, "Die Konsultation wurde im Browser gestartet und muss abgeschlossen werden." },
+        { KonsultationStatus.InBearbeitung, "Die Konsultation wurde im Browser gestartet und muss abgeschlossen werden." },
         { KonsultationStatus.Abgeschlossen, "Die Konsultation wurde erfolgreich abgeschlossen und Ergebnisse sind verfügbar." },
         { KonsultationStatus.Abgebrochen, "Die Konsultation wurde abgebrochen." },
-        { KonsultationStatus.Abgeschlossen_Gelesen, "Die Konsultationsergebnisse wurden erfolgreich abgerufen." }
+        { KonsultationStatus.Abgerufen, "Die Konsultationsergebnisse wurden erfolgreich abgerufen." }
     };
 }

@@ -17,7 +17,7 @@ internal class LiefereKonsultationsergebnisWebMethod {
         if (meldungen.Any()) {
             return new KonsultationsergebnisResultat {
                 Meldungen = meldungen.ToArray(),
-                Status = ResultatStatus.Fehler
+                Status = ResultatStatus.Fehlgeschlagen
             };
         }
 
@@ -36,8 +36,8 @@ internal class LiefereKonsultationsergebnisWebMethod {
 
             if (response.StatusCode == HttpStatusCode.NotFound) {
                 return new KonsultationsergebnisResultat {
-                    Meldungen = [Meldungen.GetMeldung(ErrorCode.Unbekannt, konsultationId)],
-                    Status = ResultatStatus.Fehler
+                    Meldungen = [Meldungen.GetMeldung(ErrorCode.KonsultationNichtGefunden, konsultationId)],
+                    Status = ResultatStatus.Fehlgeschlagen
                 };
             }
 
@@ -59,7 +59,7 @@ internal class LiefereKonsultationsergebnisWebMethod {
             return frontendResultat;
         }
         catch (Exception ex) {
-            throw new DormetorException(ex, ExceptionCode.ExterneAnfrageFehlgeschlagen);
+            throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerArribaBackendNichtVerfuegbar);
         }
     }
 
@@ -68,7 +68,7 @@ internal class LiefereKonsultationsergebnisWebMethod {
         // names or Parse throws.
         var backendStatus = Enum.Parse<KonsultationStatus>(backendResultat.Status.ToString());
         return new KonsultationsergebnisResultat {
-            Status = ResultatStatus.Erfolg,
+            Status = ResultatStatus.OK,
             Konsultationsstatus = backendStatus,
             Konsultationsstatustext = Constants.KonsultationstatusTexte[backendStatus],
             Ergebnis = backendResultat.Ergebnis,

@@ -25,7 +25,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Arriba
             {
                 // All validation messages are returned together, so the caller sees every missing
                 // field at once rather than only the first.
-                KonsultationsstartResultat result = new KonsultationsstartResultat() { Meldungen = [.. validationMeldungen], Status = ResultatStatus.Fehler };
+                KonsultationsstartResultat result = new KonsultationsstartResultat() { Meldungen = [.. validationMeldungen], Status = ResultatStatus.Fehlgeschlagen };
                 return result;
             }
 
@@ -67,7 +67,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Arriba
             }
             catch (Exception e)
             {
-                throw new DormetorException(e, ExceptionCode.AllgemeinerFehler);
+                throw new DormetorException(e, ExceptionCode.VerbindungsFehlerArribaBackendNichtVerfuegbar);
             }
         }
 
@@ -157,17 +157,17 @@ namespace PelneNia.DORMETOR.HZV.Domain.Arriba
             {
                 KonsultationID = resultat.KonsultationID,
                 KonsultationUrl = resultat.KonsultationUrl,
-                Konsultationsstatus = KonsultationStatus.Initial,
-                Konsultationsstatustext = Constants.KonsultationstatusTexte[KonsultationStatus.Initial],
-                Status = ResultatStatus.Erfolg,
+                Konsultationsstatus = KonsultationStatus.Erstellt,
+                Konsultationsstatustext = Constants.KonsultationstatusTexte[KonsultationStatus.Erstellt],
+                Status = ResultatStatus.OK,
                 Meldungen = resultat.KonsultationsmodifikationsUrl != null && isTest ?
                             [
                                 new Meldung()
                                 {
                                     Code = "I000047",
                                     Art = Meldungsart.Information,
-                                    Kategorie = Meldungskategorie.Interaktionserstellung,
-                                    UebermittlungsStatus = UebermittlungsStatus.EmpfangenUndWeitergeleitet,
+                                    Kategorie = Meldungskategorie.KeineAngabe,
+                                    UebermittlungsStatus = UebermittlungsStatus.OK,
                                     Nachricht = resultat.KonsultationsmodifikationsUrl
                                 }
                             ] :

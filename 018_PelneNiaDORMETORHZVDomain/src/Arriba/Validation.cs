@@ -20,22 +20,22 @@ namespace PelneNia.DORMETOR.HZV.Domain.Arriba
 
             if (container.PraxisName.IsNullOrEmpty())
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.KonsultationsContainerPraxisNameLeer));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinPraxisNameUebermittelt));
             }
 
             if (container.PraxisOrt.IsNullOrEmpty())
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.KonsultationsContainerPraxisOrtLeer));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinPraxisOrtUebermittelt));
             }
 
             if (container.PraxisPostleitzahl.IsNullOrEmpty())
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.KonsultationsContainerPraxisPostleitzahlLeer));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinePraxisPostleitzahlUebermittelt));
             }
 
             if (container.PraxisStrasseHausnummer.IsNullOrEmpty())
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.KonsultationsContainerPraxisStrasseHausnummerLeer));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinePraxisStraßeHausnummerUebermittelt));
             }
 
             return meldungen;
@@ -51,7 +51,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Arriba
             // one message.
             if (konsultationId.IsNullOrEmpty())
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeineKonsultationsIdAngegeben));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeineKonsultationsIdUebermittelt));
             }
             else
             {
@@ -59,7 +59,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Arriba
 
                 if (!isValidKonsultationsId)
                 {
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.KonsultationsIdEntspricht2hexKonvetionNicht));
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerKonsultationsId));
                 }
             }
 
@@ -79,18 +79,18 @@ namespace PelneNia.DORMETOR.HZV.Domain.Arriba
 
             if (bsnr.IsNullOrEmpty())
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.BsnrFehlt));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.BsnrHeaderNichtVorhanden));
             }
             else if (!Validator.Validate(bsnr, 9, 9, true, true))
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.BSNRFehlerhaft));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerBsnr));
             }
 
             string systemoid = headerService.GetHeader("X-Systemoid");
 
             if (systemoid.IsNullOrEmpty())
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.SystemoidFehlt));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.SystemOidHeaderNichtVorhanden));
             }
             else
             {
@@ -98,7 +98,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Arriba
 
                 if (!isValidSystemoid)
                 {
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.SystemoidIstNichtLesbar));
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerPvsSystemOid));
                 }
             }
 
@@ -113,22 +113,22 @@ namespace PelneNia.DORMETOR.HZV.Domain.Arriba
         {
             if (string.IsNullOrEmpty(vertragsidentifikator))
             {
-                return [Meldungen.GetMeldung(ErrorCode.VertragsidentifikatorFehlt)];
+                return [Meldungen.GetMeldung(ErrorCode.FehlenderVertragsidentifikator)];
             }
 
             Vertrag? vertrag = persistenceService.GetVertrag(vertragsidentifikator);
 
             if (vertrag == null)
             {
-                return [Meldungen.GetMeldung(ErrorCode.VertragNichtVorhanden)];
+                return [Meldungen.GetMeldung(ErrorCode.VertragUnbekannt)];
             }
 
-            bool funktionswunschVorhanden = persistenceService.CanExecuteDormetorFunktion(vertragsidentifikator, Vertragsmetainformationstyp.HZVArribaWohnstatus);
+            bool funktionswunschVorhanden = persistenceService.CanExecuteDormetorFunktion(vertragsidentifikator, Vertragsmetainformationstyp.Arriba);
 
             if (!funktionswunschVorhanden)
             {
                 Referenz vertragsidentifikatorReferenz = new() { Id = vertragsidentifikator, ReferenzTyp = ReferenzTyp.Vertragsidentifikator };
-                return [Meldungen.GetMeldung(ErrorCode.PersistenzTypeEntsprichtNichtAngeforderten, vertragsidentifikatorReferenz)];
+                return [Meldungen.GetMeldung(ErrorCode.MethodeNichtUnterstuetzt, vertragsidentifikatorReferenz)];
             }
 
             return [];

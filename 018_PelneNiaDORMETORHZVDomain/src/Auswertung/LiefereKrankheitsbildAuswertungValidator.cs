@@ -37,7 +37,7 @@ internal static class LiefereKrankheitsbildAuswertungValidator {
 
         // Validate if function is activated
         if (!persistenceService.CanExecuteDormetorFunktion(container.VertragsIdentifikator, Vertragsmetainformationstyp.KrankheitsbildAuswertung)) {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FunktionNichtFreigeschaltet));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.MethodeNichtUnterstuetzt));
             return meldungen;
         }
 
@@ -55,11 +55,11 @@ internal static class LiefereKrankheitsbildAuswertungValidator {
         // The quarter only has to overlap the function's validity range, so a quarter that starts
         // before the range or ends after it is still accepted.
         if (!quartal.OverlapsDateRange(new DateRange(startDatum, endeDatum))) {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AuswertungsQuartalNichtErlaubt));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AuswertungsJahrQuartalIstUngueltig));
         }
 
         if (string.IsNullOrEmpty(container.AuswertungsKontext)) {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AuswertungsKontextNichtHinterlegt));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AuswertungsKontextLeerOderNull));
         }
 
         if (meldungen.Any()) {
@@ -69,7 +69,7 @@ internal static class LiefereKrankheitsbildAuswertungValidator {
         // The context lookup depends on the quarter, so it runs only after the quarter and a
         // non-empty context have passed.
         if (!databaseService.IsValidAuswertungsKontext(container.AuswertungsKontext, quartal)) {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AuswertungsKontextNichtGefunden, container.AuswertungsKontext));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigerAuswertungskontext, container.AuswertungsKontext));
         }
 
         if (meldungen.Any()) {
@@ -79,7 +79,7 @@ internal static class LiefereKrankheitsbildAuswertungValidator {
         // A null or empty patient list yields a single error and skips the uniqueness and
         // per-patient checks.
         if (container.Patienten == null || container.Patienten.Length == 0) {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.NichtVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinePatientenDatenUebermittelt));
             return meldungen;
         }
 
@@ -99,7 +99,7 @@ internal static class LiefereKrankheitsbildAuswertungValidator {
     internal static List<Meldung> ValidatePatient(KrankheitsbildAuswertungPatient patient) {
         if (patient == null) {
             return new List<Meldung>() {
-                Meldungen.GetMeldung(ErrorCode.NichtVorhanden)
+                Meldungen.GetMeldung(ErrorCode.KeinePatientenDatenUebermittelt)
             };
         }
 
@@ -113,7 +113,7 @@ internal static class LiefereKrankheitsbildAuswertungValidator {
 
         // The patient ID must be between 1 and 80 characters long.
         if (!Validator.Validate(patient.PatientenId, 1, 80, false, true)) {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeEingabe, referenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerPatientenId, referenz));
             return meldungen;
         }
 

@@ -18,7 +18,7 @@ internal class LiefereKrankheitsbildAuswertungWebMethod {
         var meldungen = LiefereKrankheitsbildAuswertungValidator.Validate(container, persistenceService, databaseService, configuration);
         if (meldungen.Any()) {
             return new KrankheitsbildAuswertungResultat() {
-                Status = ResultatStatus.Fehler,
+                Status = ResultatStatus.Fehlgeschlagen,
                 Meldungen = meldungen.ToArray(),
             };
         }
@@ -30,7 +30,7 @@ internal class LiefereKrankheitsbildAuswertungWebMethod {
 
         var resultat = new KrankheitsbildAuswertungResultat {
             Patienten = container.Patienten.Select((patient) => GetResultatPatient(container, patient, quartal, databaseService)).ToArray(),
-            Status = ResultatStatus.Erfolg
+            Status = ResultatStatus.OK
         };
 
         return resultat;

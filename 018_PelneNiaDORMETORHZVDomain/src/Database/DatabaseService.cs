@@ -59,11 +59,11 @@ public class DatabaseService : IDatabaseService
         // database lookup.
         if (string.IsNullOrEmpty(vertragsIdentifikator))
         {
-            return [Meldungen.GetMeldung(ErrorCode.VertragsidentifikatorIsEmpty)];
+            return [Meldungen.GetMeldung(ErrorCode.FehlenderVertragsidentifikator)];
         }
 
         var vertrag = persistenceService.GetVertrag(vertragsIdentifikator);
-        return vertrag != null ? [] : [Meldungen.GetMeldung(ErrorCode.VertragsidentifikatorInvalid)];
+        return vertrag != null ? [] : [Meldungen.GetMeldung(ErrorCode.VertragUnbekannt)];
     }
 
     /// <inheritdoc />
@@ -106,7 +106,7 @@ public class DatabaseService : IDatabaseService
         // reference range passes even if it ends after it.
         if (!quarterDate.IsInDateRange(gueltigVon, gueltigBis))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.QuarterNotGueltigWithAllReferenzDate));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AbrechnungsJahrQuartalIstUngueltig));
         }
 
         return meldungen;
@@ -140,7 +140,7 @@ SELECT Vertrag.Vertragsidentifikator,
   JOIN Vertrag ON Vertrag.VertragID = VertragVertragsmetainformation.VertragID
  WHERE VertragVertragsmetainformation.VertragsmetainformationstypID = @p1
  GROUP BY Vertrag.Vertragsidentifikator
-", (int)Vertragsmetainformationstyp.Teilnehmerkennung);
+", (int)Vertragsmetainformationstyp.Teilnahmepruefung);
         while (reader.Read())
         {
             infos.Add(new VertragsTeilnahmePruefungInfo
@@ -161,7 +161,7 @@ SELECT Vertrag.Vertragsidentifikator,
     {
         // The enum value is inlined as a number, not a parameter, so the query text changes only
         // if the enum value does.
-        var sql = $"SELECT Vertragsidentifikator FROM Vertrag WHERE VertragTypID = {(int)Vertragtyp.FacharztVereinbarung}";
+        var sql = $"SELECT Vertragsidentifikator FROM Vertrag WHERE VertragTypID = {(int)Vertragtyp.FachaerztlicheVersorgung}";
 
         var identifiers = new List<string>();
         using var reader = persistenceService.Database.ExecuteQuery(sql);
@@ -239,14 +239,14 @@ SELECT v.VertragTypID
 
         if (string.IsNullOrEmpty(honoraranlageIdentifikator))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.HonoraranalageIdInvalid));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigerHonoraranlageIdentifikator));
         }
         else
         {
             var honoraranlageId = GetHonoraranlageId(honoraranlageIdentifikator, jahr, quartal);
             if (!honoraranlageId.HasValue)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.HonoraranlageIdNotFound));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeVertragHonoraranlage));
             }
         }
 
@@ -256,7 +256,7 @@ SELECT v.VertragTypID
     /// <inheritdoc />
     public DateTime GetAbrechnungsStartDatum(string vertragsIdentifikator)
     {
-        var (gueltigAbReferenzDatum, _) = persistenceService.GetVertragsMetainformationGueltigVonBisReferenzdatum(vertragsIdentifikator, Vertragsmetainformationstyp.EVertragOnline);
+        var (gueltigAbReferenzDatum, _) = persistenceService.GetVertragsMetainformationGueltigVonBisReferenzdatum(vertragsIdentifikator, Vertragsmetainformationstyp.UebermittlungAbrechnungsdaten);
         return gueltigAbReferenzDatum;
     }
 

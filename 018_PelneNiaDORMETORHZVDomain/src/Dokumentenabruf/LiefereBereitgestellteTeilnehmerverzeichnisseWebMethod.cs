@@ -24,7 +24,7 @@ internal static class LiefereBereitgestellteTeilnehmerverzeichnisseWebMethod
             return new LiefereBereitgestellteTeilnehmerverzeichnisseResultat
             {
                 Meldungen = list.ToArray(),
-                Status = ResultatStatus.Error
+                Status = ResultatStatus.Fehlgeschlagen
             };
         }
 
@@ -72,10 +72,10 @@ internal static class LiefereBereitgestellteTeilnehmerverzeichnisseWebMethod
             }
         };
 
-        DataContainer liefereBereitgestellteDokumenteDataContainer = backendService.GetDataContainer(sendeRequestcontainer, RoutingTyp.RZ, absenderBsnr, vertragspartneridentifikator);
+        DataContainer liefereBereitgestellteDokumenteDataContainer = backendService.GetDataContainer(sendeRequestcontainer, RoutingTyp.PelneNia, absenderBsnr, vertragspartneridentifikator);
 
         // DormetorException passes through unchanged; any other exception is wrapped with
-        // ExceptionCode.BackendEvorgan so callers see a single exception type.
+        // ExceptionCode.VerbindungsFehlerAbrechnungsrouterNichtVerfuegbar so callers see a single exception type.
         try
         {
             return backendService.SendeRequestAnPelneNia_2014_Q3(liefereBereitgestellteDokumenteDataContainer, sendeRequestcontainer.request.method, absenderBsnr, vertragspartneridentifikator, arztInformationsSystemInstanzId, arztInformationsSystemId, configuration.DateTimeNow.ToString(), configuration.IstTest || container.Testuebermittlung);
@@ -86,7 +86,7 @@ internal static class LiefereBereitgestellteTeilnehmerverzeichnisseWebMethod
         }
         catch (Exception exc)
         {
-            throw new DormetorException(exc, ExceptionCode.BackendEvorgan, Array.Empty<object>());
+            throw new DormetorException(exc, ExceptionCode.VerbindungsFehlerAbrechnungsrouterNichtVerfuegbar, Array.Empty<object>());
         }
     }
 
@@ -104,9 +104,9 @@ internal static class LiefereBereitgestellteTeilnehmerverzeichnisseWebMethod
             {
                 new Meldung
                 {
-                    Art = Meldungsart.Error,
+                    Art = Meldungsart.Fehler,
                     Code = backendResultat.FehlerCode.ToString(),
-                    Kategorie = Meldungskategorie.Backend,
+                    Kategorie = Meldungskategorie.Rechenzentrum,
                     Nachricht = backendResultat.FehlerText,
                     UebermittlungsStatus = Backend.BackendTransformer.ConvertToUebermittlungsStatus(backendResultat.ResultatStatus)
                 }
@@ -116,7 +116,7 @@ internal static class LiefereBereitgestellteTeilnehmerverzeichnisseWebMethod
         resultat.UebermittlungsStatus = Backend.BackendTransformer.ConvertToUebermittlungsStatus(backendResultat.ResultatStatus);
         // Success requires both an empty or whitespace error text and an OK transmission status;
         // either one alone makes the result an Error.
-        resultat.Status = string.IsNullOrWhiteSpace(backendResultat.FehlerText) && resultat.UebermittlungsStatus == UebermittlungsStatus.OK ? ResultatStatus.Success : ResultatStatus.Error;
+        resultat.Status = string.IsNullOrWhiteSpace(backendResultat.FehlerText) && resultat.UebermittlungsStatus == UebermittlungsStatus.OK ? ResultatStatus.OK : ResultatStatus.Fehlgeschlagen;
 
         // An empty or missing payload is not a failure: the result keeps its status and message
         // but has no lists.

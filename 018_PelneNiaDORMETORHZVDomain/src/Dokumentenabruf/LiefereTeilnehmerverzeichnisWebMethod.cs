@@ -28,7 +28,7 @@ internal static class LiefereTeilnehmerverzeichnisWebMethod
         var errors = LiefereTeilnehmerverzeichnisContainerValidator.Validate(container);
         if (errors.Any())
         {
-            return new LiefereTeilnehmerverzeichnisResultat { Meldungen = errors.ToArray(), Status = ResultatStatus.Error };
+            return new LiefereTeilnehmerverzeichnisResultat { Meldungen = errors.ToArray(), Status = ResultatStatus.Fehlgeschlagen };
         }
 
         var requestId = headerService.GetHeader("X-RequestId");
@@ -80,7 +80,7 @@ internal static class LiefereTeilnehmerverzeichnisWebMethod
                     container = backendContainer
                 }
             };
-            var testuebermittlungsContainer = backendService.GetDataContainer(sendeRequestcontainer, RoutingTyp.RZ, absenderBsnr, vertragspartneridentifikator);
+            var testuebermittlungsContainer = backendService.GetDataContainer(sendeRequestcontainer, RoutingTyp.PelneNia, absenderBsnr, vertragspartneridentifikator);
 
             return backendService.SendeRequestAnPelneNia_2014_Q3(testuebermittlungsContainer, sendeRequestcontainer.request.method, absenderBsnr, vertragspartneridentifikator, arztInformationsSystemInstanzId, arztInformationsSystemId, configuration.DateTimeNow.ToString(), istTestuebermittlung || configuration.IstTest);
         }
@@ -90,7 +90,7 @@ internal static class LiefereTeilnehmerverzeichnisWebMethod
         }
         catch (Exception exc)
         {
-            throw new DormetorException(exc, ExceptionCode.BackendEvorgan);
+            throw new DormetorException(exc, ExceptionCode.VerbindungsFehlerAbrechnungsrouterNichtVerfuegbar);
         }
     }
 
@@ -106,9 +106,9 @@ internal static class LiefereTeilnehmerverzeichnisWebMethod
             [
                 new Meldung
                 {
-                    Art = Meldungsart.Error,
+                    Art = Meldungsart.Fehler,
                     Code = backendResultat?.FehlerCode.ToString(),
-                    Kategorie = Meldungskategorie.Backend,
+                    Kategorie = Meldungskategorie.Rechenzentrum,
                     Nachricht = backendResultat?.FehlerText,
                     UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(backendResultat.ResultatStatus)
                 }
@@ -116,7 +116,7 @@ internal static class LiefereTeilnehmerverzeichnisWebMethod
         }
 
         result.UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(backendResultat.ResultatStatus);
-        result.Status = string.IsNullOrWhiteSpace(backendResultat.FehlerText) && result.UebermittlungsStatus == UebermittlungsStatus.OK ? ResultatStatus.Success : ResultatStatus.Error;
+        result.Status = string.IsNullOrWhiteSpace(backendResultat.FehlerText) && result.UebermittlungsStatus == UebermittlungsStatus.OK ? ResultatStatus.OK : ResultatStatus.Fehlgeschlagen;
 
         if (backendResultat.ResultatContainer?.Data == null || backendResultat.ResultatContainer.Data.Length == 0)
         {

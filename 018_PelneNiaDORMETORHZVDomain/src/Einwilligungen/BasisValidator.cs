@@ -28,7 +28,7 @@ public static class BasisValidator
         // The end of the processing period must not lie before the given time. A value equal to
         // now passes.
         if (container.BearbeitungszeitraumBis < now)
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.BearbeitungszeitraumBisMussInAZukunftLiegen));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigerBearbeitungszeitraum));
 
         return meldungen;
     }
@@ -45,27 +45,27 @@ public static class BasisValidator
 
         if (container == null)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.InvalidRequestBody));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlenderOderLeererContainer));
             return meldungen;
         }
 
         if (container.Dokumente == null)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeineDokumenteUebergeben));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinErgebnisDokumentVorhanden));
             return meldungen;
         }
 
         // Reported in addition to any document errors; it does not end validation early.
-        if (bestehenderVorgang.Vorgangsstatus != Vorgangsstatus.ErfolgreichErstellt)
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.UnerwarteterVorgangsstatus));
+        if (bestehenderVorgang.Vorgangsstatus != Vorgangsstatus.Initiiert)
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigerVorgangsstatus));
 
         // An empty list is not caught by the null check above, so it is reported here as the same
         // error.
         if (container.Dokumente.Count == 0)
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeineDokumenteUebergeben));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinErgebnisDokumentVorhanden));
 
         if (container.Dokumente.Any(d => d.InhaltPdfResponse == null || d.InhaltPdfResponse.Length == 0))
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.LeeresPDF));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinePdfResponseVorhanden));
 
         string[] eingereichteDokumenteIdentifikatoren = container.Dokumente.Select(e => e.Dokumentenvorlagenidentifikator).Order().ToArray();
         string[] pflichtDokumenteIdentifikatoren = bestehenderVorgang.Dokumente.Where(e => e.ArchivPdfPflichtig == true).Select(e => e.Dokumentenvorlagenidentifikator).Order().ToArray();
@@ -73,13 +73,13 @@ public static class BasisValidator
         // Only counts are compared, not identifiers. Example: with 3 stored documents of which 2
         // are mandatory, 2 or 3 submitted documents pass, 1 or 4 fail.
         if (eingereichteDokumenteIdentifikatoren.Length < pflichtDokumenteIdentifikatoren.Length || eingereichteDokumenteIdentifikatoren.Length > bestehenderVorgang.Dokumente.Count)
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.MehrBzwWenigerDokumenteEingereicht));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ErgebnisDokumenteWeichenVonVorgangAb));
 
         string? primaerdokumentIdentifikator = bestehenderVorgang.Dokumente.Where(e => e.IstPrimaerdokument == true).Select(e => e.Dokumentenvorlagenidentifikator).FirstOrDefault();
 
         // Also fails when the stored process marks no document as primary.
         if (primaerdokumentIdentifikator == null || !eingereichteDokumenteIdentifikatoren.Contains(primaerdokumentIdentifikator))
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinPrimaerdokument));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FalscheAnzahlPrimaerdokumente));
 
         // When no primary identifier exists, this finds a document only if one has a null
         // identifier. Otherwise it yields null and LeeresPrimaerdokument is added alongside
@@ -87,7 +87,7 @@ public static class BasisValidator
         Dokument? primaerDokument = container.Dokumente.FirstOrDefault(e => e.Dokumentenvorlagenidentifikator == primaerdokumentIdentifikator);
 
         if (primaerDokument == null || primaerDokument.InhaltPdfResponse == null || primaerDokument.InhaltPdfResponse.Length == 0)
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.LeeresPrimaerdokument));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PdfResponseImPrimaerdokumentFehlt));
 
         return meldungen;
     }
@@ -99,7 +99,7 @@ public static class BasisValidator
 
         if (container.ArchivPdfs == null || !container.ArchivPdfs.Any())
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeineDokumenteUebergeben));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ArchivPdfFehlt));
             return meldungen;
         }
 
@@ -115,15 +115,15 @@ public static class BasisValidator
         List<Meldung> meldungen = [];
 
         if (string.IsNullOrWhiteSpace(container.Geburtsdatum))
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.GeburtsdatumNichtUebergeben));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientenGeburtstagFehlt));
 
         // This runs even when the value is blank, so a missing birth date also reports the format
         // error. Parsing uses German culture, so day-first input such as "31.12.1980" is accepted.
         if (!DateOnly.TryParse(container.Geburtsdatum, CultureInfo.GetCultureInfo("de_DE"), DateTimeStyles.None, out _))
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.GeburtsdatumUngueltigesFormat));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigesGeburtsdatum));
 
         if (container.InhaltPdf == null || container.InhaltPdf.Count == 0)
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeineDokumenteUebergeben));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ArchivPdfFehlt));
 
         return meldungen;
     }
@@ -135,12 +135,12 @@ public static class BasisValidator
 
         if (container == null)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.InvalidRequestBody));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlenderOderLeererContainer));
             return meldungen;
         }
 
         if (string.IsNullOrEmpty(container.Vorgangsvorlagenidentifikator))
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.UnbekannteVorgangsvorlage));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlenderVorgangsvorlagenidentifikator));
 
 
         #region FSE-Praxissoftware
@@ -148,51 +148,51 @@ public static class BasisValidator
         // Missing header data produces a single error. When the header is present, every field is
         // checked, so one request can return several field errors.
         if (container.Kopfdaten == null)
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KopfdatenPflichtig));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlendeKopfdaten));
         else
         {
             if (string.IsNullOrEmpty(container.Kopfdaten.ArztOderPraxisname))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "arztOderPraxisname"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "arztOderPraxisname"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.BSNR))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "bsnr"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "bsnr"));
             else if (!int.TryParse(container.Kopfdaten.BSNR, out _))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdatenFormat, "bsnr"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FeldDarfNurZahlenEnthalten, "bsnr"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.LANR))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "lanr"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "lanr"));
             else if (!int.TryParse(container.Kopfdaten.LANR, out _))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdatenFormat, "lanr"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FeldDarfNurZahlenEnthalten, "lanr"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.Name))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "name"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "name"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.Vorname))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "vorname"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "vorname"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.EgkNummer))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "egkNummer"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "egkNummer"));
 
             // DateOnly.MinValue stands for an unset birth date, for example a default value left
             // by deserialization.
             if (container.Kopfdaten.Geburtsdatum == DateOnly.MinValue)
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "geburtsdatum"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "geburtsdatum"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.Postleitzahl))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "postleitzahl"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "postleitzahl"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.StrasseHausnummer))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "strasseHausnummer"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "strasseHausnummer"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.Ort))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "ort"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "ort"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.Institutionskennzeichen))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "institutionskennzeichen"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "institutionskennzeichen"));
 
             // An empty or null number reports both the required-field error and this format error.
             if (!versichertennummerRegex.IsMatch(container.Kopfdaten.EgkNummer ?? string.Empty))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.EGKNummerUngueltigesFormat, "egkNummer"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerVersichertenNummerEgk, "egkNummer"));
         }
 
         #endregion
@@ -207,19 +207,19 @@ public static class BasisValidator
 
         if (container == null)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.InvalidRequestBody));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlenderOderLeererContainer));
             return meldungen;
         }
 
         if (string.IsNullOrEmpty(container.AusloeserDesAbbruchs))
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AusloeserDesAbbrushsFehlt));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlenderAusloeserDesAbbruchs));
 
         // The comparison is case-sensitive, so "patient" is rejected. A null or empty value
         // reports both errors.
         string[] ausloeser = { "Patient", "Praxis", "Technischer_Fehler_DETE_SW", "Technischer_Fehler_VSW" };
 
         if (!ausloeser.Contains(container.AusloeserDesAbbruchs))
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AusloeserDesAbbruchsNichtValide));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigerAusloeserDesAbbruchs));
 
         return meldungen;
     }
@@ -231,24 +231,24 @@ public static class BasisValidator
 
         if (container == null)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.InvalidRequestBody));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlenderOderLeererContainer));
             return meldungen;
         }
 
         // Only these two statuses may be confirmed.
-        if (!new[] { Vorgangsstatus.ErfolgreichErstellt, Vorgangsstatus.NichtZustellbar }.Contains(container.Vorgangsstatus))
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.InvalidVorgangsstatus));
+        if (!new[] { Vorgangsstatus.Initiiert, Vorgangsstatus.NichtZustellbar }.Contains(container.Vorgangsstatus))
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigerVorgangsstatusInEmpfangsbestaetigung));
 
         // A differing stored status is accepted only as a defined transition: ErfolgreichErstellt
         // after ErgebnisErhalten, NichtZustellbar after ZustellungFehlgeschlagen. A matching
         // status skips this check.
         if (container.Vorgangsstatus != vorgang.Vorgangsstatus)
         {
-            if (container.Vorgangsstatus == Vorgangsstatus.ErfolgreichErstellt && vorgang.Vorgangsstatus != Vorgangsstatus.ErgebnisErhalten)
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UnerwarteterVorgangsstatus));
+            if (container.Vorgangsstatus == Vorgangsstatus.Initiiert && vorgang.Vorgangsstatus != Vorgangsstatus.Bearbeitet)
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigerVorgangsstatus));
 
             if (container.Vorgangsstatus == Vorgangsstatus.NichtZustellbar && vorgang.Vorgangsstatus != Vorgangsstatus.ZustellungFehlgeschlagen)
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UnerwarteterVorgangsstatus));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigerVorgangsstatus));
         }
 
         return meldungen;
@@ -265,52 +265,52 @@ public static class BasisValidator
 
         if (container == null)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.InvalidRequestBody));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlenderOderLeererContainer));
             return meldungen;
         }
 
         #region FSE-Praxissoftware
 
         if (container.Kopfdaten == null)
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KopfdatenPflichtig));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlendeKopfdaten));
         else
         {
             if (string.IsNullOrEmpty(container.Kopfdaten.ArztOderPraxisname))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "arztOderPraxisname"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "arztOderPraxisname"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.BSNR))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "bsnr"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "bsnr"));
             else if (!int.TryParse(container.Kopfdaten.BSNR, out _))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdatenFormat, "bsnr"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FeldDarfNurZahlenEnthalten, "bsnr"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.LANR))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "lanr"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "lanr"));
             else if (!int.TryParse(container.Kopfdaten.LANR, out _))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdatenFormat, "lanr"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FeldDarfNurZahlenEnthalten, "lanr"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.Name))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "name"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "name"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.Vorname))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "vorname"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "vorname"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.EgkNummer))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "egkNummer"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "egkNummer"));
 
             if (container.Kopfdaten.Geburtsdatum == DateOnly.MinValue)
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "geburtsdatum"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "geburtsdatum"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.Postleitzahl))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "postleitzahl"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "postleitzahl"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.StrasseHausnummer))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "strasseHausnummer"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "strasseHausnummer"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.Ort))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "ort"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "ort"));
 
             if (string.IsNullOrEmpty(container.Kopfdaten.Institutionskennzeichen))
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeKopfdaten, "institutionskennzeichen"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerhaftesFeldInKopfdaten, "institutionskennzeichen"));
         }
 
         #endregion

@@ -18,14 +18,14 @@ public static class BelegexemplarWebMethod
     {
         // Prüfe, ob überhaupt ein Container übergeben wurde
         if (container == null)
-            return new BelegexemplarErstellenResultat { Status = ResultatStatus.Fehler, Meldungen = [Meldungen.GetMeldung(ErrorCode.InvalidRequestBody)] };
+            return new BelegexemplarErstellenResultat { Status = ResultatStatus.Fehlgeschlagen, Meldungen = [Meldungen.GetMeldung(ErrorCode.FehlenderOderLeererContainer)] };
 
         // Prüfe, ob der Container gültig ist
         List<Meldung> validationErrors = BasisValidator.ValidateBelegexemplarErstellenContainer(container, null);
 
         // Structural errors are returned before any PDF content is read.
         if (validationErrors.Any())
-            return new BelegexemplarErstellenResultat { Status = ResultatStatus.Fehler, Meldungen = validationErrors.ToArray() };
+            return new BelegexemplarErstellenResultat { Status = ResultatStatus.Fehlgeschlagen, Meldungen = validationErrors.ToArray() };
 
         // Überprüfe, ob die PDFs nicht leer sind
         byte[][] archivPdfs = new byte[container.ArchivPdfs.Count][];
@@ -35,8 +35,8 @@ public static class BelegexemplarWebMethod
             // examined.
             if (container.ArchivPdfs[i].InhaltPdf == null || container.ArchivPdfs[i].InhaltPdf.Length == 0)
             {
-                Meldung temp = Meldungen.GetMeldung(ErrorCode.LeeresPDFUebergeben);
-                return new BelegexemplarErstellenResultat { Status = ResultatStatus.Fehler, Meldungen = [temp] };
+                Meldung temp = Meldungen.GetMeldung(ErrorCode.ArchivPdfFehlt);
+                return new BelegexemplarErstellenResultat { Status = ResultatStatus.Fehlgeschlagen, Meldungen = [temp] };
             }
 
             archivPdfs[i] = container.ArchivPdfs[i].InhaltPdf;
@@ -53,8 +53,8 @@ public static class BelegexemplarWebMethod
         }
         catch (Exception)
         {
-            Meldung temp = Meldungen.GetMeldung(ErrorCode.FehlerBeimZusammenfuehrenDerDokumente);
-            return new BelegexemplarErstellenResultat { Status = ResultatStatus.Fehler, Meldungen = [temp] };
+            Meldung temp = Meldungen.GetMeldung(ErrorCode.BelegexemplarFehler);
+            return new BelegexemplarErstellenResultat { Status = ResultatStatus.Fehlgeschlagen, Meldungen = [temp] };
         }
 
         BelegexemplarErstellenResultat result = new()
@@ -62,7 +62,7 @@ public static class BelegexemplarWebMethod
             InhaltPdf = Convert.ToBase64String(zusammengefuehrtesPDF)
         };
 
-        result.Status = ResultatStatus.Erfolgreich;
+        result.Status = ResultatStatus.OK;
         return result;
     }
 }

@@ -15,7 +15,7 @@ public static class PdfSchutzWebMethod
         if (validationResults.Any())
         {
             return new PdfSchutzResultat
-                {Meldungen = validationResults.ToArray(), Status = ResultatStatus.Fachlicher_Fehler};
+                {Meldungen = validationResults.ToArray(), Status = ResultatStatus.Fehlgeschlagen};
         }
 
         var resultat = new PdfSchutzResultat { Status = ResultatStatus.OK };
@@ -39,11 +39,11 @@ public static class PdfSchutzWebMethod
         }
         catch (Exception exc)
         {
-            var fehlermeldung = Meldungen.GetMeldung(ErrorCode.Zusammenfuehren_Pdfs_Fehlgeschlagen);
+            var fehlermeldung = Meldungen.GetMeldung(ErrorCode.PdfOperationFehlgeschlagen);
             logger.LogError(exc, "Fehler beim Zusammenfuehren der PDFs");
             
             return new PdfSchutzResultat
-                {Meldungen = new[] {fehlermeldung}, Status = ResultatStatus.Fachlicher_Fehler};
+                {Meldungen = new[] {fehlermeldung}, Status = ResultatStatus.Fehlgeschlagen};
         }
         
 

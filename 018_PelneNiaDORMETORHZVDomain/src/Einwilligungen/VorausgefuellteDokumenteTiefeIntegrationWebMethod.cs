@@ -28,7 +28,7 @@ public static class VorausgefuellteDokumenteTiefeIntegrationWebMethod
             return new VorausgefuellteDokumenteTiefeIntegrationResultat
             {
                 Meldungen = validationResults.ToArray(),
-                Status = ResultatStatus.Fachlicher_Fehler
+                Status = ResultatStatus.Fehlgeschlagen
             };
         }
 
@@ -39,9 +39,9 @@ public static class VorausgefuellteDokumenteTiefeIntegrationWebMethod
             return new VorausgefuellteDokumenteTiefeIntegrationResultat
             {
                 Meldungen = new[] {
-                    Meldungen.GetMeldung(ErrorCode.Vorgangsvorlage_Nicht_Gefunden)
+                    Meldungen.GetMeldung(ErrorCode.VorlageNichtGefunden)
                     },
-                Status = ResultatStatus.Fachlicher_Fehler
+                Status = ResultatStatus.Fehlgeschlagen
             };
         }
 
@@ -51,9 +51,9 @@ public static class VorausgefuellteDokumenteTiefeIntegrationWebMethod
             return new VorausgefuellteDokumenteTiefeIntegrationResultat
             {
                 Meldungen = new[] {
-                    Meldungen.GetMeldung(ErrorCode.Vorgangsvorlage_Nicht_Im_Annahmmezeitraum,vorgangsvorlage.AnnahmezeitraumVon,vorgangsvorlage.AnnahmezeitraumBis)
+                    Meldungen.GetMeldung(ErrorCode.NichtImAnnahmezeitraum,vorgangsvorlage.AnnahmezeitraumVon,vorgangsvorlage.AnnahmezeitraumBis)
                     },
-                Status = ResultatStatus.Fachlicher_Fehler
+                Status = ResultatStatus.Fehlgeschlagen
             };
         }
 
@@ -62,9 +62,9 @@ public static class VorausgefuellteDokumenteTiefeIntegrationWebMethod
             return new VorausgefuellteDokumenteTiefeIntegrationResultat
             {
                 Meldungen = new[] {
-                    Meldungen.GetMeldung(ErrorCode.Vorgangsvorlage_Nicht_Im_Gueltigkeitszeitraum,vorgangsvorlage.GueltigkeitszeitraumVon,vorgangsvorlage.GueltigkeitszeitraumBis)
+                    Meldungen.GetMeldung(ErrorCode.NichtImGueltigkeitszeitraum,vorgangsvorlage.GueltigkeitszeitraumVon,vorgangsvorlage.GueltigkeitszeitraumBis)
                     },
-                Status = ResultatStatus.Fachlicher_Fehler
+                Status = ResultatStatus.Fehlgeschlagen
             };
         }
 

@@ -36,7 +36,7 @@ internal class VorgangAktualisierenWebMethod
         {
             case ErgebnisLiefernContainer ergebnisContainer:
             {
-                request.Vorgangsstatus = Vorgangsstatus.Befundet;
+                request.Vorgangsstatus = Vorgangsstatus.Bearbeitet;
                 foreach (var element in ergebnisContainer.Dokumente)
                 {
                     var newDocument = new Dokument()
@@ -76,20 +76,20 @@ internal class VorgangAktualisierenWebMethod
             {
                 // Only a fallback; every accepted trigger value overwrites it below, and any other
                 // value throws.
-                var status = Vorgangsstatus.AbgebrochenTechSW; //DETE_SW
+                var status = Vorgangsstatus.TechnischerFehlerDeteSoftware; //DETE_SW
                 switch (abbruch.AusloeserDesAbbruchs)
                 {
                     case "Technischer_Fehler_DETE_SW":
-                        status =  Vorgangsstatus.AbgebrochenTechSW;
+                        status =  Vorgangsstatus.TechnischerFehlerDeteSoftware;
                         break;
                     case "Patient":
-                        status =  Vorgangsstatus.AbgebrochenPat;
+                        status =  Vorgangsstatus.AbbruchPatient;
                         break;
                     case "Technischer_Fehler_VSW":
-                        status =  Vorgangsstatus.AbgebrochenTechPraxis;
+                        status =  Vorgangsstatus.TechnischerFehlerVertragssoftware;
                         break;
                     case "Praxis":
-                        status =  Vorgangsstatus.AbgebrochenPra;
+                        status =  Vorgangsstatus.AbbruchPraxis;
                         break;
                     default:
                         throw new Exception("Unerlaubter Wert für Auslöser des Abbruchs"); 
@@ -122,7 +122,7 @@ internal class VorgangAktualisierenWebMethod
         var frontendErgebnis = new VorgangAktualisierenResultat
         {
             Vorgangsstatus = backendResultat.Vorgangsstatus,
-            Status = ResultatStatus.Erfolg
+            Status = ResultatStatus.OK
         };
         // Period dates are copied only for a period update, so other updates leave them unset in
         // the result.

@@ -38,7 +38,7 @@ public static class VorgangErstellenWebMethod
         {
             return new VorgangErstellenResultat
             {
-                Meldungen = [Meldungen.GetMeldung(ErrorCode.NodeNotFound)],
+                Meldungen = [Meldungen.GetMeldung(ErrorCode.VorlageNichtGefunden)],
                 Status = ResultatStatus.Fehlgeschlagen
             };
         }
@@ -49,7 +49,7 @@ public static class VorgangErstellenWebMethod
         {
             return new VorgangErstellenResultat
             {
-                Meldungen = [Meldungen.GetMeldung(ErrorCode.AnnahmezeitraumIsNotActive, vorgangsvorlage.AnnahmezeitraumVon, vorgangsvorlage.AnnahmezeitraumBis)],
+                Meldungen = [Meldungen.GetMeldung(ErrorCode.NichtImAnnahmezeitraum, vorgangsvorlage.AnnahmezeitraumVon, vorgangsvorlage.AnnahmezeitraumBis)],
                 Status = ResultatStatus.Fehlgeschlagen
             };
         }
@@ -58,7 +58,7 @@ public static class VorgangErstellenWebMethod
         {
             return new VorgangErstellenResultat
             {
-                Meldungen = [Meldungen.GetMeldung(ErrorCode.GueltigkeitszeitraumIsNotActive, vorgangsvorlage.GueltigkeitszeitraumVon, vorgangsvorlage.GueltigkeitszeitraumBis)],
+                Meldungen = [Meldungen.GetMeldung(ErrorCode.NichtImGueltigkeitszeitraum, vorgangsvorlage.GueltigkeitszeitraumVon, vorgangsvorlage.GueltigkeitszeitraumBis)],
                 Status = ResultatStatus.Fehlgeschlagen
             };
         }
@@ -116,7 +116,7 @@ public static class VorgangErstellenWebMethod
             var backendAntwort = httpRequest.Post(request);
             if (backendAntwort is null)
             {
-                var meldung = Meldungen.GetMeldung(ErrorCode.DeteIsNotReachable);
+                var meldung = Meldungen.GetMeldung(ErrorCode.KeineOderFehlerhafteAntwortVomBackend);
                 return new VorgangErstellenResultat
                 {
                     Meldungen = [meldung],
@@ -129,7 +129,7 @@ public static class VorgangErstellenWebMethod
             {
                 logger.LogError("Fehler bei der Kommunikation mit der DETE Cloud. Statuscode: {0}, Erwartet: {1}",
                     backendAntwort.StatusCode, HttpStatusCode.Created);
-                var meldung = Meldungen.GetMeldung(ErrorCode.DeteIsNotReachable);
+                var meldung = Meldungen.GetMeldung(ErrorCode.KeineOderFehlerhafteAntwortVomBackend);
                 return new VorgangErstellenResultat
                 {
                     Meldungen = [meldung],
@@ -145,7 +145,7 @@ public static class VorgangErstellenWebMethod
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.DeteGeneralError);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
 
         // A JSON literal null deserializes to null and is reported like an unreachable backend.
@@ -153,7 +153,7 @@ public static class VorgangErstellenWebMethod
         {
             return new VorgangErstellenResultat
             {
-                Meldungen = [Meldungen.GetMeldung(ErrorCode.DeteIsNotReachable)],
+                Meldungen = [Meldungen.GetMeldung(ErrorCode.KeineOderFehlerhafteAntwortVomBackend)],
                 Status = ResultatStatus.Fehlgeschlagen
             };
         }
@@ -164,7 +164,7 @@ public static class VorgangErstellenWebMethod
             logger.LogError("Fehlermeldung von DETE Cloud: {0}", backendResultat.Fehler);
             return new VorgangErstellenResultat
             {
-                Meldungen = [Meldungen.GetMeldung(ErrorCode.DeteProceedError, backendResultat.Fehler)],
+                Meldungen = [Meldungen.GetMeldung(ErrorCode.FehlerVomBackend, backendResultat.Fehler)],
                 Status = ResultatStatus.Fehlgeschlagen
             };    
         }
@@ -183,7 +183,7 @@ public static class VorgangErstellenWebMethod
             Secret = Convert.ToBase64String(secret),
             Vorgangsstatus = backendAntwort.Vorgangsstatus,
             Vorgangsidentifikator = backendAntwort.Vorgangsidentifikator,
-            Status = ResultatStatus.Erfolg
+            Status = ResultatStatus.OK
         };
     }
 }

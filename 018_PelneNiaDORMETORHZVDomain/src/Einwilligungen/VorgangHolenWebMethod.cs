@@ -34,8 +34,8 @@ internal static class VorgangHolenWebMethod
         {
             return new VorgangHolenResultat()
             {
-                Meldungen = [Meldungen.GetMeldung(ErrorCode.VorgangHolenSecretUngueltig)],
-                Status = ResultatStatus.Fehler,
+                Meldungen = [Meldungen.GetMeldung(ErrorCode.UngueltigesSecret)],
+                Status = ResultatStatus.Fehlgeschlagen,
             };
         }
 
@@ -58,9 +58,9 @@ internal static class VorgangHolenWebMethod
         // NurUeberweisungsdaten and NurEinwilligungsstatus never touch Dokumente, so they leave
         // InkludiereDokumente false.
         if (antwortEinschraenkung == Antworteinschraenkung.Keine ||
-            antwortEinschraenkung == Antworteinschraenkung.NurQuestionnaireResponseDaten ||
-            antwortEinschraenkung == Antworteinschraenkung.NurBefullteDokumente ||
-            antwortEinschraenkung == Antworteinschraenkung.NurRoheningaben)
+            antwortEinschraenkung == Antworteinschraenkung.Ergebnis ||
+            antwortEinschraenkung == Antworteinschraenkung.VorausgefuelltePdfs ||
+            antwortEinschraenkung == Antworteinschraenkung.MetaDatenUndDokumente)
         {
             request.InkludiereDokumente = true;
         }
@@ -77,12 +77,12 @@ internal static class VorgangHolenWebMethod
 
             if (httpResponse == null)
             {
-                var meldung = Meldungen.GetMeldung(ErrorCode.BackendVorgangHolenAntwortUngueltig);
+                var meldung = Meldungen.GetMeldung(ErrorCode.KeineOderFehlerhafteAntwortVomBackend);
 
                 return new VorgangHolenResultat()
                 {
                     Meldungen = [meldung],
-                    Status = ResultatStatus.Fehler,
+                    Status = ResultatStatus.Fehlgeschlagen,
                 };
             }
 
@@ -96,7 +96,7 @@ internal static class VorgangHolenWebMethod
             // Any failure inside the try, including a JSON parse error, is wrapped as
             // HttpCallFailed. The null-response and status checks below are outside it and do not
             // throw.
-            throw new DormetorException(ex, ExceptionCode.HttpCallFailed);
+            throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
 
         // A body that deserializes to null, for example the literal "null", gives status Unbekannt
@@ -116,8 +116,8 @@ internal static class VorgangHolenWebMethod
 
             return new VorgangHolenResultat()
             {
-                Meldungen = [Meldungen.GetMeldung(ErrorCode.BackendVorgangHolenAntwortFehlermeldung, response.Fehler)],
-                Status = ResultatStatus.Fehler,
+                Meldungen = [Meldungen.GetMeldung(ErrorCode.FehlerVomBackend, response.Fehler)],
+                Status = ResultatStatus.Fehlgeschlagen,
             };
         }
 
@@ -128,8 +128,8 @@ internal static class VorgangHolenWebMethod
         {
             return new VorgangHolenResultat(response)
             {
-                Vorgangsstatus = Vorgangsstatus.AbgelaufenBearbeitungsfristAbgelaufen,
-                Status = ResultatStatus.Erfolgreich,
+                Vorgangsstatus = Vorgangsstatus.AbbruchBearbeitungsZeitraumUeberschritten,
+                Status = ResultatStatus.OK,
             };
         }
 
@@ -138,8 +138,8 @@ internal static class VorgangHolenWebMethod
         {
             return new VorgangHolenResultat(response)
             {
-                Vorgangsstatus = Vorgangsstatus.AbgelaufenAnnahmefristNichtBeachtet,
-                Status = ResultatStatus.Erfolgreich,
+                Vorgangsstatus = Vorgangsstatus.AbbruchAnnahmeZeitraumUnterschritten,
+                Status = ResultatStatus.OK,
             };
         }
 
@@ -147,8 +147,8 @@ internal static class VorgangHolenWebMethod
         {
             return new VorgangHolenResultat(response)
             {
-                Vorgangsstatus = Vorgangsstatus.AbgelaufenAnnahmefristAbgelaufen,
-                Status = ResultatStatus.Erfolgreich,
+                Vorgangsstatus = Vorgangsstatus.AbbruchAnnahmeZeitraumUeberschritten,
+                Status = ResultatStatus.OK,
             };
         }
 
@@ -160,8 +160,8 @@ internal static class VorgangHolenWebMethod
 
             return new VorgangHolenResultat()
             {
-                Meldungen = [Meldungen.GetMeldung(ErrorCode.BackendVorgangHolenAntwortUngueltig)],
-                Status = ResultatStatus.Fehler,
+                Meldungen = [Meldungen.GetMeldung(ErrorCode.KeineOderFehlerhafteAntwortVomBackend)],
+                Status = ResultatStatus.Fehlgeschlagen,
             };
         }
 
@@ -170,10 +170,10 @@ internal static class VorgangHolenWebMethod
             // For each document, the questionnaire is decrypted as UTF-8 text and rendered to a
             // PDF. Documents without a questionnaire are skipped, so the list may be shorter than
             // the backend's list.
-            case Antworteinschraenkung.NurBefullteDokumente:
+            case Antworteinschraenkung.VorausgefuelltePdfs:
                 var container4 = new VorausgefuellteDokumenteResultat()
                 {
-                    Status = ResultatStatus.Erfolgreich,
+                    Status = ResultatStatus.OK,
                     Dokumente = [],
                 };
 
@@ -196,42 +196,42 @@ internal static class VorgangHolenWebMethod
 
                 return container4;
 
-            case Antworteinschraenkung.NurUeberweisungsdaten:
+            case Antworteinschraenkung.Vorgangsstatus:
 
                 return new VorgangHolenResultat()
                 {
-                    Status = ResultatStatus.Erfolgreich,
+                    Status = ResultatStatus.OK,
                     Vorgangsstatus = response.Vorgangsstatus,
                 };
 
-            case Antworteinschraenkung.NurEinwilligungsstatus:
+            case Antworteinschraenkung.Bearbeitungszeitraum:
 
                 return new VorgangHolenResultat()
                 {
-                    Status = ResultatStatus.Erfolgreich,
+                    Status = ResultatStatus.OK,
                     BearbeitungszeitraumVon = response.BearbeitungszeitraumVon,
                     BearbeitungszeitraumBis = response.BearbeitungszeitraumBis,
                     Vorgangsstatus = response.Vorgangsstatus,
                 };
 
-            case Antworteinschraenkung.NurQuestionnaireResponseDaten:
+            case Antworteinschraenkung.Ergebnis:
 
                 var container3 = new VorgangHolenResultat()
                 {
-                    Status = ResultatStatus.Erfolgreich,
+                    Status = ResultatStatus.OK,
                     Vorgangsstatus = response.Vorgangsstatus,
                     Dokumente = [],
                 };
 
                 // Cancelled or rejected procedures have no response data to return, so this
                 // restriction reports an error for them.
-                if (response.Vorgangsstatus == Vorgangsstatus.Abgebrochen ||
+                if (response.Vorgangsstatus == Vorgangsstatus.AbbruchUnbearbeitet ||
                     response.Vorgangsstatus == Vorgangsstatus.Abgelehnt)
                 {
                     return new VorgangHolenResultat()
                     {
-                        Meldungen = [Meldungen.GetMeldung(ErrorCode.VorgangHolenNurEinwilligungErforderlich)],
-                        Status = ResultatStatus.Fehler,
+                        Meldungen = [Meldungen.GetMeldung(ErrorCode.VorgangIstNichtBearbeitet)],
+                        Status = ResultatStatus.Fehlgeschlagen,
                     };
                 }
 
@@ -239,8 +239,8 @@ internal static class VorgangHolenWebMethod
                 {
                     return new VorgangHolenResultat()
                     {
-                        Meldungen = [Meldungen.GetMeldung(ErrorCode.VorgangHolenNoResult)],
-                        Status = ResultatStatus.Fehler,
+                        Meldungen = [Meldungen.GetMeldung(ErrorCode.VorgangIstNichtBearbeitet)],
+                        Status = ResultatStatus.Fehlgeschlagen,
                     };
                 }
 
@@ -277,7 +277,7 @@ internal static class VorgangHolenWebMethod
                 }
 
                 // This repeats the Status already set in the initializer.
-                container3.Status = ResultatStatus.Erfolgreich;
+                container3.Status = ResultatStatus.OK;
 
                 return container3;
 
@@ -286,13 +286,13 @@ internal static class VorgangHolenWebMethod
             default:
 
                 // Full data is returned only for procedures that are no longer being checked.
-                if (response.Vorgangsstatus == Vorgangsstatus.InPruefungAllgemein ||
+                if (response.Vorgangsstatus == Vorgangsstatus.InBearbeitung ||
                     response.Vorgangsstatus == Vorgangsstatus.InPruefungKontaktdatenSperre)
                 {
                     return new VorgangHolenResultat()
                     {
-                        Meldungen = [Meldungen.GetMeldung(ErrorCode.VorgangHolenNochNichtAbgeschlossen)],
-                        Status = ResultatStatus.Fehler,
+                        Meldungen = [Meldungen.GetMeldung(ErrorCode.UngueltigerVorgangsstatus)],
+                        Status = ResultatStatus.Fehlgeschlagen,
                     };
                 }
 
@@ -326,7 +326,7 @@ internal static class VorgangHolenWebMethod
                     }
                 }
 
-                container.Status = ResultatStatus.Erfolgreich;
+                container.Status = ResultatStatus.OK;
 
                 return container;
         }

@@ -17,8 +17,8 @@ internal class VertragspartnerMigration
         return new VertragspartneridentifikatorResultat
         {
             Vertragspartneridentifikator = valid ? Vertragspartneridentifikator.From((WeldelorID)weldelorId).ToString() : null,
-            Status = valid ? ResultatStatus.Erfolgreich : ResultatStatus.NichtErfolgreich,
-            Meldungen = valid ? null : [Meldungen.GetMeldung(ErrorCode.VertragpartnerMigrationUngueltigWeldelorId)]
+            Status = valid ? ResultatStatus.OK : ResultatStatus.Fehlgeschlagen,
+            Meldungen = valid ? null : [Meldungen.GetMeldung(ErrorCode.FormatfehlerWeldelorId)]
         };
     }
 
@@ -32,8 +32,8 @@ internal class VertragspartnerMigration
         return new VertragspartneridentifikatorResultat
         {
             Vertragspartneridentifikator = valid ? Vertragspartneridentifikator.From((ValvilorID)mediId).ToString() : null,
-            Status = valid ? ResultatStatus.Erfolgreich : ResultatStatus.NichtErfolgreich,
-            Meldungen = valid ? null : [Meldungen.GetMeldung(ErrorCode.VertragspartnerMigrationUngueltigValvilorId)]
+            Status = valid ? ResultatStatus.OK : ResultatStatus.Fehlgeschlagen,
+            Meldungen = valid ? null : [Meldungen.GetMeldung(ErrorCode.FormatfehlerMediId)]
         };
     }
 }

@@ -26,25 +26,25 @@ internal class SendeEdmpDatenContainerValidator
         };
         // The contract must allow the Partnerdaten function; otherwise the contract is reported as
         // not found, with the contract reference attached.
-        if (!persistenceService.CanExecuteDormetorFunktion(container.VertragsIdentifikator, Vertragsmetainformationstyp.Partnerdaten))
+        if (!persistenceService.CanExecuteDormetorFunktion(container.VertragsIdentifikator, Vertragsmetainformationstyp.UebermittlungEDMPDaten))
         {
-            return [Meldungen.GetMeldung(ErrorCode.EntityNotFound, identifikator)];
+            return [Meldungen.GetMeldung(ErrorCode.VertragUnbekannt, identifikator)];
         }
 
         if (String.IsNullOrEmpty(container.Filename))
         {
-            return [Meldungen.GetMeldung(ErrorCode.ContainerHatUngueltigeEigenschaft, "Filename")];
+            return [Meldungen.GetMeldung(ErrorCode.FehlendesFeld, "Filename")];
         }
         // The file name must end in ".zip.XKM" in any letter case, so "a.ZIP.xkm" passes and
         // "a.zip" fails.
         if (!container.Filename.EndsWith(".zip.XKM", StringComparison.InvariantCultureIgnoreCase))
         {
-            return [Meldungen.GetMeldung(ErrorCode.UnerwarteterDateiname, container.Filename)];
+            return [Meldungen.GetMeldung(ErrorCode.DateinameUngueltig, container.Filename)];
         }
 
         if (!Validator.IsValidIk(container.IK))
         {
-            return [Meldungen.GetMeldung(ErrorCode.IkUngueltig)];
+            return [Meldungen.GetMeldung(ErrorCode.FormatfehlerIk)];
         }
 
         meldungen = Validator.ValidateVertragspartner(container.Vertragspartneridentifikator, container.AbsenderBsnr);
@@ -57,7 +57,7 @@ internal class SendeEdmpDatenContainerValidator
         // only the sender error.
         if (container.FileContent is null || !container.FileContent.Any())
         {
-            return [Meldungen.GetMeldung(ErrorCode.ContainerHatUngueltigeEigenschaft, "FileContent")];
+            return [Meldungen.GetMeldung(ErrorCode.FehlendesFeld, "FileContent")];
         }
 
         // Runs last because it reads the contract and attaches its database, which the earlier
@@ -76,7 +76,7 @@ internal class SendeEdmpDatenContainerValidator
 
         if (!canExecuteVertrag)
         {
-            return [Meldungen.GetMeldung(ErrorCode.VerbindungIkFuerVertragUnbekannt, container.IK)];
+            return [Meldungen.GetMeldung(ErrorCode.InstitutionskennzeichenNichtUnterstuetzt, container.IK)];
         }
 
         return [];

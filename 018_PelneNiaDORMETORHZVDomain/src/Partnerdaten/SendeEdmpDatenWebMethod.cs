@@ -19,7 +19,7 @@ internal static class SendeEdmpDatenWebMethod
             return new TransferResultat
             {
                 Meldungen = validationResults.ToArray(),
-                Status = ResultatStatus.NichtErfolgreich
+                Status = ResultatStatus.Fehlgeschlagen
             };
         }
 
@@ -45,7 +45,7 @@ internal static class SendeEdmpDatenWebMethod
         {
             // Routing is chosen by the documentation date when given, otherwise by the current
             // configured time.
-            var routingTyp = backendService.GetRoutingTyp(container.VertragsIdentifikator, Vertragsmetainformationstyp.Partnerdaten, container.DokumentationsDatum ?? configuration.DateTimeNow);
+            var routingTyp = backendService.GetRoutingTyp(container.VertragsIdentifikator, Vertragsmetainformationstyp.UebermittlungEDMPDaten, container.DokumentationsDatum ?? configuration.DateTimeNow);
             var edmpCont = backendService.GetDataContainer(backendContainer, routingTyp, container.AbsenderBsnr,container.Vertragspartneridentifikator);
             // A new GUID per call makes each submission a distinct transfer; the transfer is
             // flagged as a test if either the configuration or the container says so.
@@ -57,7 +57,7 @@ internal static class SendeEdmpDatenWebMethod
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.ExecutionFailed);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehler);
         }
     }
 
@@ -72,12 +72,12 @@ internal static class SendeEdmpDatenWebMethod
         // result counts as unsuccessful.
         if (backendResponse.ResultatStatus == 0)
         {
-            transferResultat.Status = ResultatStatus.Erfolgreich;
-            transferResultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+            transferResultat.Status = ResultatStatus.OK;
+            transferResultat.UebermittlungsStatus = UebermittlungsStatus.OK;
         }
         else
         {
-            transferResultat.Status = ResultatStatus.NichtErfolgreich;
+            transferResultat.Status = ResultatStatus.Fehlgeschlagen;
             transferResultat.UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(backendResponse.ResultatStatus);
         }
 
@@ -91,8 +91,8 @@ internal static class SendeEdmpDatenWebMethod
                 Code = backendResponse.FehlerCode.ToString(),
                 Nachricht = backendResponse.FehlerText,
                 Art = Meldungsart.Fehler,
-                Kategorie = Meldungskategorie.Backend,
-                UebermittlungsStatus = UebermittlungsStatus.Unbekannt
+                Kategorie = Meldungskategorie.Rechenzentrum,
+                UebermittlungsStatus = UebermittlungsStatus.KeineAngabe
             };
         }
 

@@ -21,24 +21,24 @@ internal class SendePracManDatenContainerValidator
         }
 
         var identifikator = new Referenz { Id = container.VertragsIdentifikator, ReferenzTyp = ReferenzTyp.Vertragsidentifikator };
-        if (!persistenceService.CanExecuteDormetorFunktion(container.VertragsIdentifikator, Vertragsmetainformationstyp.PartnerdatenPraxisnetze))
+        if (!persistenceService.CanExecuteDormetorFunktion(container.VertragsIdentifikator, Vertragsmetainformationstyp.UebermittlungPracManDaten))
         {
-            return [Meldungen.GetMeldung(ErrorCode.EntityNotFound, identifikator)];
+            return [Meldungen.GetMeldung(ErrorCode.VertragUnbekannt, identifikator)];
         }
         if (container.Content is null || !container.Content.Any())
         {
-            return [Meldungen.GetMeldung(ErrorCode.ContainerHatUngueltigeEigenschaft, "Content")];
+            return [Meldungen.GetMeldung(ErrorCode.FehlendesFeld, "Content")];
         }
 
         // Without a documentation date the configured current time is used, the same fallback the
         // sender applies for routing.
         var dokumentationsDatum = container.DokumentationsDatum ?? configuration.DateTimeNow;
-        var bereich = persistenceService.GetVertragsMetainformationGueltigVonBisReferenzdatum(container.VertragsIdentifikator, Vertragsmetainformationstyp.PartnerdatenPraxisnetze);
+        var bereich = persistenceService.GetVertragsMetainformationGueltigVonBisReferenzdatum(container.VertragsIdentifikator, Vertragsmetainformationstyp.UebermittlungPracManDaten);
         // The date must fall inside the validity range of the contract's practice-network
         // metadata; the message shows it as dd.MM.yyyy.
         if (!new DateRange(bereich.Item1, bereich.Item2).ContainsDate(dokumentationsDatum))
         {
-            return [Meldungen.GetMeldung(ErrorCode.DokumentationsdatumEntsprichtNichtReferenzdatum, dokumentationsDatum.ToString("dd.MM.yyyy"))];
+            return [Meldungen.GetMeldung(ErrorCode.DokumentationsDatumIstUngueltig, dokumentationsDatum.ToString("dd.MM.yyyy"))];
         }
 
         return [];

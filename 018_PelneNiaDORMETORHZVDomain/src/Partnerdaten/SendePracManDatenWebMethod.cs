@@ -15,7 +15,7 @@ internal static class SendePracManDatenWebMethod
             return new TransferResultat
             {
                 Meldungen = validationResults.ToArray(),
-                Status = ResultatStatus.NichtErfolgreich
+                Status = ResultatStatus.Fehlgeschlagen
             };
         }
 
@@ -38,7 +38,7 @@ internal static class SendePracManDatenWebMethod
         try
         {
             var routingTyp = backendService.GetRoutingTyp(container.VertragsIdentifikator,
-                Vertragsmetainformationstyp.PartnerdatenPraxisnetze,
+                Vertragsmetainformationstyp.UebermittlungPracManDaten,
                 container.DokumentationsDatum ?? configuration.DateTimeNow);
             // The argument order here is LANR then BSNR, while SendePartnerdaten_2010_Q4 below
             // takes BSNR then LANR; both are all zeros, so the values sent are the same.
@@ -51,7 +51,7 @@ internal static class SendePracManDatenWebMethod
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.ExecutionFailed);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehler);
         }
     }
 
@@ -64,12 +64,12 @@ internal static class SendePracManDatenWebMethod
 
         if (backendResultat.ResultatStatus == 0)
         {
-            transferResultat.Status = ResultatStatus.Erfolgreich;
-            transferResultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+            transferResultat.Status = ResultatStatus.OK;
+            transferResultat.UebermittlungsStatus = UebermittlungsStatus.OK;
         }
         else
         {
-            transferResultat.Status = ResultatStatus.NichtErfolgreich;
+            transferResultat.Status = ResultatStatus.Fehlgeschlagen;
             transferResultat.UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(backendResultat.ResultatStatus);
         }
 
@@ -83,8 +83,8 @@ internal static class SendePracManDatenWebMethod
                 Code = backendResultat.FehlerCode.ToString(),
                 Nachricht =  backendResultat.FehlerText,
                 Art = Meldungsart.Fehler,
-                Kategorie = Meldungskategorie.Backend,
-                UebermittlungsStatus = UebermittlungsStatus.Unbekannt
+                Kategorie = Meldungskategorie.Rechenzentrum,
+                UebermittlungsStatus = UebermittlungsStatus.KeineAngabe
             };
         }
 

@@ -28,7 +28,7 @@ internal class TeilnahmeerklaerungContainerValidator
         if (container.Teilnahmeerklaerungen == null || container.Teilnahmeerklaerungen.Length == 0 ||
             container.Teilnahmeerklaerungen.Any(t => t == null))
         {
-            return [Meldungen.GetMeldung(ErrorCode.MissingData)];
+            return [Meldungen.GetMeldung(ErrorCode.KeinGueltigerTeilnahmeContainerUebermittelt)];
         }
 
         List<Meldung> meldungen = [];
@@ -91,12 +91,12 @@ internal class TeilnahmeerklaerungContainerValidator
         if (!Validator.Validate(teilnahmeerklaerung.PatientenId, 1,
                 80, errorForEmpty: false))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientenIdFormatFalsch, patientReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerPatientenId, patientReferenz));
         }
 
         if (!Validator.IsValidKrankenkassenIk(teilnahmeerklaerung.KassenIk))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.InvalidIK, patientReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerKassenIk, patientReferenz));
         }
 
         // The insurance number is normalised and written back into the declaration before it is
@@ -107,34 +107,34 @@ internal class TeilnahmeerklaerungContainerValidator
 
         (DateTime GueltigVon, DateTime GueltigBis) referenzDatum =
             persistenceService.GetVertragsMetainformationGueltigVonBisReferenzdatum(vertragsIdentifikator,
-                Vertragsmetainformationstyp.HZV);
+                Vertragsmetainformationstyp.VersichertenEinschreibungAIS);
 
         if (!Validator.IsValidVersichertennummer(teilnahmeerklaerung.Versichertennummer))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VersichertennummerUngueltig, patientReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerVersichertenNummer, patientReferenz));
         }
 
         // Only the date part of KopfDatum is compared against the contract's validity range.
         if (teilnahmeerklaerung.KopfDatum.Date < referenzDatum.GueltigVon)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VerschreibungsdatumLiegtVorVertragsbeginn, patientReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KopfdatumVorEinschreibeBeginn, patientReferenz));
         }
 
         if (teilnahmeerklaerung.KopfDatum.Date > referenzDatum.GueltigBis)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VerschreibungsdatumLiegtNachVertragsende, patientReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KopfdatumHinterEinschreibeEnde, patientReferenz));
         }
 
         if (!Validator.Validate(teilnahmeerklaerung.Vorname, 1,
                 50, errorForEmpty: false))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VornameUngueltigeLaenge, patientReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerVornamePatient, patientReferenz));
         }
 
         if (!Validator.Validate(teilnahmeerklaerung.Nachname, 1,
                 50, errorForEmpty: false))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.NachnameUngueltigeLaenge, patientReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerNachnamePatient, patientReferenz));
         }
 
         if (!string.IsNullOrEmpty(teilnahmeerklaerung.Arztwechselgrund))
@@ -145,12 +145,12 @@ internal class TeilnahmeerklaerungContainerValidator
         // These two checks require a reason exactly when a doctor change is flagged.
         if (teilnahmeerklaerung.IstArztwechsel && string.IsNullOrEmpty(teilnahmeerklaerung.Arztwechselgrund))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ArztwechselGrundFehlt, patientReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinArztwechselgrundAngegeben, patientReferenz));
         }
 
         if (!teilnahmeerklaerung.IstArztwechsel && !string.IsNullOrEmpty(teilnahmeerklaerung.Arztwechselgrund))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ArztwechselgrundOhneArztwechsel, patientReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ArztwechselgrundAberNichtArztwechselAngegeben, patientReferenz));
         }
 
         // The change reason is optional, but when present it must be 1 to 255 characters after
@@ -158,7 +158,7 @@ internal class TeilnahmeerklaerungContainerValidator
         if (!Validator.Validate(teilnahmeerklaerung.Arztwechselgrund, 1,
                 255, false, false))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ArztwechselgrundUngueltig, patientReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerArztwechselgrund, patientReferenz));
         }
 
         meldungen.AddRange(Validator.ValidatePatientGeburtsdatum(teilnahmeerklaerung.Geburtsdatum, patientReferenz));
@@ -181,7 +181,7 @@ internal class TeilnahmeerklaerungContainerValidator
             if (!persistenceService.CanExecuteDeteFunktion(vertragsIdentifikator))
             {
                 meldungen.Add(Meldungen.GetMeldung(ErrorCode
-                    .VertragNichtFreigeschaltetFuerDeteUebertragung, patientReferenz));
+                    .SendenVonDokumentenNichtUnterstuetzt, patientReferenz));
                 // Without DETE approval the document checks are skipped entirely, so signature
                 // dates and PDF content are not examined.
                 return meldungen;
@@ -194,12 +194,12 @@ internal class TeilnahmeerklaerungContainerValidator
                 // day is ignored.
                 if (hzvte.Signaturdatum != teilnahmeerklaerung.KopfDatum.Date.ToDateOnly())
                 {
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.DokumentSignaturinformationFalsch, patientReferenz));
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.SignaturdatumUngleichKopfdatum, patientReferenz));
                 }
 
-                if (persistenceService.GetVertrag(vertragsIdentifikator).Vertragtyp != Vertragtyp.HZV)
+                if (persistenceService.GetVertrag(vertragsIdentifikator).Vertragtyp != Vertragtyp.HausarztzentrierteVersorgung)
                 {
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.DokumenttypVertragstypPasstNichtZusammen,
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.DokumentenTypPasstNichtZumVertragsidentifikator,
                         hzvte.Dokumententyp, vertragsIdentifikator));
                 }
             }
@@ -209,12 +209,12 @@ internal class TeilnahmeerklaerungContainerValidator
             {
                 if (favte.Signaturdatum != teilnahmeerklaerung.KopfDatum.Date.ToDateOnly())
                 {
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.DokumentSignaturinformationFalsch, patientReferenz));
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.SignaturdatumUngleichKopfdatum, patientReferenz));
                 }
 
-                if (persistenceService.GetVertrag(vertragsIdentifikator).Vertragtyp != Vertragtyp.Facharztprogramm)
+                if (persistenceService.GetVertrag(vertragsIdentifikator).Vertragtyp != Vertragtyp.FachaerztlicheVersorgung)
                 {
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.DokumenttypVertragstypPasstNichtZusammen,
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.DokumentenTypPasstNichtZumVertragsidentifikator,
                         favte.Dokumententyp, vertragsIdentifikator));
                 }
             }
@@ -223,7 +223,7 @@ internal class TeilnahmeerklaerungContainerValidator
             // FaV-TE, and each one that cannot be opened adds its own message.
             meldungen.AddRange(teilnahmeerklaerung.Dokumente
                 .Where(d => !IsValidPdf(d.Inhalt)).Select(d => Meldungen.GetMeldung(
-                    ErrorCode.Base64KodierungPdfFehlerhaft, patientReferenz, d.Dokumententyp)));
+                    ErrorCode.DokumentKeinGueltigesPdf, patientReferenz, d.Dokumententyp)));
         }
 
         return meldungen;
@@ -265,7 +265,7 @@ internal class TeilnahmeerklaerungContainerValidator
 
         if (container.Teilnahmeerklaerungen.Any(te => te.TherapieverfahrenSpecified))
         {
-            return [Meldungen.GetMeldung(ErrorCode.TherapieverfahrenNichtErlaubt)];
+            return [Meldungen.GetMeldung(ErrorCode.AngabeTherapieverfahrenNurFacharztvertraege)];
         }
 
         if (!container.Teilnahmeerklaerungen.Any(te => te.Diagnosen != null && te.Diagnosen.Any()))
@@ -273,7 +273,7 @@ internal class TeilnahmeerklaerungContainerValidator
             return [];
         }
 
-        return [Meldungen.GetMeldung(ErrorCode.DiagnoseNichtErlaubt)];
+        return [Meldungen.GetMeldung(ErrorCode.AngabeDiagnosenNurFacharztvertraege)];
     }
 
     internal static List<Meldung> ValidateDiagnosen(TeilnahmeerklaerungPatient[] teilnahmeerklaerungen,
@@ -287,7 +287,7 @@ internal class TeilnahmeerklaerungContainerValidator
         {
             if (teilnahmeerklaerung.Diagnosen!.Length == 0)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.MindestensEinDiagnoseElementVorhanden));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.DiagnoseListeNichtLeer));
             }
             else
             {
@@ -320,25 +320,25 @@ internal class TeilnahmeerklaerungContainerValidator
 
         if (!Validator.IsIcdCode(diagnose.DiagnoseCode))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.MissingDataDescriptionType, patientenReferenz,
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigerDiagnoseCode, patientenReferenz,
                 diagnose.DiagnoseCode ?? string.Empty));
             // If the ICD format is invalid, the remaining checks on certainty and code system are
             // skipped for this diagnosis.
             return meldungen;
         }
 
-        if (diagnose.Sicherheit == DiagnoseSicherheit.Unbekannt)
+        if (diagnose.Sicherheit == DiagnoseSicherheit.KeineAngabe)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.DiagnoseSicherheitUnbekannt, patientenReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeineDiagnosesicherheitUebermittelt, patientenReferenz));
         }
 
-        if (diagnose.CodeSystemName == DiagnoseCodeSystemName.Unbekannt)
+        if (diagnose.CodeSystemName == DiagnoseCodeSystemName.None)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.CodeSystemNameUnbekannt, patientenReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinDiagnoseCodesystemNameUebermittelt, patientenReferenz));
         }
         else if (!databaseCache.IstDiagnoseInCodeSystem(diagnose.DiagnoseCode, diagnose.CodeSystemName))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.DiagnosecodeCodesystemnameInvalid, patientenReferenz,
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.DiagnoseNichtImIcdKatalog, patientenReferenz,
                 diagnose.DiagnoseCode ?? "", diagnose.CodeSystemName));
         }
 
@@ -357,11 +357,11 @@ internal class TeilnahmeerklaerungContainerValidator
             return meldungen;
 
         bool canExecuteDormetorFunction =
-            persistenceService.CanExecuteDormetorFunktion(container.VertragsIdentifikator, Vertragsmetainformationstyp.HZV);
+            persistenceService.CanExecuteDormetorFunktion(container.VertragsIdentifikator, Vertragsmetainformationstyp.VersichertenEinschreibungAIS);
 
         if (!canExecuteDormetorFunction)
         {
-            return [Meldungen.GetMeldung(ErrorCode.VertragIstNichtFreigeschalten)];
+            return [Meldungen.GetMeldung(ErrorCode.MethodeNichtUnterstuetzt)];
         }
 
         return meldungen;
@@ -387,7 +387,7 @@ internal class TeilnahmeerklaerungContainerValidator
             // regional checks cannot run and this declaration stops here.
             if (hauptKrankenkasse == 0)
             {
-                result.Add(Meldungen.GetMeldung(ErrorCode.IkKrankenkasseUngueltigInVertrag, patientReferenz,
+                result.Add(Meldungen.GetMeldung(ErrorCode.IkKeineVertragsteilnahme, patientReferenz,
                     teilnahmeerklaerung.KassenIk, vertragsidentifikator));
                 return result;
             }
@@ -412,7 +412,7 @@ internal class TeilnahmeerklaerungContainerValidator
                         string kkBezeichnung = databaseService.GetKrankenkassenBezeichnung(krankenkasse);
                         // A missing insurer name is replaced so the message still reads sensibly.
                         kkBezeichnung = string.IsNullOrEmpty(kkBezeichnung) ? "(unbekannt)" : kkBezeichnung;
-                        result.Add(Meldungen.GetMeldung(ErrorCode.KrankenkasseKvLandesstelleEinschlusskontrolle,
+                        result.Add(Meldungen.GetMeldung(ErrorCode.KasseNimmtInKvregionNichtAmVertragTeil,
                             patientReferenz, kkBezeichnung, teilnahmeerklaerung.KassenIk,
                             teilnahmeKvLandesstelle.Region, vertragsidentifikator));
                     }
@@ -457,7 +457,7 @@ internal class TeilnahmeerklaerungContainerValidator
                 .Select(patientId => new Referenz { Id = patientId, ReferenzTyp = ReferenzTyp.Patient })
                 .ToArray();
 
-            result.Add(Meldungen.GetMeldung(ErrorCode.MultipleIdentityIndexValuesInTeilnahmeerklaerung, referenzen,
+            result.Add(Meldungen.GetMeldung(ErrorCode.TeilnahmeerklaerungNichtEindeutig, referenzen,
                 teilnahmeerklaerungenMitGleichemPatientenIndex.Count)
             );
         }
@@ -470,7 +470,7 @@ internal class TeilnahmeerklaerungContainerValidator
                 te => new Referenz { Id = te.PatientenId, ReferenzTyp = ReferenzTyp.Patient }).ToArray();
         if (teilnahmeerklaerungen.Count(te => !te.Dokumente.IsNullOrEmpty()) > 1)
         {
-            result.Add(Meldungen.GetMeldung(ErrorCode.MultipleTeilnahmeerklaerungenMitDokument,
+            result.Add(Meldungen.GetMeldung(ErrorCode.DeteEinschreibungMussEinzeleinschreibungSein,
                 dokumentFreieTeilnahmeerklaerungen));
         }
 

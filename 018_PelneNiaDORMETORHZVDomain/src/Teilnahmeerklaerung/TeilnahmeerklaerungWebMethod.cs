@@ -36,7 +36,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
                 TeilnahmeerklaerungResultat validierungsResultat = new TeilnahmeerklaerungResultat
                 {
                     Meldungen = container_validierungsMeldungen.ToArray(),
-                    Status = ResultatStatus.Fehlerhaft,
+                    Status = ResultatStatus.Fehlgeschlagen,
                     TransferId = Guid.NewGuid().ToString()
                 };
                 return validierungsResultat;
@@ -150,7 +150,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
                 // First() throws on an empty batch, and that error is wrapped by the general catch
                 // below.
                 RoutingTyp routing = backendService.GetRoutingTyp(backendContainer.kontext.weldelorVertrag.v,
-                    Vertragsmetainformationstyp.Teilnahmeerklaerung,
+                    Vertragsmetainformationstyp.VersichertenEinschreibungAIS,
                     backendContainer.versichertenTeilnahmeerklaerungen.First().versichertenkopfdaten.kopfdatum.v);
 
                 // Both centres use the same method name but different send and connectivity calls.
@@ -162,12 +162,12 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
                            locCheckConnectivity: () => backendService.CheckWeldelorConnectivity(istTestuebermittlung, vertragspartneridentifikator, absenderBsnr),
                            locCreateDataContainer: (DataContainer dataContainer, string method) => backendService.SendeRequestAnPelneNia_2014_Q3(dataContainer, method, absenderBsnr, vertragspartneridentifikator, containerGuid, systemOid, configuration.DateTimeNow.ToString(), istTestuebermittlung || configuration.IstTest)
                     ),
-                    RoutingTyp.MediRZ => (
+                    RoutingTyp.Medi => (
                             locMethodName: "SendeVersichertenTeilnahmeerklaerungen_2010_Q1",
                             locCheckConnectivity: () => backendService.CheckMediConnectivity(istTestuebermittlung, vertragspartneridentifikator, absenderBsnr),
                             locCreateDataContainer: (DataContainer dataContainer, string method) => backendService.SendeRequestAnMediRz_2015_Q3(dataContainer, method, absenderBsnr, vertragspartneridentifikator, containerGuid, systemOid, configuration.DateTimeNow.ToString(), istTestuebermittlung || configuration.IstTest)
                     ),
-                    _ => throw new DormetorException(ExceptionCode.BackendRoutingTypNichtKonfiguriert, [routing.ToString(), "SendeTeilnahmeerklaerung"])
+                    _ => throw new DormetorException(ExceptionCode.UngueltigeRoutingangabe, [routing.ToString(), "SendeTeilnahmeerklaerung"])
                 };
                 // A test transmission outside a test configuration sends no data. It only checks
                 // that the centre can be reached, then reports success without a backend answer.
@@ -176,7 +176,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
                     var (connectivity, fehlermeldung) = locCheckConnectivity();
                     if (!connectivity)
                     {
-                        throw new DormetorException(ExceptionCode.BackendNichtErreichbar, [fehlermeldung]);
+                        throw new DormetorException(ExceptionCode.VerbindungsFehlerMitMeldung, [fehlermeldung]);
                     }
 
                     return (null, false);
@@ -201,7 +201,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
             }
             catch (Exception exception)
             {
-                throw new DormetorException(exception, ExceptionCode.UebermittlungAnBackendGescheitert);
+                throw new DormetorException(exception, ExceptionCode.VerbindungsFehler);
             }
         }
 
@@ -217,8 +217,8 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
                 //testübermittlung
                 return new TeilnahmeerklaerungResultat
                 {
-                    Status = ResultatStatus.Fehlerfrei,
-                    UebermittlungsStatus = UebermittlungsStatus.Erfolgreich,
+                    Status = ResultatStatus.OK,
+                    UebermittlungsStatus = UebermittlungsStatus.OK,
                 };
             }
             else if (backendResultat is ISendeRequestResultat backendSerializedResponse)
@@ -226,7 +226,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
                 TeilnahmeerklaerungResultat frontentResultat;
                 // Only a successful transport status carries a result container. Any other status
                 // becomes a single transport error built from the centre's code and text.
-                if (backendSerializedResponse.ResultatStatus == ResultatStatusType.Erfolgreich)
+                if (backendSerializedResponse.ResultatStatus == ResultatStatusType.OK)
                 {
                     TeilnahmeerklaerungResult.container backendResultContainer = null;
                     if (backendSerializedResponse.ResultatContainer?.Data != null && backendSerializedResponse.ResultatContainer.Data.Length > 0)
@@ -241,7 +241,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
                 {
                     frontentResultat = new TeilnahmeerklaerungResultat
                     {
-                        Status = ResultatStatus.Fehlerhaft,
+                        Status = ResultatStatus.Fehlgeschlagen,
                         UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(backendSerializedResponse.ResultatStatus),
                         Meldungen =
                         [
@@ -250,7 +250,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
                                 Code = backendSerializedResponse.FehlerCode.ToString(),
                                 Nachricht = backendSerializedResponse.FehlerText,
                                 Art = Meldungsart.Fehler,
-                                Kategorie = Meldungskategorie.TransportFehlerNetzwerkebene
+                                Kategorie = Meldungskategorie.Rechenzentrum
                             }
                         ]
                     };
@@ -261,7 +261,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
             else
             {
                 // Any answer type other than ISendeRequestResultat is treated as invalid.
-                throw new DormetorException(ExceptionCode.BackendResultatUngueltig, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): unbekannter Typ des BackEndResultat");
+                throw new DormetorException(ExceptionCode.FehlerhaftesDateiformatErhalten, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): unbekannter Typ des BackEndResultat");
             }
         }
 
@@ -273,15 +273,15 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
         {
             if (resultContainer == null)
             {
-                throw new DormetorException(ExceptionCode.BackendResultatUngueltig, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): resultContainer ist NULL");
+                throw new DormetorException(ExceptionCode.FehlerhaftesDateiformatErhalten, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): resultContainer ist NULL");
             }
             if (resultContainer.versichertenTeilnahmeerklaerungResultate == null)
             {
-                throw new DormetorException(ExceptionCode.BackendResultatUngueltig, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): resultContainer.versichertenTeilnahmeerklaerungResultate ist NULL");
+                throw new DormetorException(ExceptionCode.FehlerhaftesDateiformatErhalten, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): resultContainer.versichertenTeilnahmeerklaerungResultate ist NULL");
             }
             if (resultContainer.versichertenTeilnahmeerklaerungResultate.Length == 0)
             {
-                throw new DormetorException(ExceptionCode.BackendResultatUngueltig, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): resultContainer.versichertenTeilnahmeerklaerungResultate.Length ist Null");
+                throw new DormetorException(ExceptionCode.FehlerhaftesDateiformatErhalten, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): resultContainer.versichertenTeilnahmeerklaerungResultate.Length ist Null");
             }
             List<Meldung> meldungen = new();
             List<TeilnahmeerklaerungPatientResultat> patientenResultat = new();
@@ -294,14 +294,14 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
                     meldungen.Add(new Meldung
                     {
                         Art = Meldungsart.Fehler,
-                        Kategorie = Meldungskategorie.TransportFehlerNetzwerkebene,
+                        Kategorie = Meldungskategorie.Rechenzentrum,
                         UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(resultat.versichertenTeilnahmeerklaerungResultatStatus.v),
                         Referenzen =
                         [
                             new Referenz
                             {
                                 Id = resultat.key,
-                                ReferenzTyp = ReferenzTyp.PatientenId
+                                ReferenzTyp = ReferenzTyp.Patient
                             }
                         ],
                         Code = resultat.versichertenTeilnahmeerklaerungFehlerCode.v.ToString(),
@@ -321,19 +321,19 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
             {
                 Teilnahmeerklaerungen = patientenResultat,
                 Meldungen = meldungen.Any() ? meldungen.ToArray() : null,
-                UebermittlungsStatus = UebermittlungsStatus.Erfolgreich,
-                Status = ResultatStatus.Fehlerfrei,
+                UebermittlungsStatus = UebermittlungsStatus.OK,
+                Status = ResultatStatus.OK,
             };
             // Status rules: no errors gives Fehlerfrei, a mix gives FehlerfreiMitMeldung, and only
             // errors gives Fehlerhaft. UebermittlungsStatus stays Erfolgreich in all three cases,
             // since the transport itself worked.
             if (meldungen.Any() && patientenResultat.Any())
             {
-                frontendResult.Status = ResultatStatus.FehlerfreiMitMeldung;
+                frontendResult.Status = ResultatStatus.TeilweiseVerarbeitet;
             }
             if(meldungen.Any() && patientenResultat.IsEmpty())
             {
-                frontendResult.Status = ResultatStatus.Fehlerhaft;
+                frontendResult.Status = ResultatStatus.Fehlgeschlagen;
             }
             return frontendResult;
         }

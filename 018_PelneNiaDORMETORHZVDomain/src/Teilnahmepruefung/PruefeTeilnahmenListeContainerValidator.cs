@@ -13,7 +13,7 @@ internal class PruefeTeilnahmenListeContainerValidator
         // A missing or empty batch yields only 0072, and no further checks are run.
         if (container.Teilnahmeanfragen == null || container.Teilnahmeanfragen.Length == 0)
         {
-            return [Meldungen.GetMeldung(ErrorCode.ERROR_CODE_0072)];
+            return [Meldungen.GetMeldung(ErrorCode.TeilnahmeAnfragenNichtUebermittelt)];
         }
 
         meldungen.AddRange(Validator.ValidateSoftwareInformation(container.ArztInformationsSystem));
@@ -30,7 +30,7 @@ internal class PruefeTeilnahmenListeContainerValidator
         // one date. Two different days give one 1102 for the whole batch.
         if (container.Teilnahmeanfragen.Select(anfrage => anfrage.AbfrageDatum.Date).Distinct().Count() > 1)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ERROR_CODE_1102));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.TeilnahmeAnfrageMitVerschiedenenDatumsangaben));
         }
 
         // This is loaded once per batch and shared by all requests, not once per request.
@@ -42,7 +42,7 @@ internal class PruefeTeilnahmenListeContainerValidator
 
         // When any request names a contract that is unknown or not valid today, only those 0004
         // messages are returned and every other finding is dropped.
-        string sCode4 = Meldungen.GetErrorId(ErrorCode.ERROR_CODE_0004);
+        string sCode4 = Meldungen.GetErrorId(ErrorCode.MethodeNichtUnterstuetzt);
         if (meldungen.Exists(m => m.Code == sCode4))
         {
             return meldungen.Where(m => m.Code == sCode4).ToList();
@@ -63,12 +63,12 @@ internal class PruefeTeilnahmenListeContainerValidator
 
         if (!Validator.IsValidKrankenkassenIk(teilnahmeanfrage.KrankenkassenIK))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ERROR_CODE_0138, patientenReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerKassenIk, patientenReferenz));
         }
 
         if (!Validator.Validate(teilnahmeanfrage.PatientenId, 1, 80, false, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ERROR_CODE_0064, patientenReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerPatientenId, patientenReferenz));
         }
 
         // The adjusted insurance number is written back to the request, so callers see the
@@ -76,21 +76,21 @@ internal class PruefeTeilnahmenListeContainerValidator
         teilnahmeanfrage.Versichertennummer = Modifier.AdjustVersichertenNummer(teilnahmeanfrage.Versichertennummer);
         if (!Validator.IsValidVersichertennummer(teilnahmeanfrage.Versichertennummer))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ERROR_CODE_0034, patientenReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerVersichertenNummer, patientenReferenz));
         }
 
         // Without contract ids there is nothing left to check for this patient, so the collected
         // messages are returned at once.
         if (teilnahmeanfrage.VertragsIdentifikatoren == null || teilnahmeanfrage.VertragsIdentifikatoren.Length == 0)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ERROR_CODE_0031, patientenReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinGueltigerVertragsidentifikatorUebermittelt, patientenReferenz));
             return meldungen;
         }
 
         // Duplicates give a single 1001 per request, however many ids repeat.
         if (teilnahmeanfrage.VertragsIdentifikatoren.GroupBy(key => key).Where(item => item.Count() > 1).Select(item => item.Key).Any())
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ERROR_CODE_1001, patientenReferenz));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VertragsIdMehrfachVorhanden, patientenReferenz));
         }
 
         foreach (string vertragsIdentifikator in teilnahmeanfrage.VertragsIdentifikatoren)
@@ -99,7 +99,7 @@ internal class PruefeTeilnahmenListeContainerValidator
             // lookup.
             if (string.IsNullOrWhiteSpace(vertragsIdentifikator))
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.ERROR_CODE_0031, patientenReferenz));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinGueltigerVertragsidentifikatorUebermittelt, patientenReferenz));
                 continue;
             }
 
@@ -108,13 +108,13 @@ internal class PruefeTeilnahmenListeContainerValidator
             // day.
             if (teilnahmeInformation == null || configuration.DateTimeNow < teilnahmeInformation.GueltigVonTagesdatum || configuration.DateTimeNow > teilnahmeInformation.GueltigBisTagesdatum)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.ERROR_CODE_0004, new[]
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.MethodeNichtUnterstuetzt, new[]
                 {
                     patientenReferenz,
                     new Referenz
                     {
                         Id = vertragsIdentifikator,
-                        ReferenzTyp = ReferenzTyp.Vertrag,
+                        ReferenzTyp = ReferenzTyp.Vertragsidentifikator,
                     },
                 }));
             }
@@ -124,13 +124,13 @@ internal class PruefeTeilnahmenListeContainerValidator
             if (teilnahmeanfrage.AbfrageDatum.Date < teilnahmeInformation?.GueltigVonReferenzdatum ||
                 teilnahmeanfrage.AbfrageDatum.Date > teilnahmeInformation?.GueltigBisReferenzdatum)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.ERROR_CODE_1031, new[]
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.TeilnahmeAbfrageDatumUngueltig, new[]
                 {
                     patientenReferenz,
                     new Referenz
                     {
                         Id = vertragsIdentifikator,
-                        ReferenzTyp = ReferenzTyp.Vertrag,
+                        ReferenzTyp = ReferenzTyp.Vertragsidentifikator,
                     },
                 }, teilnahmeanfrage.AbfrageDatum, vertragsIdentifikator));
             }

@@ -28,7 +28,7 @@ internal static class PruefeTeilnahmenListeWebMethod
         {
             var containerFehlerResultat = new PruefeVersichertenteilnahmeResultat();
             containerFehlerResultat.Meldungen = containerErrorMeldungen.ToArray();
-            containerFehlerResultat.Status = ResultatStatus.Fehler;
+            containerFehlerResultat.Status = ResultatStatus.Fehlgeschlagen;
             return containerFehlerResultat;
         }
 
@@ -146,7 +146,7 @@ internal static class PruefeTeilnahmenListeWebMethod
             if (e.GetBaseException() is DormetorException) throw;
 
             logger.LogError("Fehler beim Versand von Teilnahmeprüfungen: " + e);
-            throw new DormetorException(e, ExceptionCode.InternerBackendFehler);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehler);
         }
 
         return backendResultate;
@@ -166,7 +166,7 @@ internal static class PruefeTeilnahmenListeWebMethod
                     transformierteResultate.Add(
                         TransformBackendResultat((SendeRequestAnPelneNiaResultat)kvp.Value, backendService));
                     break;
-                case RoutingTyp.MediRz:
+                case RoutingTyp.Medi:
                     transformierteResultate.Add(
                         TransformBackendResultat((SendeRequestAnMediRzResultat)kvp.Value, backendService));
                     break;
@@ -184,7 +184,7 @@ internal static class PruefeTeilnahmenListeWebMethod
         {
             var vertragsteilnahmen = new List<TeilnahmePatientVertragResultat>();
 
-            foreach (var r in referenzen.Where(r => r.ReferenzTyp == ReferenzTyp.Vertrag))
+            foreach (var r in referenzen.Where(r => r.ReferenzTyp == ReferenzTyp.Vertragsidentifikator))
                 vertragsteilnahmen.Add(new TeilnahmePatientVertragResultat
                 {
                     Vertragsidentifikator = r.Id,
@@ -199,10 +199,10 @@ internal static class PruefeTeilnahmenListeWebMethod
         // The first failing routing decides the whole result. Its messages replace everything, and
         // successful routings' participations are dropped.
         var fehlerResultat =
-            transformierteResultate.FirstOrDefault(resultat => resultat.ResultatStatus == ResultatStatus.Fehler);
+            transformierteResultate.FirstOrDefault(resultat => resultat.ResultatStatus == ResultatStatus.Fehlgeschlagen);
         if (fehlerResultat != null)
         {
-            frontendResultat.Status = ResultatStatus.Fehler;
+            frontendResultat.Status = ResultatStatus.Fehlgeschlagen;
             frontendResultat.Meldungen = fehlerResultat.Meldungen.ToArray();
             frontendResultat.UebermittlungsStatus = fehlerResultat.UebermittlungsStatus;
 
@@ -211,10 +211,10 @@ internal static class PruefeTeilnahmenListeWebMethod
 
         // Warnung if any routing warned, otherwise Ok. An empty list yields Ok with no
         // participations.
-        frontendResultat.Status = transformierteResultate.Any(resultat => resultat.ResultatStatus == ResultatStatus.Warnung)
-            ? ResultatStatus.Warnung
-            : ResultatStatus.Ok;
-        frontendResultat.UebermittlungsStatus = UebermittlungsStatus.Success;
+        frontendResultat.Status = transformierteResultate.Any(resultat => resultat.ResultatStatus == ResultatStatus.TeilweiseVerarbeitet)
+            ? ResultatStatus.TeilweiseVerarbeitet
+            : ResultatStatus.OK;
+        frontendResultat.UebermittlungsStatus = UebermittlungsStatus.OK;
 
         var transformierteMeldungen = transformierteResultate.SelectMany(resultat => resultat.Meldungen);
 
@@ -283,7 +283,7 @@ internal static class PruefeTeilnahmenListeWebMethod
         }
         else
         {
-            resultsummary.ResultatStatus = ResultatStatus.Fehler;
+            resultsummary.ResultatStatus = ResultatStatus.Fehlgeschlagen;
             resultsummary.UebermittlungsStatus =
                 BackendTransformer.ConvertToUebermittlungsStatus(sendeRequestResultat.ResultatStatus);
             resultsummary.Meldungen.Add(new Meldung
@@ -291,8 +291,8 @@ internal static class PruefeTeilnahmenListeWebMethod
                 Code = sendeRequestResultat.FehlerCode.ToString(),
                 Nachricht = sendeRequestResultat.FehlerText,
                 Art = Meldungsart.Fehler,
-                Kategorie = Meldungskategorie.Fehler,
-                UebermittlungsStatus = UebermittlungsStatus.OperationFailure
+                Kategorie = Meldungskategorie.Rechenzentrum,
+                UebermittlungsStatus = UebermittlungsStatus.InternerFehler
             });
         }
 
@@ -311,7 +311,7 @@ internal static class PruefeTeilnahmenListeWebMethod
                 var meldung = new Meldung
                 {
                     Art = Meldungsart.Information,
-                    Kategorie = Meldungskategorie.Geschaeftsvorfall,
+                    Kategorie = Meldungskategorie.KeineAngabe,
                     UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(teilnahme.ResultatStatus)
                 };
 
@@ -333,7 +333,7 @@ internal static class PruefeTeilnahmenListeWebMethod
                     foreach (var v in teilnahme.weldelorVertrag)
                         referenzListe.Add(new Referenz
                         {
-                            Id = v.v, ReferenzTyp = ReferenzTyp.Vertrag,
+                            Id = v.v, ReferenzTyp = ReferenzTyp.Vertragsidentifikator,
                             IstFremdeingeschrieben = ignoreIstFremdeingeschrieben
                                 ? null
                                 : v is { istFremdeingeschriebenSpecified: true, istFremdeingeschrieben: true }
@@ -350,10 +350,10 @@ internal static class PruefeTeilnahmenListeWebMethod
         resultsummary.ResultatStatus = teilnahmenListeResultContainer?.versichertenTeilnahme == null ||
                                        !teilnahmenListeResultContainer.versichertenTeilnahme.All(teilnahme =>
                                            teilnahme.ResultatStatus == resultatStatusType.OK)
-            ? ResultatStatus.Warnung
-            : ResultatStatus.Ok;
+            ? ResultatStatus.TeilweiseVerarbeitet
+            : ResultatStatus.OK;
 
-        resultsummary.UebermittlungsStatus = UebermittlungsStatus.Success;
+        resultsummary.UebermittlungsStatus = UebermittlungsStatus.OK;
 
         return resultsummary;
     }
@@ -401,7 +401,7 @@ internal static class PruefeTeilnahmenListeWebMethod
                         configuration.IstTest);
                 break;
             }
-            case RoutingTyp.MediRz:
+            case RoutingTyp.Medi:
             {
                 const string backendRequestMethod = "PruefeTeilnahmeListeValvilor_2013_Q1";
                 dataContainer = backendService.GetDataContainer(new sendeRequestContainer

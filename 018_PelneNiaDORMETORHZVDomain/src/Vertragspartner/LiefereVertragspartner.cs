@@ -49,7 +49,7 @@ internal class LiefereVertragspartner
         // validation.
         if (vertragspartneridentifikator.StartsWith('F'))
         {
-            failedMessages.Add(Meldungen.GetMeldung(ErrorCode.Meldung_Vertragspartneridentifikator_Filterung));
+            failedMessages.Add(Meldungen.GetMeldung(ErrorCode.FunktionFuerFachaerzteNichtUnterstuetzt));
         }
 
         return failedMessages;
@@ -94,7 +94,7 @@ internal class LiefereVertragspartner
             };
 
             // The request is routed by contract partner, with the practice as sender.
-            var dataContainer = backendService.GetDataContainer(backendRequest, RoutingTyp.RoutingNachVertragspartner, bsnr, vertragspartnerIdentifikator);
+            var dataContainer = backendService.GetDataContainer(backendRequest, RoutingTyp.PelneNia, bsnr, vertragspartnerIdentifikator);
 
             return backendService.SendeRequestAnPelneNia_2014_Q3(dataContainer,
                 backendRequest.request.method,
@@ -113,7 +113,7 @@ internal class LiefereVertragspartner
         }
         catch(Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.Backenderror_Misc);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehler);
         }
     }
 
@@ -131,16 +131,16 @@ internal class LiefereVertragspartner
             [
                 new Meldung
                 {
-                    Art = Meldungsart.Error,
+                    Art = Meldungsart.Fehler,
                     Code = backendResultat?.FehlerCode.ToString(),
-                    Kategorie = Meldungskategorie.Ffm,
+                    Kategorie = Meldungskategorie.Rechenzentrum,
                     Nachricht = backendResultat?.FehlerText,
                     UebermittlungsStatus = backendResultat.ResultatStatus.ConvertToUebermittlungsStatus()
                 },
             ];
         }
 
-        result.Status = string.IsNullOrWhiteSpace(backendResultat.FehlerText) ? ResultatStatus.Erfolgreich : ResultatStatus.Fehlgeschlagen;
+        result.Status = string.IsNullOrWhiteSpace(backendResultat.FehlerText) ? ResultatStatus.OK : ResultatStatus.Fehlgeschlagen;
 
         // A missing or empty data block returns just the status and any message, with no partner
         // fields filled.
@@ -161,7 +161,7 @@ internal class LiefereVertragspartner
         // partner array reaches the index below.
         if (vertragspartnerDatenContainer.vertragspartner.Length > 1)
         {
-            throw new DormetorException(errorCode: ExceptionCode.Unknown_Vertragspartneridentifikator);
+            throw new DormetorException(errorCode: ExceptionCode.UngueltigeAnzahlVertragspartner);
         }
 
         result.Identifikator = vertragspartnerDatenContainer.vertragspartner[0].Identifikator;

@@ -128,7 +128,7 @@ public static class BedingungsValidator
                         .SelectMany(g => g.Kassen)
                         .Any(k => k.KassenIk == kassenIk && k.Gueltigkeit.ContainsDate(referenzDatum)))
                 {
-                    result.Add(CreateMeldung(patientId, leistungId, ErrorCode.LeistungIstBeiKKNichtAbrechenbar));
+                    result.Add(CreateMeldung(patientId, leistungId, ErrorCode.BedingungHauptkasseIkFehler));
                 }
             }
         }
@@ -144,7 +144,7 @@ public static class BedingungsValidator
                     e.Gueltigkeit.ContainsDate(referenzDatum))
                )
             {
-                result.Add(CreateMeldung(patientId, leistungId, ErrorCode.LeistungIstInKvRegionNichtAbrechenbar));
+                result.Add(CreateMeldung(patientId, leistungId, ErrorCode.BedingungKvRegionFehler));
             }
         }
 
@@ -168,8 +168,8 @@ public static class BedingungsValidator
         var result = new Meldung
         {
             Art = Meldungsart.Fehler,
-            Kategorie = Meldungskategorie.Leistung,
-            UebermittlungsStatus = UebermittlungsStatus.NichtUebertragen,
+            Kategorie = Meldungskategorie.Validierung,
+            UebermittlungsStatus = UebermittlungsStatus.FachlicheVerletzung,
 
             Code = Meldungen.GetErrorId(errorCode),
             Nachricht = Meldungen.GetMeldungstext(errorCode),

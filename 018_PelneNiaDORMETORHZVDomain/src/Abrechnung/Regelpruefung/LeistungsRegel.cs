@@ -108,8 +108,8 @@ public abstract class LeistungsRegel
         {
             Code = Meldungscode,
             Nachricht = Meldungstext,
-            Art = Meldungsart.Regelpruefung,
-            Kategorie = Meldungskategorie.MangelDokumentation,
+            Art = Meldungsart.Fehler,
+            Kategorie = Meldungskategorie.Validierung,
             Referenzen =
             [
                 new Referenz()

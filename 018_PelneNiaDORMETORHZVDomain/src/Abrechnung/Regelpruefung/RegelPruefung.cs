@@ -102,7 +102,7 @@ internal static class RegelPruefung
                 regel is LeistungsRegelErforderlicheAngaben { Wert: ErforderlicheAngabeWert.Zusatzinformation }) ==
             false)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.E_1106, [
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ZusatzinformationenNichtErlaubt, [
                 new Referenz { Id = leistung.Id, ReferenzTyp = ReferenzTyp.Leistung },
                 new Referenz { Id = dokumentation.Patient.PatientenId, ReferenzTyp = ReferenzTyp.Patient },
             ]));
@@ -129,8 +129,8 @@ internal static class RegelPruefung
             // list. A date after the last range's end gives E_0140, and every other miss gives
             // E_0141.
             ErrorCode errorCode = leistung.Datum > leistungsgueltigkeiten.Last().Ceiling
-                ? ErrorCode.E_0140
-                : ErrorCode.E_0141;
+                ? ErrorCode.AbrechnungszifferNichtMehrGueltig
+                : ErrorCode.AbrechnungszifferNochNichtGueltig;
 
             return (false, GetFehlerMeldung(errorCode, leistung, patientenId));
         }
@@ -142,8 +142,8 @@ internal static class RegelPruefung
         {
             Code = Meldungen.GetErrorId(code),
             Nachricht = Meldungen.GetMeldungstext(code),
-            Art = Meldungsart.Regelpruefung,
-            Kategorie = Meldungskategorie.MangelDokumentation,
+            Art = Meldungsart.Fehler,
+            Kategorie = Meldungskategorie.Validierung,
             Referenzen =
             [
                 new Referenz()

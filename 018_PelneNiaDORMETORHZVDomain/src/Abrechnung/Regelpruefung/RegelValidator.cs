@@ -31,7 +31,7 @@ internal static class RegelValidator
 
         // Unbekannt acts as a wildcard for certainty, and a null permanence flag matches both
         // values.
-        if (diagnoseSicherheit != DiagnoseSicherheit.Unbekannt && diagnose.Sicherheit != diagnoseSicherheit)
+        if (diagnoseSicherheit != DiagnoseSicherheit.KeineAngabe && diagnose.Sicherheit != diagnoseSicherheit)
         {
             return false;
         }

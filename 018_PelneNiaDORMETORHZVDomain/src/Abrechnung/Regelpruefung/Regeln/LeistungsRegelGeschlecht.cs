@@ -12,7 +12,7 @@ internal class LeistungsRegelGeschlecht : LeistungsRegel
     protected override bool IstRegelErfuellt()
     {
         return Geschlecht == Dokumentation.Patient.Geschlecht ||
-               PatientGeschlecht.keineAngabe == Dokumentation.Patient.Geschlecht ||
-               PatientGeschlecht.Divers == Dokumentation.Patient.Geschlecht;
+               PatientGeschlecht.U == Dokumentation.Patient.Geschlecht ||
+               PatientGeschlecht.D == Dokumentation.Patient.Geschlecht;
     }
 }
