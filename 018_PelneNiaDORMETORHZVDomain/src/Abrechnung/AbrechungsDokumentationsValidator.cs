@@ -34,7 +34,7 @@ public static class AbrechungsDokumentationsValidator
         // A null or empty submission gives only message 103; no per-document checks run.
         if (dokumentationen == null || dokumentationen.Length == 0)
         {
-            return [Meldungen.GetMeldung(103, [])];
+            return [Meldungen.GetMeldung((ErrorCode)103, [])];
         }
 
         List<Meldung> result = Validator.ValidateDokumentationen(dokumentationen, abrechnungsInformationen.Vertragsidentifikator);
@@ -72,7 +72,7 @@ public static class AbrechungsDokumentationsValidator
         List<Meldung> meldungen = new List<Meldung>();
         if (leistungen == null || leistungen.Length == 0)
         {
-            meldungen.Add(Meldungen.GetMeldung(20, patientenReferenz));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)20, patientenReferenz));
             return meldungen;
         }
 
@@ -80,7 +80,7 @@ public static class AbrechungsDokumentationsValidator
         {
             if (leistungen[i] == null)
             {
-                meldungen.Add(Meldungen.GetMeldung(1012, patientenReferenz, $"Leistung[{i}]"));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)1012, patientenReferenz, $"Leistung[{i}]"));
             }
         }
 
@@ -114,7 +114,7 @@ public static class AbrechungsDokumentationsValidator
         // birth date skips this check silently.
         if (canValidateGeburtsdatum && geburtsdatum > max)
         {
-            meldungen.Add(Meldungen.GetMeldung(16, patientenReferenz));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)16, patientenReferenz));
         }
 
         return meldungen;
@@ -128,7 +128,7 @@ public static class AbrechungsDokumentationsValidator
 
         if (databaseCache.IstVorEinschreibeLeistung(leistung.Leistungsziffer, abrechnungsInformationen.HonoraranlageIdentifikator))
         {
-            meldungen.Add(Meldungen.GetMeldung(1023, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)1023, referenzen));
         }
 
         meldungen.AddRange(Validator.ValidateStellvertreter(leistung.Stellvertreter, referenzen));
@@ -141,14 +141,14 @@ public static class AbrechungsDokumentationsValidator
         // rejected before they reach storage.
         if (leistung.Anforderungszeitpunkt is not null && leistung.Anforderungszeitpunkt.Datum < new DateTime(1753, 1, 1))
         {
-            meldungen.Add(Meldungen.GetMeldung(1050, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)1050, referenzen));
         }
 
         // The time must be exactly HH:mm:ss on a 24-hour clock. For example, "09:05:00" passes,
         // while "9:05" and "09:05" fail.
         if (leistung.Anforderungszeitpunkt is not null && !DateTime.TryParseExact(leistung.Anforderungszeitpunkt.Uhrzeit, "HH:mm:ss", CultureInfo.CurrentCulture, DateTimeStyles.None, out _))
         {
-            meldungen.Add(Meldungen.GetMeldung(1038, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)1038, referenzen));
         }
 
         return meldungen;
@@ -164,12 +164,12 @@ public static class AbrechungsDokumentationsValidator
 
         if (!Validator.Validate(ueberweisenderArzt.Bsnr, 9, 9, true, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(1020, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)1020, referenzen));
         }
 
         if (!Validator.Validate(ueberweisenderArzt.Lanr, 9, 9, true, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(1019, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)1019, referenzen));
         }
 
         return meldungen;
@@ -185,12 +185,12 @@ public static class AbrechungsDokumentationsValidator
 
         if (!Validator.Validate(inVertretungFuer.Lanr, 9, 9, true, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(88, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)88, referenzen));
         }
 
         if (!Validator.Validate(inVertretungFuer.Bsnr, 9, 9, true, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(89, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)89, referenzen));
         }
 
         return meldungen;
@@ -206,15 +206,15 @@ public static class AbrechungsDokumentationsValidator
         // 1 to 70.
         if (info is null && !string.IsNullOrEmpty(abrechnungsbegruendung))
         {
-            return [Meldungen.GetMeldung(1036, referenzen)];
+            return [Meldungen.GetMeldung((ErrorCode)1036, referenzen)];
         }
         else if (info is not null && info.IstVerpflichtendFuerAbrechnung && string.IsNullOrEmpty(abrechnungsbegruendung))
         {
-            return [Meldungen.GetMeldung(1049, referenzen)];
+            return [Meldungen.GetMeldung((ErrorCode)1049, referenzen)];
         }
         else if (!Validator.Validate(abrechnungsbegruendung, 1, 70, false, false))
         {
-            return [Meldungen.GetMeldung(1045, referenzen)];
+            return [Meldungen.GetMeldung((ErrorCode)1045, referenzen)];
         }
 
         return [];
@@ -227,13 +227,13 @@ public static class AbrechungsDokumentationsValidator
         // array is empty.
         if (info is null && sachkosten is not null)
         {
-            return [Meldungen.GetMeldung(1037, referenzen)];
+            return [Meldungen.GetMeldung((ErrorCode)1037, referenzen)];
         }
         else if (info is not null && info.IstVerpflichtendFuerAbrechnung)
         {
             if (sachkosten is null || sachkosten.Length == 0)
             {
-                return [Meldungen.GetMeldung(1048, referenzen)];
+                return [Meldungen.GetMeldung((ErrorCode)1048, referenzen)];
             }
         }
 
@@ -247,7 +247,7 @@ public static class AbrechungsDokumentationsValidator
         {
             if (sachkosten[i] == null)
             {
-                meldungen.Add(Meldungen.GetMeldung(1012, referenzen, $"Sachkosten[{i}]"));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)1012, referenzen, $"Sachkosten[{i}]"));
             }
         }
 
@@ -264,11 +264,11 @@ public static class AbrechungsDokumentationsValidator
             // cannot be told apart.
             if (sk.Bezeichnungen is null || sk.Bezeichnungen.Length == 0)
             {
-                meldungen.Add(Meldungen.GetMeldung(1047, referenzen));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)1047, referenzen));
             }
             else if (sk.Bezeichnungen.Any(bez => !Validator.Validate(bez, 1, 70, false, true)))
             {
-                meldungen.Add(Meldungen.GetMeldung(1047, referenzen));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)1047, referenzen));
             }
         }
 
@@ -281,7 +281,7 @@ public static class AbrechungsDokumentationsValidator
         // passes, while "12.5", "12,50" and "12" fail.
         if (string.IsNullOrEmpty(wert) || !Regex.IsMatch(wert, @"^\d{1,10}\.\d{2}$"))
         {
-            return [Meldungen.GetMeldung(1046, referenzen)];
+            return [Meldungen.GetMeldung((ErrorCode)1046, referenzen)];
         }
 
         return [];
@@ -303,7 +303,7 @@ public static class AbrechungsDokumentationsValidator
             if (abrechnungsInformationen.Abrechnungsquartal.Floor.IsInDateRange(info.Gueltigkeit.Item1, info.Gueltigkeit.Item2)
                 && info.IstVerpflichtendFuerAbrechnung)
             {
-                meldungen.Add(Meldungen.GetMeldung(21, patientenReferenz));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)21, patientenReferenz));
             }
             return meldungen;
         }
@@ -312,7 +312,7 @@ public static class AbrechungsDokumentationsValidator
         {
             if (diagnosen[i] == null)
             {
-                meldungen.Add(Meldungen.GetMeldung(1012, patientenReferenz, $"Diagnose[{i}]"));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)1012, patientenReferenz, $"Diagnose[{i}]"));
             }
         }
 
@@ -344,19 +344,19 @@ public static class AbrechungsDokumentationsValidator
         {
             List<Referenz> refs = [patientenReferenz];
             refs.AddRange(resultate.Where(r => r.IstGesichertUndNichtEndstellig && r.DiagnoseReferenz != null).Select(r => r.DiagnoseReferenz!));
-            meldungen.Add(Meldungen.GetMeldung(24, [.. refs]));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)24, [.. refs]));
         }
 
         // At least one diagnosis must be terminal or carry a ZVA certainty, otherwise 22 is
         // raised.
         if (!resultate.Any(r => r.IstEndstellig || r.IstZVADiagnose))
         {
-            meldungen.Add(Meldungen.GetMeldung(22, patientenReferenz));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)22, patientenReferenz));
         }
 
         if (!resultate.Any(r => r.IstAbrechnungsfaehig))
         {
-            meldungen.Add(Meldungen.GetMeldung(86, patientenReferenz));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)86, patientenReferenz));
         }
 
         // This runs after ValidateDiagnose, so it sees the acute flags as rewritten from the
@@ -367,7 +367,7 @@ public static class AbrechungsDokumentationsValidator
                 && d.IstDauerDiagnose
                 && d.IstAkutdiagnose))
             {
-                meldungen.Add(Meldungen.GetMeldung(1081, patientenReferenz));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)1081, patientenReferenz));
             }
         }
 
@@ -383,7 +383,7 @@ public static class AbrechungsDokumentationsValidator
 
         if (!Validator.Validate(diagnose.DiagnoseId, 1, 80, false, true))
         {
-            diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(105, diagnoseReferences));
+            diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung((ErrorCode)105, diagnoseReferences));
         }
 
         if (diagnose.DiagnoseCode != null)
@@ -396,7 +396,7 @@ public static class AbrechungsDokumentationsValidator
 
         if (!Validator.IsIcdCode(diagnose.DiagnoseCode))
         {
-            diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(2, diagnoseReferences, diagnose.DiagnoseCode ?? string.Empty));
+            diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung((ErrorCode)2, diagnoseReferences, diagnose.DiagnoseCode ?? string.Empty));
             // An invalid ICD code ends the checks early, but FinishValidation still runs so the
             // flags used by ValidateDiagnosen are always set; with istGueltigeDiagnose false this
             // diagnosis never counts as confirmed-but-not-terminal.
@@ -406,12 +406,12 @@ public static class AbrechungsDokumentationsValidator
 
         if (diagnose.Sicherheit == DiagnoseSicherheit.KeineAngabe)
         {
-            diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(104, diagnoseReferences));
+            diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung((ErrorCode)104, diagnoseReferences));
         }
 
         if (diagnose.CodeSystemName == DiagnoseCodeSystemName.None)
         {
-            diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(106, diagnoseReferences));
+            diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung((ErrorCode)106, diagnoseReferences));
         }
         else
         {
@@ -421,11 +421,11 @@ public static class AbrechungsDokumentationsValidator
             // "2024".
             if (!diagnose.CodeSystemName.ToString().EndsWith(jahr))
             {
-                diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(1016, diagnoseReferences, diagnose.DokumentationsDatum.ToString("dd.MM.yyyy"), diagnose.CodeSystemName));
+                diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung((ErrorCode)1016, diagnoseReferences, diagnose.DokumentationsDatum.ToString("dd.MM.yyyy"), diagnose.CodeSystemName));
             }
             else if (!databaseCache.IstDiagnoseInCodeSystem(diagnose.DiagnoseCode, diagnose.CodeSystemName))
             {
-                diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(3, diagnoseReferences, diagnose.DiagnoseCode ?? "", diagnose.CodeSystemName));
+                diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung((ErrorCode)3, diagnoseReferences, diagnose.DiagnoseCode ?? "", diagnose.CodeSystemName));
             }
             else
             {
@@ -437,12 +437,12 @@ public static class AbrechungsDokumentationsValidator
 
             if (!Validator.Validate(diagnose.Diagnoseausnahmetatbestand, 1, 60, false, false))
             {
-                diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(154, diagnoseReferences));
+                diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung((ErrorCode)154, diagnoseReferences));
             }
 
             if (!Validator.Validate(diagnose.Diagnoseerlaeuterung, 1, 60, false, false))
             {
-                diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(155, diagnoseReferences));
+                diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung((ErrorCode)155, diagnoseReferences));
             }
         }
 
@@ -455,12 +455,12 @@ public static class AbrechungsDokumentationsValidator
 
         if (!abrechnungsInformationen.Abrechnungsquartal.ContainsDate(diagnose.DokumentationsDatum))
         {
-            diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(8, diagnoseReferences));
+            diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung((ErrorCode)8, diagnoseReferences));
         }
         else if (!abrechnungsInformationen.VertragHatDiagnosepruefungABRG669 && abrechnungsInformationen.VertragHatAkutDiagnosen
             && diagnose.Sicherheit == DiagnoseSicherheit.G && diagnose.IstDauerDiagnose && diagnose.IstAkutdiagnose)
         {
-            diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung(1006, diagnoseReferences, diagnose.DiagnoseCode ?? string.Empty, diagnose.CodeSystemName.ToString()));
+            diagnoseResultat.Meldungen.Add(Meldungen.GetMeldung((ErrorCode)1006, diagnoseReferences, diagnose.DiagnoseCode ?? string.Empty, diagnose.CodeSystemName.ToString()));
         }
 
         FinishValidation(diagnoseResultat, diagnoseReferences, imCodeSystemEnthalten);
@@ -494,7 +494,7 @@ public static class AbrechungsDokumentationsValidator
         {
             if (ueberweisungen is not null && ueberweisungen.Length > 0)
             {
-                meldungen.Add(Meldungen.GetMeldung(19, [
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)19, [
                     new Referenz{
                         Id = abrechnungsInformationen.Vertragsidentifikator,
                         ReferenzTyp = ReferenzTyp.Vertragsidentifikator
@@ -510,7 +510,7 @@ public static class AbrechungsDokumentationsValidator
             if (abrechnungsInformationen.Abrechnungsquartal.Floor.IsInDateRange(info.Gueltigkeit.Item1, info.Gueltigkeit.Item2)
                 && info.IstVerpflichtendFuerAbrechnung)
             {
-                meldungen.Add(Meldungen.GetMeldung(67, patientenReferenz));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)67, patientenReferenz));
             }
             return meldungen;
         }
@@ -522,7 +522,7 @@ public static class AbrechungsDokumentationsValidator
         {
             if (uw == null)
             {
-                meldungen.Add(Meldungen.GetMeldung(1012, patientenReferenz, $"Ueberweisung[{i}]"));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)1012, patientenReferenz, $"Ueberweisung[{i}]"));
             }
             i++;
         }
@@ -558,39 +558,39 @@ public static class AbrechungsDokumentationsValidator
         // The year must lie between 1000 and 9999 and the quarter between 1 and 4.
         if (!Validator.ValidateNumber(ueberweisung.Jahr, 1000, 9999))
         {
-            meldungen.Add(Meldungen.GetMeldung(40, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)40, referenzen));
         }
 
         if (!Validator.ValidateNumber(ueberweisung.Quartal, 1, 4))
         {
-            meldungen.Add(Meldungen.GetMeldung(39, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)39, referenzen));
         }
 
         // Message 8 is shared by every dated entry (diagnosis, referral, operation, practice fee)
         // for a date outside the billing quarter.
         if (!abrechnungsInformationen.Abrechnungsquartal.ContainsDate(ueberweisung.Datum))
         {
-            meldungen.Add(Meldungen.GetMeldung(8, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)8, referenzen));
         }
 
         if (string.IsNullOrEmpty(ueberweisung.UeberweisungAn))
         {
-            meldungen.Add(Meldungen.GetMeldung(43, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)43, referenzen));
         }
 
         if (ueberweisung.AuftragsArt == UeberweisungAuftragsart.KeineAngabe)
         {
-            meldungen.Add(Meldungen.GetMeldung(42, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)42, referenzen));
         }
 
         if (ueberweisung.Ueberweisungsart == Ueberweisungsart.KeineAngabe)
         {
-            meldungen.Add(Meldungen.GetMeldung(38, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)38, referenzen));
         }
 
         if (!Validator.Validate(ueberweisung.UeberweisungId, 1, 80, false, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(41, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)41, referenzen));
         }
 
         meldungen.AddRange(Validator.ValidateStellvertreter(ueberweisung.Stellvertreter, referenzen));
@@ -608,7 +608,7 @@ public static class AbrechungsDokumentationsValidator
         {
             if (operationen is not null && operationen.Length > 0)
             {
-                meldungen.Add(Meldungen.GetMeldung(1035, [
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)1035, [
                     new Referenz{
                         Id = abrechnungsInformationen.Vertragsidentifikator,
                         ReferenzTyp = ReferenzTyp.Vertragsidentifikator
@@ -624,7 +624,7 @@ public static class AbrechungsDokumentationsValidator
             if (abrechnungsInformationen.Abrechnungsquartal.Floor.IsInDateRange(info.Gueltigkeit.Item1, info.Gueltigkeit.Item2)
                 && info.IstVerpflichtendFuerAbrechnung)
             {
-                meldungen.Add(Meldungen.GetMeldung(1042, patientenReferenz));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)1042, patientenReferenz));
             }
             return meldungen;
         }
@@ -634,7 +634,7 @@ public static class AbrechungsDokumentationsValidator
         {
             if (op == null)
             {
-                meldungen.Add(Meldungen.GetMeldung(1012, patientenReferenz, $"Operationen[{i}]"));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)1012, patientenReferenz, $"Operationen[{i}]"));
             }
             i++;
         }
@@ -663,16 +663,16 @@ public static class AbrechungsDokumentationsValidator
         List<Meldung> meldungen = new List<Meldung>();
         if (!Validator.Validate(operation.OperationId, 1, 80, false, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(1043, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)1043, referenzen));
         }
         // An OPS key may be 1 to 8 characters long.
         if (!Validator.Validate(operation.OperationsSchluessel, 1, 8, false, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(1044, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)1044, referenzen));
         }
         if (!abrechnungsInformationen.Abrechnungsquartal.ContainsDate(operation.OperationsDatum))
         {
-            meldungen.Add(Meldungen.GetMeldung(8, referenzen));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)8, referenzen));
         }
         meldungen.AddRange(Validator.ValidateStellvertreter(operation.Stellvertreter, referenzen));
         meldungen.AddRange(ValidateInVertretungFuer(operation.InVertretungFuer, referenzen));
@@ -690,7 +690,7 @@ public static class AbrechungsDokumentationsValidator
         {
             if (praxisgebuehren is not null && praxisgebuehren.Length > 0)
             {
-                meldungen.Add(Meldungen.GetMeldung(17, [
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)17, [
                     new Referenz{
                         Id = abrechnungsInformationen.Vertragsidentifikator,
                         ReferenzTyp = ReferenzTyp.Vertragsidentifikator
@@ -706,7 +706,7 @@ public static class AbrechungsDokumentationsValidator
             if (abrechnungsInformationen.Abrechnungsquartal.Floor.IsInDateRange(info.Gueltigkeit.Item1, info.Gueltigkeit.Item2)
                 && info.IstVerpflichtendFuerAbrechnung)
             {
-                meldungen.Add(Meldungen.GetMeldung(25, patientenReferenz));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)25, patientenReferenz));
             }
             return meldungen;
         }
@@ -716,7 +716,7 @@ public static class AbrechungsDokumentationsValidator
         {
             if (pg == null)
             {
-                meldungen.Add(Meldungen.GetMeldung(1012, patientenReferenz, $"Praxisgebuehr[{i}]"));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)1012, patientenReferenz, $"Praxisgebuehr[{i}]"));
             }
             i++;
         }
@@ -755,17 +755,17 @@ public static class AbrechungsDokumentationsValidator
         List<Meldung> meldungen = new List<Meldung>();
         if (!Validator.Validate(praxisgebuehr.PraxisgebuehrId, 1, 80, false, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(58, references));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)58, references));
         }
 
         if (!abrechnungsInformationen.Abrechnungsquartal.ContainsDate(praxisgebuehr.Datum))
         {
-            meldungen.Add(Meldungen.GetMeldung(8, references));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)8, references));
         }
 
         if (string.IsNullOrEmpty(praxisgebuehr.Ziffer))
         {
-            meldungen.Add(Meldungen.GetMeldung(63, references));
+            meldungen.Add(Meldungen.GetMeldung((ErrorCode)63, references));
         }
         else
         {
@@ -774,7 +774,7 @@ public static class AbrechungsDokumentationsValidator
             praxisgebuehr.Ziffer = Modifier.AdjustPraxisgebuehrZiffer(praxisgebuehr.Ziffer);
             if (!databaseCache.IstPraxisgebuehrZiffer(praxisgebuehr.Ziffer, abrechnungsInformationen.HonoraranlageIdentifikator))
             {
-                meldungen.Add(Meldungen.GetMeldung(28, references, praxisgebuehr.Ziffer));
+                meldungen.Add(Meldungen.GetMeldung((ErrorCode)28, references, praxisgebuehr.Ziffer));
             }
         }
 

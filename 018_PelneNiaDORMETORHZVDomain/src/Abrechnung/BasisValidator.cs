@@ -35,7 +35,7 @@ internal static class BasisValidator
         var meldungen = new List<Meldung>();
 
         // Check the leistungsId
-        if (!Validator.Validate(leistung.LeistungsId, 1, 80, throwExceptionToggle: false))
+        if (!Validator.Validate(leistung.LeistungsId, 1, 80, false, true))
         {
             meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerLeistungsId, referenzen));
         }

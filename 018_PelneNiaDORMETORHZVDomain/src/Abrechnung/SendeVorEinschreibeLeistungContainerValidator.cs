@@ -124,7 +124,7 @@ internal static class SendeVorEinschreibeLeistungContainerValidator
         {
             meldungen.Add(Meldungen.GetMeldung(ErrorCode.AngabeBetreuteamArztFehlt, referenzen));
         }
-        else if (!Validator.Validate(container.VorEinschreibeLeistung.BetreuteamArzt.Lanr, 9, 9, true))
+        else if (!Validator.Validate(container.VorEinschreibeLeistung.BetreuteamArzt.Lanr, 9, 9, true, true))
         {
             meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerLanr, referenzen));
         }
@@ -133,7 +133,7 @@ internal static class SendeVorEinschreibeLeistungContainerValidator
         {
             meldungen.Add(Meldungen.GetMeldung(ErrorCode.AngabeBetreuteamBetriebsstaetteFehlt, referenzen));
         }
-        else if (!Validator.Validate(container.VorEinschreibeLeistung.BetreuteamBetriebsstaette.Bsnr, 9, 9, true))
+        else if (!Validator.Validate(container.VorEinschreibeLeistung.BetreuteamBetriebsstaette.Bsnr, 9, 9, true, true))
         {
             meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerBsnr, referenzen));
         }

@@ -499,7 +499,7 @@ internal static class Transformer
       return frontendResultat;
    }
 
-   internal static TransferResultat TransformVorEinschreibeLeistungBackendToFrontend(Contracts.Backend.SendeRequestAnPelneNiaResultat backendResultat)
+   internal static TransferResultat TransformVorEinschreibeLeistungBackendToFrontend(DORMETOR.Contracts.Backend.SendeRequestAnPelneNiaResultat backendResultat)
    {
       TransferResultat frontendResultat = new TransferResultat();
       if (string.IsNullOrEmpty(backendResultat.FehlerText))

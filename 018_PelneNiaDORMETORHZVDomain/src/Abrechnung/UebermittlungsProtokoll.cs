@@ -139,7 +139,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Abrechnung
 
                 // There is at least one group at this point, so Aggregate without a seed never
                 // runs on an empty sequence.
-                var leistungSinglesString = tempLeistungenListe.Aggregate((x, y) => x + Environment.NewLine + y);
+                var leistungSinglesString = tempLeistungenListe.Aggregate((x, y) => x + System.Environment.NewLine + y);
 
                 xmlFoString = xmlFoString.Replace("{leistungenListe}", leistungSinglesString);
             }

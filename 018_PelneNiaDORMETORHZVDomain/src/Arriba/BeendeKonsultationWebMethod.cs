@@ -25,7 +25,7 @@ internal class BeendeKonsultationWebMethod {
         try {
             var request = backendService.CreateArribaBackendHttpRequest(
                 $"/konsultation/{konsultationId}/empfangsbestaetigung",
-                istTest: configuration.IstTest);
+                istTestuebermittlung: configuration.IstTest);
 
             request.AddArribaHeaders();
             

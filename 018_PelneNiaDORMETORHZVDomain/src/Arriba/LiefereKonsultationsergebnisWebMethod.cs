@@ -28,7 +28,7 @@ internal class LiefereKonsultationsergebnisWebMethod {
 
             var request = backendService.CreateArribaBackendHttpRequest(
                 $"/konsultation/{konsultationId}",
-                istTest: configuration.IstTest);
+                istTestuebermittlung: configuration.IstTest);
 
             request.AddArribaHeaders();
 

@@ -8,6 +8,8 @@ using PelneNia.DORMETOR.Contracts;
 using PelneNia.DORMETOR.HZV.Domain.Arriba.BackendTypes;
 
 using KonsultationsstartResultat = PelneNia.DORMETOR.Contracts.KonsultationsstartResultat;
+using KonsultationStatus = PelneNia.DORMETOR.Contracts.KonsultationStatus;
+using KonsultationStartModul = PelneNia.DORMETOR.HZV.Domain.Arriba.BackendTypes.KonsultationStartModul;
 
 namespace PelneNia.DORMETOR.HZV.Domain.Arriba
 {

@@ -461,7 +461,7 @@ SELECT KvLandesstelle.KvLandesstelleID, KvLandesstelle.Bezeichnung
             vorgangsvorlage.AnnahmezeitraumVon = DateTimeOffset.Parse(vorgangsvorlagenIdentifikatorReader.GetString(5));
             vorgangsvorlage.AnnahmezeitraumBis = DateTimeOffset.Parse(vorgangsvorlagenIdentifikatorReader.GetString(6));
             vorgangsvorlage.Bezeichnung = vorgangsvorlagenIdentifikatorReader.GetString(7);
-            vorgangsvorlage.VorgangsvorlageTypId = vorgangsvorlagenIdentifikatorReader.GetInt32(8);
+            vorgangsvorlage.VorgangsvorlagenTyp = vorgangsvorlagenIdentifikatorReader.GetString(8);
             vorgangsvorlage.Anzeigename = vorgangsvorlagenIdentifikatorReader.GetString(9);
             vorgangsvorlage.WeiterverarbeitungAutomatischZugelassen = vorgangsvorlagenIdentifikatorReader.GetBoolean(10);
             vorgangsvorlage.MindestSignaturebene = vorgangsvorlagenIdentifikatorReader.GetString(11);

@@ -89,7 +89,7 @@ internal class TeilnahmeerklaerungContainerValidator
   
         // PatientenId must be 1 to 80 characters long.
         if (!Validator.Validate(teilnahmeerklaerung.PatientenId, 1,
-                80, errorForEmpty: false))
+                80, false, isMandatory: false))
         {
             meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerPatientenId, patientReferenz));
         }
@@ -126,13 +126,13 @@ internal class TeilnahmeerklaerungContainerValidator
         }
 
         if (!Validator.Validate(teilnahmeerklaerung.Vorname, 1,
-                50, errorForEmpty: false))
+                50, false, isMandatory: false))
         {
             meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerVornamePatient, patientReferenz));
         }
 
         if (!Validator.Validate(teilnahmeerklaerung.Nachname, 1,
-                50, errorForEmpty: false))
+                50, false, isMandatory: false))
         {
             meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerNachnamePatient, patientReferenz));
         }

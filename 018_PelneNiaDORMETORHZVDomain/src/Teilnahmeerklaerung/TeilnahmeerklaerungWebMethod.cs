@@ -71,7 +71,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
                     weldelorVertrag = new vertragskontextTypeWeldelorVertrag { v = container.VertragsIdentifikator },
                     vertragspartneridentifikator = new kontextTypeVertragspartneridentifikator { v = container.Vertragspartneridentifikator },
                     absenderBsnr = new kontextTypeAbsenderBsnr { v = container.AbsenderBsnr },
-                    software = container.ArztInformationsSystem.TransformSoftwareinformation(configuration)
+                    software = BackendTransformer.TransformSoftwareinformation(container.ArztInformationsSystem, configuration)
                 }
             };
             

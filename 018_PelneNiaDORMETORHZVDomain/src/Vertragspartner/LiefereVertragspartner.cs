@@ -135,7 +135,7 @@ internal class LiefereVertragspartner
                     Code = backendResultat?.FehlerCode.ToString(),
                     Kategorie = Meldungskategorie.Rechenzentrum,
                     Nachricht = backendResultat?.FehlerText,
-                    UebermittlungsStatus = backendResultat.ResultatStatus.ConvertToUebermittlungsStatus()
+                    UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(backendResultat.ResultatStatus)
                 },
             ];
         }
@@ -149,8 +149,8 @@ internal class LiefereVertragspartner
             return result;
         }
 
-        var vertragspartnerDatenContainer = (vertragspartnerDatenContainer)backendService
-            .UnzipAndDeserializeDataContainer(backendResultat.ResultatContainer.Data, typeof(vertragspartnerDatenContainer));
+        var vertragspartnerDatenContainer = (global::PelneNia.DORMETOR.Backend.LiefereVertragspartnerDatenResult.vertragspartnerDatenContainer)backendService
+            .UnzipAndDeserializeDataContainer(backendResultat.ResultatContainer.Data, typeof(global::PelneNia.DORMETOR.Backend.LiefereVertragspartnerDatenResult.vertragspartnerDatenContainer));
 
         if (vertragspartnerDatenContainer == null)
         {

@@ -20,6 +20,6 @@ namespace PelneNia.DORMETOR.HZV.Domain.Abrechnung.Regelpruefung
         /// Pairs of service code and rule number; a rule check skips a pair listed here for that
         /// service.
         /// </summary>
-        internal IEnumerable<(string leistungsziffer, int ticketNummer)> ZuIgnorierendeLeistungsregeln { get; set; }
+        internal IEnumerable<(string PatientenId, int LeistungsregelId)> ZuIgnorierendeLeistungsregeln { get; set; }
     }
 }

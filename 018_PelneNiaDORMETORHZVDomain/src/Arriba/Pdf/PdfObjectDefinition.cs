@@ -129,7 +129,7 @@ internal class PdfObjectDefinition
 	{
 		if (!definition.StartsWith("<<"))
 			throw new FormatException("Die PdfObjectDefinition hat ein falsches oder nicht unterstütztes Format. Sie muss mit '<<' und ohne whitespaces beginnen, aber beginnt mit: '" + definition.Substring(0, 2) + "'."
-				+ Environment.NewLine + Environment.NewLine + "Definiton:\n " + definition);
+				+ System.Environment.NewLine + System.Environment.NewLine + "Definiton:\n " + definition);
 
 		// Removes the leading "<<" and everything from the last ">>" that has no '>' after it,
 		// e.g. "<</A 1>> stream" becomes "/A 1".

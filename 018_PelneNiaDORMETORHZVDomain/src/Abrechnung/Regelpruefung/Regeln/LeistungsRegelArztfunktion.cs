@@ -12,7 +12,7 @@ internal class LeistungsRegelArztfunktion : LeistungsRegel
 
     protected override bool IstRegelErfuellt()
     {
-        Contracts.Vertragsteilnahme? vertragsteilnahme =
+        DORMETOR.Contracts.Vertragsteilnahme? vertragsteilnahme =
             Dokumentation.Patient.AktuelleVertragsteilnahmen?.FirstOrDefault(v =>
                 v.VertragsIdentifikator == VertragsIdentifikator);
         if (vertragsteilnahme == null)

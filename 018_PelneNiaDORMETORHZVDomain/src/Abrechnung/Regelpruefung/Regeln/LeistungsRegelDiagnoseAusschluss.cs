@@ -9,12 +9,12 @@ internal class LeistungsRegelDiagnoseAusschluss : LeistungsRegel
     internal Enums.ZeiteinheitZeitraum ZeiteinheitId { get; set; }
     internal string DiagnoseCode { get; set; }
     internal bool IstDiagnoseCodeGenerischeAngabe { get; set; }
-    internal Contracts.DiagnoseSicherheit DiagnoseSicherheit { get; set; }
+    internal DORMETOR.Contracts.DiagnoseSicherheit DiagnoseSicherheit { get; set; }
 
     protected override bool IstRegelErfuellt()
     {
         DateTime bezugsDatum = Leistung.Datum;
         return !HasDiagnose(DiagnoseCode, IstDiagnoseCodeGenerischeAngabe, bezugsDatum, ZeiteinheitId,
-            ZeitraumAnzahlEinheiten, Bundesland, DiagnoseSicherheit);
+            ZeitraumAnzahlEinheiten, Bundesland, DiagnoseSicherheit, null);
     }
 }

@@ -29,8 +29,8 @@ internal class LeistungsRegelLeistungsAusschluss : LeistungsRegel
         // since diagnoses take a single span.
         return AusnahmeDiagnosen.Any(ausnahmeDiagnose =>
             HasDiagnose(ausnahmeDiagnose.DiagnoseCode, ausnahmeDiagnose.IstGenerischeAngabe, bezugsDatum,
-                ZeiteinheitId, ZeitraumAnzahlEinheitenVor, Bundesland, ausnahmeDiagnose.Sicherheit) ||
+                ZeiteinheitId, ZeitraumAnzahlEinheitenVor, Bundesland, ausnahmeDiagnose.Sicherheit, null) ||
             HasDiagnose(ausnahmeDiagnose.DiagnoseCode, ausnahmeDiagnose.IstGenerischeAngabe, bezugsDatum,
-                ZeiteinheitId, ZeitraumAnzahlEinheitenNach, Bundesland, ausnahmeDiagnose.Sicherheit));
+                ZeiteinheitId, ZeitraumAnzahlEinheitenNach, Bundesland, ausnahmeDiagnose.Sicherheit, null));
     }
 }
