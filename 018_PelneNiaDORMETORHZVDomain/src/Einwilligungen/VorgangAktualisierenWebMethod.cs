@@ -2,11 +2,93 @@ using System;
 using System.Text.Json;
 using PelneNia.DORMETOR.Contracts;
 using PelneNia.DORMETOR.Contracts.Einwilligungen;
+using PelneNia.DORMETOR.Validation;
+using Microsoft.Extensions.Logging;
 
 namespace PelneNia.DORMETOR.HZV.Domain.Einwilligungen;
 
 internal class VorgangAktualisierenWebMethod
 {
+    /// <summary>
+    /// Holt den Vorgang wie VorgangHolen, prüft den Container gegen ihn und schickt die
+    /// Aktualisierung an DETE ("update").
+    /// </summary>
+    public static VorgangAktualisierenResultat Execute<T>(
+        T container,
+        DateTime now,
+        string encodedSecret,
+        string systemOid,
+        string vorgangsidentifikator,
+        IBackendService backendService,
+        IHeaderService headerService,
+        IConfiguration configuration,
+        ILogger logger) where T : VorgangAktualisierenBasisContainer
+    {
+        var (secret, valid) = ConvertHelper.DecodeBase64StringToByteArray(encodedSecret);
+        if (!valid)
+        {
+            return new VorgangAktualisierenResultat { Meldungen = [Meldungen.GetMeldung(ErrorCode.UngueltigesSecret)], Status = ResultatStatus.Fehlgeschlagen };
+        }
+
+        var vertragspartneridentifikator = headerService.GetHeader("X-Vertragspartneridentifikator");
+        var bsnr = headerService.GetHeader("X-Bsnr7");
+        var secretHash = backendService.GenerateHash(secret);
+
+        BackendAntwortVorgangHolen? vorgang = Sende<BackendAntwortVorgangHolen>("get-procedure", new BackendAnfrageVorgangHolen
+        {
+            SystemOid = systemOid,
+            Vorgangsidentifikator = vorgangsidentifikator,
+            SecretHash = secretHash,
+            Vertragspartneridentifikator = vertragspartneridentifikator,
+            InkludiereDokumente = true,
+        }, backendService, configuration, vertragspartneridentifikator, bsnr, systemOid);
+
+        if (vorgang == null || !string.IsNullOrEmpty(vorgang.Fehler))
+        {
+            logger.LogError("Fehlermeldung von DETE Cloud: {0}", vorgang?.Fehler);
+            return new VorgangAktualisierenResultat { Meldungen = [vorgang == null ? Meldungen.GetMeldung(ErrorCode.KeineOderFehlerhafteAntwortVomBackend) : Meldungen.GetMeldung(ErrorCode.FehlerVomBackend, vorgang.Fehler)], Status = ResultatStatus.Fehlgeschlagen };
+        }
+
+        List<Meldung> meldungen = container switch
+        {
+            ErgebnisLiefernContainer ergebnis => BasisValidator.ValidateErgebnisLiefernContainer(ergebnis, vorgang),
+            AbbruchContainer abbruch => BasisValidator.ValidateAbbruchContainer(abbruch),
+            EmpfangsbestaetigungSendenContainer empfangsbestaetigung => BasisValidator.ValidateEmpfangsbestaetigungSendenContainer(empfangsbestaetigung, vorgang),
+            BearbeitungszeitraumAktualisierenContainer bearbeitungszeitraum => BasisValidator.ValidateBearbeitungszeitraumAktualisierenContainer(bearbeitungszeitraum, now),
+            _ => [],
+        };
+        if (meldungen.Count > 0)
+        {
+            return new VorgangAktualisierenResultat { Meldungen = [.. meldungen], Status = ResultatStatus.Fehlgeschlagen };
+        }
+
+        var anfrage = TransformFrontendToBackend(container, now, vorgang, secret, vertragspartneridentifikator, secretHash, vorgangsidentifikator, systemOid, backendService);
+        var antwort = Sende<BackendAntwortVorgangAktualisieren>("update", anfrage, backendService, configuration, vertragspartneridentifikator, bsnr, systemOid);
+
+        if (antwort == null || !string.IsNullOrEmpty(antwort.Fehler))
+        {
+            logger.LogError("Fehlermeldung von DETE Cloud: {0}", antwort?.Fehler);
+            return new VorgangAktualisierenResultat { Meldungen = [antwort == null ? Meldungen.GetMeldung(ErrorCode.KeineOderFehlerhafteAntwortVomBackend) : Meldungen.GetMeldung(ErrorCode.FehlerVomBackend, antwort.Fehler)], Status = ResultatStatus.Fehlgeschlagen };
+        }
+
+        return TransformBackendToFrontend(antwort, container is BearbeitungszeitraumAktualisierenContainer);
+    }
+
+    private static TAntwort? Sende<TAntwort>(string methode, object anfrage, IBackendService backendService, IConfiguration configuration, string vertragspartneridentifikator, string bsnr, string systemOid)
+    {
+        var httpClient = backendService.CreateDeteBackendHttpRequest(methode, configuration.IstTest);
+        httpClient.AddStandardHeaders(configuration.IstTest, Guid.NewGuid(), vertragspartneridentifikator, bsnr, systemOid);
+        try
+        {
+            var httpResponse = httpClient.Post(anfrage);
+            return httpResponse == null ? default : JsonSerializer.Deserialize<TAntwort>(httpResponse.ContentString, new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+        }
+        catch (Exception ex)
+        {
+            throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
+        }
+    }
+
     /// <summary>
     /// Builds the update request for one of four container kinds; any other container type yields a
     /// request with only the shared fields set and no status.

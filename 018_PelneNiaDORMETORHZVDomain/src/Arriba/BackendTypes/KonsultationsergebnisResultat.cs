@@ -1,3 +1,4 @@
+using PelneNia.DORMETOR.Contracts;
 using System.Text.Json.Serialization;
 
 namespace PelneNia.DORMETOR.HZV.Domain.Arriba.BackendTypes;
