@@ -1,9 +1,164 @@
+using System.Collections.Concurrent;
+using System.Text;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+
 namespace Shell;
 
-// Shell stand-in: the Hzv routes.
+// Shell stand-in: the Hzv routes. Arriba keeps the started consultations (the consultation URL on this
+// shell plays the doctor's browser session and completes it), DETE keeps the procedures by id and checks
+// the secret hash on every access. Nothing is kept beyond the life of the process.
 public static class HzvRoutes
 {
+    private static readonly ConcurrentDictionary<string, JsonObject> Konsultationen = new();
+    private static readonly ConcurrentDictionary<string, JsonObject> Vorgaenge = new();
+
     public static void MapHzvRoutes(this WebApplication app)
     {
+        // Arriba
+        app.MapPost("/router/v1/arriba/{env}/konsultation", async (string env, HttpRequest request) =>
+        {
+            var konsultation = (await JsonNode.ParseAsync(request.Body))!.AsObject();
+            var id = Guid.NewGuid().ToString();
+            konsultation["status"] = "Erstellt";
+            Konsultationen[id] = konsultation;
+            var url = $"{request.Scheme}://{request.Host}/arriba/{env}/konsultation/{id}";
+            return Results.Json(new JsonObject { ["konsultationID"] = id, ["konsultationUrl"] = url, ["konsultationsmodifikationsUrl"] = url + "?aendern=true" });
+        });
+        app.MapPost("/router/v1/arriba/{env}/usage", () => Results.Ok());
+        // The consultation URL: opening it runs the consultation to its end.
+        app.MapGet("/arriba/{env}/konsultation/{id}", (string id) =>
+        {
+            if (!Konsultationen.TryGetValue(id, out var konsultation))
+                return Results.NotFound();
+            lock (konsultation)
+                if ((string?)konsultation["status"] == "Erstellt")
+                    konsultation["status"] = "Abgeschlossen";
+            return Results.Text($"Konsultation {id}: {konsultation["status"]}");
+        });
+        app.MapGet("/router/v1/arriba/{env}/konsultation/{id}", (string id) =>
+        {
+            if (!Konsultationen.TryGetValue(id, out var konsultation))
+                return Results.NotFound();
+            lock (konsultation)
+            {
+                var status = (string)konsultation["status"]!;
+                var antwort = new JsonObject
+                {
+                    ["status"] = status,
+                    ["istPersonalisiert"] = (bool?)konsultation["istPersonalisiert"] ?? false,
+                    ["securePayload"] = konsultation["securePayload"]?.DeepClone(),
+                };
+                if (status is "Abgeschlossen" or "Abgerufen")
+                {
+                    // Ergebnis: the entered values; document: one page per start module naming them.
+                    var werte = konsultation.Where(kv => kv.Value is JsonValue && kv.Key is not ("status" or "securePayload"))
+                        .Select(kv => $"{kv.Key}: {kv.Value}").ToList();
+                    var modul = (string?)konsultation["startModul"] ?? "aaa";
+                    antwort["ergebnis"] = Convert.ToBase64String(Encoding.UTF8.GetBytes(string.Join("\n", werte)));
+                    var zeilen = new List<string> { $"Arriba Konsultation {modul}" };
+                    if ((bool?)konsultation["istPersonalisiert"] == true)
+                        zeilen.Add("Patient: ###NACHNAME###");
+                    zeilen.AddRange(werte);
+                    antwort["konsultationsdokumente"] = new JsonArray(new JsonObject
+                    {
+                        ["Name"] = $"Arriba_{modul}.pdf",
+                        ["Modul"] = modul,
+                        ["Dokument"] = Convert.ToBase64String(EinfachesPdf(zeilen)),
+                    });
+                }
+                return Results.Json(antwort);
+            }
+        });
+        app.MapPost("/router/v1/arriba/{env}/konsultation/{id}/empfangsbestaetigung", (string id) =>
+        {
+            if (!Konsultationen.TryGetValue(id, out var konsultation))
+                return Results.NotFound();
+            lock (konsultation)
+                konsultation["status"] = "Abgerufen";
+            return Results.Ok();
+        });
+
+        // DETE
+        app.MapPost("/router/v1/dete/{env}/{methode}", async (string methode, HttpRequest request) =>
+        {
+            var anfrage = (await JsonNode.ParseAsync(request.Body))!.AsObject();
+            if (methode == "create-procedure")
+            {
+                var id = Guid.NewGuid().ToString();
+                var vorgang = (JsonObject)anfrage.DeepClone();
+                vorgang["vorgangsstatus"] = "Initiiert";
+                vorgang["timestamp"] = DateTimeOffset.Now;
+                Vorgaenge[id] = vorgang;
+                return Results.Json(new JsonObject { ["vorgangsidentifikator"] = id, ["vorgangsstatus"] = "Initiiert" }, statusCode: 201);
+            }
+            if (methode is not ("get-procedure" or "update"))
+                return Results.NotFound();
+            var vorgangsidentifikator = (string?)anfrage["vorgangsidentifikator"] ?? "";
+            if (!Vorgaenge.TryGetValue(vorgangsidentifikator, out var gespeichert))
+                return Results.Json(new JsonObject { ["fehler"] = $"Der Vorgang '{vorgangsidentifikator}' ist nicht bekannt." }, statusCode: 404);
+            lock (gespeichert)
+            {
+                if ((string?)gespeichert["secretHash"] != (string?)anfrage["secretHash"])
+                    return Results.Json(new JsonObject { ["fehler"] = "Das Secret passt nicht zum Vorgang." }, statusCode: 403);
+                if (methode == "update")
+                    Aktualisiere(gespeichert, anfrage);
+                var antwort = (JsonObject)gespeichert.DeepClone();
+                antwort.Remove("secretHash");
+                if (methode == "get-procedure" && (bool?)anfrage["inkludiereDokumente"] != true)
+                    antwort.Remove("dokumente");
+                return Results.Json(antwort);
+            }
+        });
+    }
+
+    // Status and processing period as sent; result documents are merged into the stored ones by template id.
+    private static void Aktualisiere(JsonObject vorgang, JsonObject anfrage)
+    {
+        if (anfrage["vorgangsstatus"] is JsonValue status)
+            vorgang["vorgangsstatus"] = status.DeepClone();
+        if (anfrage["bearbeitungszeitraumBis"] is JsonValue bis)
+            vorgang["bearbeitungszeitraumBis"] = bis.DeepClone();
+        var dokumente = vorgang["dokumente"] as JsonArray ?? [];
+        foreach (var neu in anfrage["dokumente"] as JsonArray ?? [])
+        {
+            var id = (string?)neu!["dokumentenvorlagenidentifikator"];
+            var alt = dokumente.OfType<JsonObject>().FirstOrDefault(d => (string?)d["dokumentenvorlagenidentifikator"] == id);
+            if (alt == null)
+                continue;
+            foreach (var feld in new[] { "inhaltQuestionnaireResponse", "inhaltPdfResponse", "signaturdatum", "patienteneingaben" })
+                if (neu[feld] != null)
+                    alt[feld] = neu[feld]!.DeepClone();
+        }
+    }
+
+    // A one-page PDF (Helvetica, not embedded) with one text line per entry.
+    private static byte[] EinfachesPdf(IEnumerable<string> zeilen)
+    {
+        var inhalt = new StringBuilder("BT /F1 10 Tf 40 800 Td 14 TL\n");
+        foreach (var zeile in zeilen)
+            inhalt.Append('(').Append(zeile.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)")).Append(") Tj T*\n");
+        inhalt.Append("ET");
+        var objekte = new[]
+        {
+            "<< /Type /Catalog /Pages 2 0 R >>",
+            "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
+            "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Contents 4 0 R /Resources << /Font << /F1 5 0 R >> >> >>",
+            $"<< /Length {Encoding.Latin1.GetByteCount(inhalt.ToString())} >>\nstream\n{inhalt}\nendstream",
+            "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
+        };
+        var pdf = new StringBuilder("%PDF-1.4\n");
+        var offsets = new List<int>();
+        for (int i = 0; i < objekte.Length; i++)
+        {
+            offsets.Add(Encoding.Latin1.GetByteCount(pdf.ToString()));
+            pdf.Append($"{i + 1} 0 obj\n{objekte[i]}\nendobj\n");
+        }
+        var xref = Encoding.Latin1.GetByteCount(pdf.ToString());
+        pdf.Append($"xref\n0 {objekte.Length + 1}\n0000000000 65535 f \n");
+        foreach (var offset in offsets)
+            pdf.Append($"{offset:D10} 00000 n \n");
+        pdf.Append($"trailer\n<< /Size {objekte.Length + 1} /Root 1 0 R >>\nstartxref\n{xref}\n%%EOF\n");
+        return Encoding.Latin1.GetBytes(pdf.ToString());
     }
 }
