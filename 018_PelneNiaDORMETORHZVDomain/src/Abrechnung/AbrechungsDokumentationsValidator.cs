@@ -1,5 +1,4 @@
 using PelneNia.DORMETOR.Contracts;
-using PelneNia.DORMETOR.HZV.Domain.Constants;
 using PelneNia.DORMETOR.HZV.Domain.Contracts;
 using PelneNia.DORMETOR.HZV.Domain.Database;
 using PelneNia.DORMETOR.Utilities;

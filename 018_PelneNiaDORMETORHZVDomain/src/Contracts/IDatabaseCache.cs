@@ -1,5 +1,4 @@
 using PelneNia.DORMETOR.Contracts;
-using PelneNia.DORMETOR.Contracts.Planungsassistent;
 using PelneNia.DORMETOR.HZV.Domain.Abrechnung.Regelpruefung;
 using PelneNia.DORMETOR.Utilities;
 

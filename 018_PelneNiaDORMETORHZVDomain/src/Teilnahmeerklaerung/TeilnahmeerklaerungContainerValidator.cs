@@ -1,7 +1,6 @@
 using PelneNia.DORMETOR.Contracts;
 using PelneNia.DORMETOR.HZV.Domain.Contracts;
 using PelneNia.DORMETOR.HZV.Domain.Database;
-using PelneNia.DORMETOR.HZV.Domain.Factories;
 using PelneNia.DORMETOR.Validation;
 using PelneNia.Shared.Types;
 using PelneNia.Shared.Types.ExtensionMethods;
