@@ -20,6 +20,11 @@ namespace PelneNia.DORMETOR.Contracts.Einwilligungen
 		Versandfertig = 10,
 		AbbruchBearbeitungsZeitraumUeberschritten = 20,
 		AbbruchAnnahmeZeitraumUnterschritten = 21,
-		AbbruchAnnahmeZeitraumUeberschritten = 22
+		AbbruchAnnahmeZeitraumUeberschritten = 22,
+		NichtZustellbar = 30,
+		ZustellungFehlgeschlagen = 31,
+		Abgelehnt = 32,
+		InPruefungKontaktdatenSperre = 33,
+		Unbekannt = 0
 	}
 }

@@ -42,7 +42,6 @@ public static class QuestionnaireHandhabung
     public static string FuegeWerteEin(string questionnaireJSON, Dictionary<string, string> vorzubefuellendeFelder)
     {
         var parser = new FhirJsonParser();
-        var serializer = new FhirJsonSerializer(new SerializerSettings { Pretty = true });
 
         Questionnaire questionnaire = parser.Parse<Questionnaire>(questionnaireJSON);
         foreach (var (key, value) in vorzubefuellendeFelder)
@@ -64,7 +63,7 @@ public static class QuestionnaireHandhabung
             }
         }
 
-        string neuesQuestionnaire = serializer.SerializeToString(questionnaire);
+        string neuesQuestionnaire = questionnaire.ToJson(pretty: true);
 
         return neuesQuestionnaire;
     }

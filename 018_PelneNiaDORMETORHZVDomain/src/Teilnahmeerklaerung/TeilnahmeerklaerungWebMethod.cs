@@ -159,15 +159,15 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
                 {
                     RoutingTyp.PelneNia => (
                            locMethodName: "SendeVersichertenTeilnahmeerklaerungen_2010_Q1",
-                           locCheckConnectivity: () => backendService.CheckWeldelorConnectivity(istTestuebermittlung, vertragspartneridentifikator, absenderBsnr),
-                           locCreateDataContainer: (DataContainer dataContainer, string method) => backendService.SendeRequestAnPelneNia_2014_Q3(dataContainer, method, absenderBsnr, vertragspartneridentifikator, containerGuid, systemOid, configuration.DateTimeNow.ToString(), istTestuebermittlung || configuration.IstTest)
+                           locCheckConnectivity: (Func<(bool, string)>)(() => backendService.CheckWeldelorConnectivity(istTestuebermittlung, vertragspartneridentifikator, absenderBsnr)),
+                           locCreateDataContainer: (Func<DataContainer, string, object>)((DataContainer dataContainer, string method) => backendService.SendeRequestAnPelneNia_2014_Q3(dataContainer, method, absenderBsnr, vertragspartneridentifikator, containerGuid, systemOid, configuration.DateTimeNow.ToString(), istTestuebermittlung || configuration.IstTest))
                     ),
                     RoutingTyp.Medi => (
                             locMethodName: "SendeVersichertenTeilnahmeerklaerungen_2010_Q1",
-                            locCheckConnectivity: () => backendService.CheckMediConnectivity(istTestuebermittlung, vertragspartneridentifikator, absenderBsnr),
-                            locCreateDataContainer: (DataContainer dataContainer, string method) => backendService.SendeRequestAnMediRz_2015_Q3(dataContainer, method, absenderBsnr, vertragspartneridentifikator, containerGuid, systemOid, configuration.DateTimeNow.ToString(), istTestuebermittlung || configuration.IstTest)
+                            locCheckConnectivity: (Func<(bool, string)>)(() => backendService.CheckMediConnectivity(istTestuebermittlung, vertragspartneridentifikator, absenderBsnr)),
+                            locCreateDataContainer: (Func<DataContainer, string, object>)((DataContainer dataContainer, string method) => backendService.SendeRequestAnMediRz_2015_Q3(dataContainer, method, absenderBsnr, vertragspartneridentifikator, containerGuid, systemOid, configuration.DateTimeNow.ToString(), istTestuebermittlung || configuration.IstTest))
                     ),
-                    _ => throw new DormetorException(ExceptionCode.UngueltigeRoutingangabe, [routing.ToString(), "SendeTeilnahmeerklaerung"])
+                    _ => throw new DormetorException(null, ExceptionCode.UngueltigeRoutingangabe, [routing.ToString(), "SendeTeilnahmeerklaerung"])
                 };
                 // A test transmission outside a test configuration sends no data. It only checks
                 // that the centre can be reached, then reports success without a backend answer.
@@ -176,7 +176,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
                     var (connectivity, fehlermeldung) = locCheckConnectivity();
                     if (!connectivity)
                     {
-                        throw new DormetorException(ExceptionCode.VerbindungsFehlerMitMeldung, [fehlermeldung]);
+                        throw new DormetorException(null, ExceptionCode.VerbindungsFehlerMitMeldung, [fehlermeldung]);
                     }
 
                     return (null, false);
@@ -261,7 +261,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
             else
             {
                 // Any answer type other than ISendeRequestResultat is treated as invalid.
-                throw new DormetorException(ExceptionCode.FehlerhaftesDateiformatErhalten, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): unbekannter Typ des BackEndResultat");
+                throw new DormetorException(null, ExceptionCode.FehlerhaftesDateiformatErhalten, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): unbekannter Typ des BackEndResultat");
             }
         }
 
@@ -273,15 +273,15 @@ namespace PelneNia.DORMETOR.HZV.Domain.Teilnahmeerklaerung
         {
             if (resultContainer == null)
             {
-                throw new DormetorException(ExceptionCode.FehlerhaftesDateiformatErhalten, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): resultContainer ist NULL");
+                throw new DormetorException(null, ExceptionCode.FehlerhaftesDateiformatErhalten, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): resultContainer ist NULL");
             }
             if (resultContainer.versichertenTeilnahmeerklaerungResultate == null)
             {
-                throw new DormetorException(ExceptionCode.FehlerhaftesDateiformatErhalten, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): resultContainer.versichertenTeilnahmeerklaerungResultate ist NULL");
+                throw new DormetorException(null, ExceptionCode.FehlerhaftesDateiformatErhalten, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): resultContainer.versichertenTeilnahmeerklaerungResultate ist NULL");
             }
             if (resultContainer.versichertenTeilnahmeerklaerungResultate.Length == 0)
             {
-                throw new DormetorException(ExceptionCode.FehlerhaftesDateiformatErhalten, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): resultContainer.versichertenTeilnahmeerklaerungResultate.Length ist Null");
+                throw new DormetorException(null, ExceptionCode.FehlerhaftesDateiformatErhalten, "SendeTeilnahmeerklaerungWebMethod.TransformBackEndToFrontEnd(): resultContainer.versichertenTeilnahmeerklaerungResultate.Length ist Null");
             }
             List<Meldung> meldungen = new();
             List<TeilnahmeerklaerungPatientResultat> patientenResultat = new();

@@ -161,7 +161,7 @@ internal class LiefereVertragspartner
         // partner array reaches the index below.
         if (vertragspartnerDatenContainer.vertragspartner.Length > 1)
         {
-            throw new DormetorException(errorCode: ExceptionCode.UngueltigeAnzahlVertragspartner);
+            throw new DormetorException(null, ExceptionCode.UngueltigeAnzahlVertragspartner);
         }
 
         result.Identifikator = vertragspartnerDatenContainer.vertragspartner[0].Identifikator;
