@@ -512,7 +512,7 @@ internal static class Transformer
          {
             Art = Meldungsart.Fehler,
             Code = backendResultat.FehlerCode.ToString()!,
-            Kategorie = Meldungskategorie.Technisch,
+            Kategorie = Meldungskategorie.Laufzeit,
             Nachricht = backendResultat.FehlerText,
             UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(backendResultat.ResultatStatus)
          };
