@@ -1,1 +1,6 @@
 -- Schema der Diagnosendatenbank DDB000.db, angehängt als DDB000.
+
+-- HZV (018): ICD-Codes und Kataloge.
+CREATE TABLE IF NOT EXISTS DiagnoseCode (DiagnoseCodeID INTEGER PRIMARY KEY, IcdCode TEXT);
+CREATE TABLE IF NOT EXISTS DiagnoseKatalog (DiagnoseKatalogID INTEGER PRIMARY KEY, IcdKatalog TEXT);  -- Name aus DiagnoseCodeSystemName
+CREATE TABLE IF NOT EXISTS DiagnoseCodeKatalog (DiagnoseCodeID INTEGER, DiagnoseKatalogID INTEGER);

@@ -26,3 +26,10 @@ CREATE TABLE IF NOT EXISTS Krankenkasse (
     GueltigVon INTEGER NOT NULL,
     GueltigBis INTEGER NOT NULL
 );
+
+-- HZV (018): vertragsübergreifende Teilnahmen, KV-Landesstellen.
+CREATE TABLE IF NOT EXISTS UebergreifendeTeilnahmeAbfrage (VonVertragsidentifikator TEXT, NachVertragsidentifikator TEXT);
+CREATE TABLE IF NOT EXISTS UebergreifendePatientenEinschreibung (VonVertragsidentifikator TEXT, NachVertragsidentifikator TEXT);
+CREATE TABLE IF NOT EXISTS KvLandesstelle (KvLandesstelleID INTEGER PRIMARY KEY, Bezeichnung TEXT);
+CREATE TABLE IF NOT EXISTS KvLandesstelleBetriebsstaette (KvLandesstelleID INTEGER, BetriebsstaettennummerVon INTEGER, BetriebsstaettennummerBis INTEGER);
+CREATE TABLE IF NOT EXISTS KrankenkasseKvLandesstelleEinschluss (KassenIK INTEGER, KvLandesstelleID INTEGER, GueltigVon INTEGER, GueltigBis INTEGER);
