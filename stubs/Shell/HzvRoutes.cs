@@ -2,12 +2,20 @@ using System.Collections.Concurrent;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
+using System.Xml.Serialization;
+using PelneNia.DORMETOR.Backend.LiefereBereitgestellteDokumenteResult;
+using PelneNia.DORMETOR.Backend.LiefereVertragspartnerDatenResult;
+using PelneNia.DORMETOR.Backend.SendeAbrechnungsdatenResult;
+using PelneNia.DORMETOR.Contracts.Backend;
 
 namespace Shell;
 
 // Shell stand-in: the Hzv routes. Arriba keeps the started consultations (the consultation URL on this
 // shell plays the doctor's browser session and completes it), DETE keeps the procedures by id and checks
-// the secret hash on every access. Nothing is kept beyond the life of the process.
+// the secret hash on every access (both in memory). The SOAP methods of the Abrechnungsrouter get containers
+// encrypted for the data centre: the shell files them and answers from what the envelope carries
+// (method, BSNR, VPID, container GUID); partner master data and provided participant directories are read
+// from its data folder (hzv/vertragspartner/{VPID}.xml, hzv/teilnehmerverzeichnisse/{VPID}/*.xml).
 public static class HzvRoutes
 {
     private static readonly ConcurrentDictionary<string, JsonObject> Konsultationen = new();
@@ -15,6 +23,20 @@ public static class HzvRoutes
 
     public static void MapHzvRoutes(this WebApplication app)
     {
+        Abrechnungsrouter.Methoden["SendeAbrechnungsdaten_2015_Q4"] = NimmAbrechnungsdatenAn;
+        Abrechnungsrouter.Methoden["SendeAbrechnungsdatenFaV_2010_Q4"] = NimmAbrechnungsdatenAn;
+        Abrechnungsrouter.Methoden["SendePartnerdaten_2010_Q4"] = anfrage => Abgelegt(anfrage, null);
+        Abrechnungsrouter.Methoden["SendeVersichertenTeilnahmeerklaerungen_2010_Q1"] = anfrage => Abgelegt(anfrage,
+            new SoapAntwort(10, $"Die Teilnahmeerklärungen (Container {anfrage.ContainerGuid}) wurden abgelegt; ihre Schlüssel sind für das Rechenzentrum verschlüsselt und werden hier nicht beantwortet.", ResultatStatusType.InternerFehler));
+        // Ohne lesbare Anfragen sind keine Teilnahmen bekannt: leere Liste.
+        Abrechnungsrouter.Methoden["PruefeTeilnahmenListe_2011_Q3"] = anfrage => Abgelegt(anfrage,
+            new SoapAntwort(0, null, ResultatStatusType.OK, new PelneNia.DORMETOR.Backend.TeilnahmenListeResult.container { versichertenTeilnahme = [] }));
+        Abrechnungsrouter.Methoden["PruefeTeilnahmeListeValvilor_2013_Q1"] = Abrechnungsrouter.Methoden["PruefeTeilnahmenListe_2011_Q3"];
+        Abrechnungsrouter.Methoden["LiefereVertragspartnerDaten_2024_Q2"] = LiefereVertragspartnerDaten;
+        Abrechnungsrouter.Methoden["LiefereBereitgestellteDokumente_2016_Q4"] = LiefereBereitgestellteDokumente;
+        Abrechnungsrouter.Methoden["LiefereDokument_2016_Q4"] = anfrage => Abgelegt(anfrage,
+            new SoapAntwort(11, "Der Schlüssel für das Teilnehmerverzeichnis ist für das Rechenzentrum verschlüsselt; das Dokument kann nicht verschlüsselt geliefert werden.", ResultatStatusType.InternerFehler));
+
         // Arriba
         app.MapPost("/router/v1/arriba/{env}/konsultation", async (string env, HttpRequest request) =>
         {
@@ -110,6 +132,47 @@ public static class HzvRoutes
                 return Results.Json(antwort);
             }
         });
+    }
+
+    // Legt den Container ab; ohne eigene Antwort: angenommen.
+    private static SoapAntwort Abgelegt(SoapAnfrage anfrage, SoapAntwort? antwort)
+    {
+        Abrechnungsrouter.Ablegen(anfrage);
+        return antwort ?? new SoapAntwort(0, null, ResultatStatusType.OK);
+    }
+
+    // Abrechnungsdaten: nur ein CMS-Umschlag wird angenommen; das Protokoll nennt, was der Umschlag trägt.
+    private static SoapAntwort NimmAbrechnungsdatenAn(SoapAnfrage anfrage)
+    {
+        if (!Abrechnungsrouter.IstCmsUmschlag(anfrage.Daten))
+            return new SoapAntwort(1, "Der Datencontainer ist kein gültiger CMS-Umschlag.", ResultatStatusType.FachlicheVerletzung);
+        var protokoll = EinfachesPdf([
+            "Abrechnungsdaten-Versandprotokoll", $"Methode: {anfrage.Methode}", $"Container: {anfrage.ContainerGuid}",
+            $"BSNR: {anfrage.Bsnr}", $"Vertragspartneridentifikator: {anfrage.Vertragspartneridentifikator}",
+            $"Zeitpunkt: {anfrage.TimeSend}", $"Testuebermittlung: {anfrage.IsTest}", $"Groesse: {anfrage.Daten.Length} Bytes"]);
+        return Abgelegt(anfrage, new SoapAntwort(0, null, ResultatStatusType.OK, new SendeAbrechnungsdatenResultContainer { uebermittlungsProtokoll = protokoll }));
+    }
+
+    private static SoapAntwort LiefereVertragspartnerDaten(SoapAnfrage anfrage)
+    {
+        var datei = Path.Combine(BasisRoutes.DatenOrdner, "hzv", "vertragspartner", anfrage.Vertragspartneridentifikator + ".xml");
+        if (!File.Exists(datei))
+            return new SoapAntwort(20, $"Der Vertragspartner '{anfrage.Vertragspartneridentifikator}' ist nicht bekannt.", ResultatStatusType.UngueltigeStammdaten);
+        using var lesen = File.OpenRead(datei);
+        var partner = (vertragspartnerType)new XmlSerializer(typeof(vertragspartnerType)).Deserialize(lesen)!;
+        return new SoapAntwort(0, null, ResultatStatusType.OK, new vertragspartnerDatenContainer { vertragspartner = [partner] });
+    }
+
+    // Dateiname {Vertragsidentifikator}_{Jahr}_{Quartal}_{Version}.xml
+    private static SoapAntwort LiefereBereitgestellteDokumente(SoapAnfrage anfrage)
+    {
+        var ordner = Path.Combine(BasisRoutes.DatenOrdner, "hzv", "teilnehmerverzeichnisse", anfrage.Vertragspartneridentifikator);
+        var dokumente = (Directory.Exists(ordner) ? Directory.GetFiles(ordner, "*.xml") : []).Order()
+            .Select(datei => (Name: Path.GetFileNameWithoutExtension(datei), Teile: Path.GetFileNameWithoutExtension(datei).Split('_')))
+            .Where(d => d.Teile.Length == 4)
+            .Select(d => new bereitgestelltesDokument { dokumentIdentifikator = d.Name, vertragsidentifikator = d.Teile[0], jahr = int.Parse(d.Teile[1]), quartal = int.Parse(d.Teile[2]), version = int.Parse(d.Teile[3]) })
+            .ToArray();
+        return new SoapAntwort(0, null, ResultatStatusType.OK, new bereitgestellteDokumenteContainer { bereitgestellteDokumente = dokumente });
     }
 
     // Status and processing period as sent; result documents are merged into the stored ones by template id.
