@@ -169,8 +169,8 @@ public static class HzvRoutes
         var ordner = Path.Combine(BasisRoutes.DatenOrdner, "hzv", "teilnehmerverzeichnisse", anfrage.Vertragspartneridentifikator);
         var dokumente = (Directory.Exists(ordner) ? Directory.GetFiles(ordner, "*.xml") : []).Order()
             .Select(datei => (Name: Path.GetFileNameWithoutExtension(datei), Teile: Path.GetFileNameWithoutExtension(datei).Split('_')))
-            .Where(d => d.Teile.Length == 4)
-            .Select(d => new bereitgestelltesDokument { dokumentIdentifikator = d.Name, vertragsidentifikator = d.Teile[0], jahr = int.Parse(d.Teile[1]), quartal = int.Parse(d.Teile[2]), version = int.Parse(d.Teile[3]) })
+            .Where(d => d.Teile.Length >= 4)
+            .Select(d => new bereitgestelltesDokument { dokumentIdentifikator = d.Name, vertragsidentifikator = string.Join('_', d.Teile[..^3]), jahr = int.Parse(d.Teile[^3]), quartal = int.Parse(d.Teile[^2]), version = int.Parse(d.Teile[^1]) })
             .ToArray();
         return new SoapAntwort(0, null, ResultatStatusType.OK, new bereitgestellteDokumenteContainer { bereitgestellteDokumente = dokumente });
     }
