@@ -8,7 +8,8 @@ INSERT INTO Leistung (LeistungID, Abrechnungsziffer, HonoraranlageId, Zifferart,
     (1, '0000', 1, 1, 20200101, 20991231), (2, '0001', 1, 1, 20200101, 20991231), (3, '0002', 1, 1, 20200101, 20991231),
     (4, '0003', 1, 1, 20200101, 20991231), (5, '0004', 1, 1, 20200101, 20991231), (6, '0005', 1, 1, 20200101, 20991231),
     (7, '0006', 1, 1, 20200101, 20991231), (8, '0007', 1, 1, 20200101, 20991231), (9, '0008', 1, 1, 20200101, 20991231),
-    (10, '0009', 1, 1, 20200101, 20991231), (11, '0010', 1, 1, 20200101, 20991231), (12, '0011', 1, 1, 20200101, 20991231);
+    (10, '0009', 1, 1, 20200101, 20991231), (11, '0010', 1, 1, 20200101, 20991231), (12, '0011', 1, 1, 20200101, 20991231),
+    (13, '0099V', 1, 7, 20200101, 20991231); -- Zifferart 7: VorEinschreibeLeistung
 INSERT INTO MeldungVertragsspezifisch (MeldungID, Meldungstext) VALUES
     (1, 'Regel Geschlecht: nur für Frauen.'), (2, 'Regel Alter: erst ab 18 Jahren.'), (3, 'Regel Anzahl: einmal im Quartal.'),
     (4, 'Regel Arztfunktion: nicht in Vertretung.'), (5, 'Regel Leistungseinschluss: nur mit 0000 am selben Tag.'),
