@@ -90,7 +90,8 @@ public static class Setup
                 ServerCertificateCustomValidationCallback = HttpClientHandler.DangerousAcceptAnyServerCertificateValidator
             });
 
-        builder.Services.AddControllers();
+        // Die Container prüfen fehlende Angaben selbst (Validator); ihre Beispiele senden null für optionale Texte.
+        builder.Services.AddControllers(o => o.SuppressImplicitRequiredAttributeForNonNullableReferenceTypes = true);
         builder.Services.AddSwaggerGen(options =>
         {
             options.SwaggerDoc("v1", new OpenApiInfo { Title = applicationName, Version = configuration.SoftwareVersion });
