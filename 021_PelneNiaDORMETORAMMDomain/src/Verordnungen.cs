@@ -21,7 +21,7 @@ internal static class Verordnungen
             var resultat1 = new VerordnungsdatenUebermittlungResultat();
             resultat1.Status = ResultatStatus.OK;
             resultat1.UebermittlungsStatus = UebermittlungsStatus.KeineAngabe;
-            // Status is NichtUebermittelt, yet Status is OK, because a check run counts as success
+            // UebermittlungsStatus is KeineAngabe, yet Status is OK, because a check run counts as success
             // even though nothing was sent.
             resultat1.Uebermittlungsprotokoll = [];
             return resultat1;
@@ -161,7 +161,7 @@ internal static class Verordnungen
 
     /// <summary>
     /// Maps the centre's reply to a result. Status is OK only when there is no error text and the
-    /// mapped transfer status is Erfolgreich.
+    /// mapped transfer status is OK.
     /// </summary>
     internal static VerordnungsdatenUebermittlungResultat TransformSendeRequestResultat(
         IBackendService backendService,
@@ -199,7 +199,7 @@ internal static class Verordnungen
         resultat.UebermittlungsStatus = BackendTransformer.ConvertToUebermittlungsStatus(sendeRequestResultat.ResultatStatus);
 
         // A reply without error text but with a non-successful transfer status still becomes
-        // FehlerSemantisch, with no Meldung.
+        // Fehlgeschlagen, with no Meldung.
         if (resultat.UebermittlungsStatus != UebermittlungsStatus.OK)
         {
             resultat.Status = ResultatStatus.Fehlgeschlagen;
