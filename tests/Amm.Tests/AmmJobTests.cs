@@ -120,6 +120,21 @@ public class AmmJobTests(AmmUmgebung umgebung) : IClassFixture<AmmUmgebung>
     }
 
     [Fact]
+    public async Task FehlgeschlageneHochverordnungenAusDerSwaggerSeiteWerdenNichtGekuerzt()
+    {
+        using var nachricht = new HttpRequestMessage(HttpMethod.Post, "api/hochverordnungen")
+        {
+            Content = JsonContent.Create(new JsonObject { ["VertragsIdentifikator"] = "UNBEKANNT", ["ArztInformationsSystem"] = AmmUmgebung.Software }),
+        };
+        nachricht.Headers.Referrer = new Uri(umgebung.Client.BaseAddress!, "swagger/index.html");
+
+        using var antwort = await umgebung.Client.SendAsync(nachricht);
+
+        var resultat = await antwort.Content.ReadFromJsonAsync<JsonObject>();
+        Assert.Equal("Fehlgeschlagen", (string)resultat!["status"]!);
+    }
+
+    [Fact]
     public async Task NurPrueflaufSendetNichts()
     {
         var anfrage = AmmUmgebung.Verordnung();

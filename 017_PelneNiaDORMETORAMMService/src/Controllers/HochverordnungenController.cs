@@ -24,9 +24,8 @@ namespace PelneNia.DORMETOR.AMM.Service.Controllers
         public LieferePznAtcFuerHochverordnungListeResultat Get([FromBody] PznAtcFuerHochverordnungListeContainer container)
         {
             LieferePznAtcFuerHochverordnungListeResultat resultat = core.LieferePznAtcFuerHochverordnungListe(container);
-            // Unlike the drug list, this cut does not check the result status, so the list must be
-            // non-null even when the call fails.
-            if (Request.Headers["Referer"].ToString().Contains("swagger/index.html"))
+            // As with the drug list, a failed result (whose list is not filled) is not cut.
+            if (Request.Headers["Referer"].ToString().Contains("swagger/index.html") && resultat.Status == ResultatStatus.OK)
             {
                 // The first 1000 entries are kept in order; shorter lists stay as they are.
                 resultat.PznAtcFuerHochverordnungListe = resultat.PznAtcFuerHochverordnungListe.Take(1000).ToArray();
