@@ -16,7 +16,9 @@ namespace PelneNia.Dormetor.InformationsService
 {
     /// <summary>
     /// Hilfeseite eines Web Service: Übersicht, Methoden (Parameter, Beispielnachrichten) und die WSDL-/Schema-Dokumente.
-    /// Die Beschreibungen legt der Web-Service-Handler in Context.Items ("wsdls", "schemas") ab.
+    /// Die Beschreibungen legt der Web-Service-Handler in Context.Items ("wsdls", "schemas") ab; wird die Seite
+    /// selbst für GET auf die .asmx-Datei aufgerufen, liest sie den Dienst der Datei selbst aus und gibt
+    /// ?wsdl, ?schema, ?disco und HTTP-GET-Aufrufe an den Web-Service-Handler weiter.
     /// Abfrage: page=main|op|wsdl, op, bnd, tab=main|msg, doctype=wsdl|schema, docind.
     /// </summary>
     public class WsdlHelp : Page
@@ -54,11 +56,38 @@ namespace PelneNia.Dormetor.InformationsService
         protected string CurrentPage => Request.QueryString["page"] ?? "main";
         protected string CurrentTab => Request.QueryString["tab"] ?? "main";
 
-        protected override void OnLoad(EventArgs e)
+        private static readonly string[] DokumentAbfragen = { "wsdl", "schema", "disco" };
+
+        public override void ProcessRequest(HttpContext context)
         {
-            base.OnLoad(e);
-            descriptions = Context.Items["wsdls"] as ServiceDescriptionCollection ?? new ServiceDescriptionCollection();
-            schemas = Context.Items["schemas"] as XmlSchemas ?? new XmlSchemas();
+            string schluessel = context.Request.QueryString.Count == 1 ? (context.Request.QueryString.GetKey(0) ?? context.Request.QueryString[0]) : null;
+            // Dokumente und Methodenaufrufe über HTTP GET (Dienst.asmx/Methode) beantwortet der Web-Service-Handler.
+            if (context.Items["wsdls"] == null && (DokumentAbfragen.Contains(schluessel?.ToLowerInvariant()) || context.Request.PathInfo.Length > 0))
+            {
+                new System.Web.Services.Protocols.WebServiceHandlerFactory()
+                    .GetHandler(context, "GET", context.Request.FilePath, context.Request.PhysicalPath).ProcessRequest(context);
+                return;
+            }
+            base.ProcessRequest(context);
+        }
+
+        /// <summary>
+        /// Vor dem Aufbau der Steuerelemente, da der Titel den Dienstnamen schon beim Initialisieren des Kopfes liest.
+        /// </summary>
+        protected override void OnPreInit(EventArgs e)
+        {
+            base.OnPreInit(e);
+            descriptions = Context.Items["wsdls"] as ServiceDescriptionCollection;
+            schemas = Context.Items["schemas"] as XmlSchemas;
+            if (descriptions == null && Request.FilePath.EndsWith(".asmx", StringComparison.OrdinalIgnoreCase))
+            {
+                var reflector = new ServiceDescriptionReflector();
+                reflector.Reflect(WebServiceParser.GetCompiledType(Request.FilePath, Context), Request.Url.GetLeftPart(UriPartial.Path));
+                descriptions = reflector.ServiceDescriptions;
+                schemas = reflector.Schemas;
+            }
+            descriptions = descriptions ?? new ServiceDescriptionCollection();
+            schemas = schemas ?? new XmlSchemas();
             PageName = Path.GetFileName(Request.FilePath);
 
             Service service = descriptions.Cast<ServiceDescription>().SelectMany(d => d.Services.Cast<Service>()).FirstOrDefault();
@@ -66,9 +95,13 @@ namespace PelneNia.Dormetor.InformationsService
             WebServiceDescription = service?.Documentation;
             ProfileViolations = new BasicProfileViolationCollection();
             WebServicesInteroperability.CheckConformance(WsiProfiles.BasicProfile1_1, descriptions, ProfileViolations);
+        }
 
-            // Links führt jede Bindung eines Protokolls einmal; SOAP 1.2 wiederholt nur die SOAP-Methoden.
-            List<Binding> bindings = AlleBindings().Where(b => Protokoll(b) != null && Protokoll(b) != "Soap12").ToList();
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            // Links stehen die Methoden der SOAP-Bindung; HTTP GET/POST und SOAP 1.2 wiederholen dieselben Methoden.
+            List<Binding> bindings = AlleBindings().Where(b => Protokoll(b) == "Soap").ToList();
             DefaultBinding = bindings.FirstOrDefault();
             BindingsRepeater.DataSource = bindings;
 
@@ -78,6 +111,8 @@ namespace PelneNia.Dormetor.InformationsService
                 currentOperationBinding = currentBinding.Operations.Cast<OperationBinding>().FirstOrDefault(o => o.Name == Request.QueryString["op"]);
                 LeseOperation();
             }
+            InputParamsRepeater.DataSource = InParams;
+            OutputParamsRepeater.DataSource = OutParams;
             DataBind();
         }
 
@@ -115,7 +150,7 @@ namespace PelneNia.Dormetor.InformationsService
                 ? (soapOperation.Style == SoapBindingStyle.Rpc ? "Rpc" : "Document") + "/" + (soapBody?.Use == SoapBindingUse.Encoded ? "Encoded" : "Literal")
                 : "Xml";
             CurrentOperationProtocols = string.Join(", ", AlleBindings()
-                .Where(b => b.Type == currentBinding.Type && b.Operations.Cast<OperationBinding>().Any(o => o.Name == CurrentOperationName))
+                .Where(b => b.Operations.Cast<OperationBinding>().Any(o => o.Name == CurrentOperationName))
                 .Select(Protokoll).Where(p => p != null).Distinct());
         }
 
@@ -149,9 +184,8 @@ namespace PelneNia.Dormetor.InformationsService
                     liste.Add(new Parameter { Name = part.Name, Type = part.Type.Name });
                     continue;
                 }
-                var element = schemas.Find(part.Element, typeof(XmlSchemaElement)) as XmlSchemaElement;
-                var typ = element?.SchemaType as XmlSchemaComplexType
-                          ?? (element != null ? schemas.Find(element.SchemaTypeName, typeof(XmlSchemaComplexType)) as XmlSchemaComplexType : null);
+                var element = Suche<XmlSchemaElement>(part.Element);
+                var typ = element?.SchemaType as XmlSchemaComplexType ?? (element != null ? Suche<XmlSchemaComplexType>(element.SchemaTypeName) : null);
                 if (typ?.Particle is XmlSchemaSequence sequenz)
                 {
                     liste.AddRange(sequenz.Items.OfType<XmlSchemaElement>().Select(k => new Parameter { Name = k.Name, Type = k.SchemaTypeName.IsEmpty ? "..." : k.SchemaTypeName.Name }));
@@ -162,6 +196,14 @@ namespace PelneNia.Dormetor.InformationsService
                 }
             }
             return liste;
+        }
+
+        private T Suche<T>(System.Xml.XmlQualifiedName name) where T : XmlSchemaAnnotated
+        {
+            return schemas.Cast<XmlSchema>().Concat(descriptions.Cast<ServiceDescription>().SelectMany(d => d.Types.Schemas.Cast<XmlSchema>()))
+                .Where(schema => schema.TargetNamespace == name.Namespace)
+                .SelectMany(schema => schema.Items.OfType<T>())
+                .FirstOrDefault(item => (item as XmlSchemaElement)?.Name == name.Name || (item as XmlSchemaType)?.Name == name.Name);
         }
 
         protected string GetOpName(object item)
@@ -195,8 +237,7 @@ namespace PelneNia.Dormetor.InformationsService
 
         private Binding BindingFuer(string protocol)
         {
-            return AlleBindings().FirstOrDefault(b => Protokoll(b) == protocol && currentBinding != null && b.Type == currentBinding.Type
-                                                     && b.Operations.Cast<OperationBinding>().Any(o => o.Name == CurrentOperationName));
+            return AlleBindings().FirstOrDefault(b => Protokoll(b) == protocol && b.Operations.Cast<OperationBinding>().Any(o => o.Name == CurrentOperationName));
         }
 
         /// <summary>

@@ -1,1 +1,1 @@
-<%@ WebService Language="C#" Class="WebFormsHost.InformationsService" %>
+<%@ WebService Language="C#" Class="WebFormsHost.InformationsService, WebFormsHost" %>
