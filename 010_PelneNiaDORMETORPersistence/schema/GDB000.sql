@@ -26,3 +26,8 @@ CREATE TABLE IF NOT EXISTS Krankenkasse (
     GueltigVon INTEGER NOT NULL,
     GueltigBis INTEGER NOT NULL
 );
+
+-- Version des Pakets, gelesen vom Installer (023 SingletonInstaller).
+CREATE TABLE IF NOT EXISTS SoftwareInformationServer (
+    SoftwareVersion TEXT NOT NULL
+);
