@@ -98,7 +98,7 @@ namespace PelneNia.Dormetor.InstallSystem.InstallWebGui.Model.Server
                     }
                 }
             }
-            // Eine BSNR ist neunstellig.
+            // Eine BSNR ist neunstellig; ihre ersten beiden Ziffern (KV-Bereich) können mit 0 beginnen.
             if (konfiguration.BsnrListe.Any(bsnr => bsnr < 10000000 || bsnr > 999999999))
             {
                 return InstallationResultCode.VertragFuerBsnrUngueltig;
@@ -122,7 +122,6 @@ namespace PelneNia.Dormetor.InstallSystem.InstallWebGui.Model.Server
                 return InstallationResultCode.OrdnerAnlageFehler;
             }
             konfiguration.SoftwareVersion = softwareVersion;
-            konfiguration.IstTestsystem = konfiguration.IstTestsystem || istTestversion;
             File.WriteAllText(Path.Combine(konfiguration.AppInstallPath, "InstallationConfiguration.json"), JsonConvert.SerializeObject(konfiguration, Formatting.Indented));
             return InstallationResultCode.InstallationErfolgreich;
         }
