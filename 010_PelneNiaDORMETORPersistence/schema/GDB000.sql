@@ -27,16 +27,14 @@ CREATE TABLE IF NOT EXISTS Krankenkasse (
     GueltigBis INTEGER NOT NULL
 );
 
-<<<<<<< HEAD
 -- HZV (018): vertragsübergreifende Teilnahmen, KV-Landesstellen.
 CREATE TABLE IF NOT EXISTS UebergreifendeTeilnahmeAbfrage (VonVertragsidentifikator TEXT, NachVertragsidentifikator TEXT);
 CREATE TABLE IF NOT EXISTS UebergreifendePatientenEinschreibung (VonVertragsidentifikator TEXT, NachVertragsidentifikator TEXT);
 CREATE TABLE IF NOT EXISTS KvLandesstelle (KvLandesstelleID INTEGER PRIMARY KEY, Bezeichnung TEXT);
 CREATE TABLE IF NOT EXISTS KvLandesstelleBetriebsstaette (KvLandesstelleID INTEGER, BetriebsstaettennummerVon INTEGER, BetriebsstaettennummerBis INTEGER);
 CREATE TABLE IF NOT EXISTS KrankenkasseKvLandesstelleEinschluss (KassenIK INTEGER, KvLandesstelleID INTEGER, GueltigVon INTEGER, GueltigBis INTEGER);
-=======
+
 -- Version des Pakets, gelesen vom Installer (023 SingletonInstaller).
 CREATE TABLE IF NOT EXISTS SoftwareInformationServer (
     SoftwareVersion TEXT NOT NULL
 );
->>>>>>> main
