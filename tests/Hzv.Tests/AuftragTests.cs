@@ -11,8 +11,8 @@ public class AuftragTests(HzvDienst dienst)
     private static readonly (string, string) RequestId = ("X-RequestId", "9a1b2c3d-0000-4000-8000-000000000001");
     private const string Kontext = """ "Vertragskontext":{"VertragsIdentifikator":"HZV_BW","HonoraranlageIdentifikator":"HA_BW","AbrechnungsJahr":2026,"AbrechnungsQuartal":2} """;
 
-    internal static string Patient(string id, string geschlecht = "W", string geburtsdatum = "1970-04-12", string ik = "108018007", bool vertreter = false) =>
-        $$"""{"PatientenId":"{{id}}","Nachname":"Musterfrau","Vorname":"Erika","Geburtsdatum":"{{geburtsdatum}}","Geschlecht":"{{geschlecht}}", "Versicherungsnachweis":{"KrankenkassenIk":"{{ik}}","VersichertenNummer":"A{{string.Concat(id.Select(c => (int)c)).PadLeft(9, '0')[^9..]}}","VersichertenArt":"1"}, "AktuelleVertragsteilnahmen":[{"VertragsIdentifikator":"HZV_BW","IstVertreterteilnahme":{{(vertreter ? "true" : "false")}}}]}""";
+    internal static string Patient(string id, string geschlecht = "W", string geburtsdatum = "1970-04-12", string ik = "108018007", bool vertreter = false, bool teilnahme = true) =>
+        $$"""{"PatientenId":"{{id}}","Nachname":"Musterfrau","Vorname":"Erika","Geburtsdatum":"{{geburtsdatum}}","Geschlecht":"{{geschlecht}}", "Versicherungsnachweis":{"KrankenkassenIk":"{{ik}}","VersichertenNummer":"A{{string.Concat(id.Select(c => (int)c)).PadLeft(9, '0')[^9..]}}","VersichertenArt":"1"}, "AktuelleVertragsteilnahmen":[{{(teilnahme ? $$"""{"VertragsIdentifikator":"HZV_BW","IstVertreterteilnahme":{{(vertreter ? "true" : "false")}}}""" : "")}}]}""";
     internal static string Diagnose(string id, string code = "I10.90") =>
         $$"""{"CodeSystemName":"Icd10gm2026","DokumentationsDatum":"2026-05-18T00:00:00","DiagnoseCode":"{{code}}","Sicherheit":"G","Seitenlokalisation":"U","DiagnoseId":"{{id}}"}""";
     internal static string Leistung(string id, string ziffer, string datum = "2026-05-18", string? zusatz = null) =>
@@ -44,9 +44,9 @@ public class AuftragTests(HzvDienst dienst)
     [Fact]
     public void Voreinschreibeleistung_wird_uebermittelt()
     {
-        string Container(string ziffer) => $$"""{ {{Absender}}, {{Kontext}}, "Patient":{{Patient("P1")}}, "VorEinschreibeLeistung":{"Leistungsdatum":"2026-05-18T00:00:00","Leistungsziffer":"{{ziffer}}","LeistungsId":"V1"}, "Testuebermittlung":false, "NurPrueflauf":false }""";
+        string Container(string ziffer) => $$"""{ {{Absender}}, {{Kontext}}, "Patient":{{Patient("P1", teilnahme: false)}}, "VorEinschreibeLeistung":{"Leistungsdatum":"2026-05-18T00:00:00","Leistungsziffer":"{{ziffer}}","LeistungsId":"V1"}, "Testuebermittlung":false, "NurPrueflauf":false }""";
         var resultat = dienst.Post("api/abrechnungen/voreinschreibeleistungen", Container("0099V"), RequestId);
-        Assert.Equal("OK", (string)resultat["status"]!);
+        Assert.True("OK" == (string)resultat["status"]!, resultat.ToJsonString());
         Assert.Equal("OK", (string)resultat["uebermittlungsStatus"]!);
 
         var fehler = dienst.Post("api/abrechnungen/voreinschreibeleistungen", Container("0000"));
