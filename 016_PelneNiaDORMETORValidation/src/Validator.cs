@@ -87,13 +87,13 @@ namespace PelneNia.DORMETOR.Validation
 						public static List<Meldung> ValidateVertragspartneridentifikator(string vertragspartneridentifikator)
 		{
 			List<Meldung> list = new List<Meldung>();
-			// TryParse writes into result by reference. The value is not used after the check.
-			Vertragspartneridentifikator result = default(Vertragspartneridentifikator);
+			// TryParse writes into result. The value is not used after the check.
+			Vertragspartneridentifikator result;
 			if (string.IsNullOrEmpty(vertragspartneridentifikator))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.KeinVertragspartneridentifikatorUebermittelt));
 			}
-			else if (!Vertragspartneridentifikator.TryParse(vertragspartneridentifikator, null, ref result))
+			else if (!Vertragspartneridentifikator.TryParse(vertragspartneridentifikator, null, out result))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerVertragspartneridentifikator));
 			}
@@ -118,7 +118,7 @@ namespace PelneNia.DORMETOR.Validation
 			// documentations without a patient can therefore report a duplicate ID.
 			list.AddRange(ValidateStringsAreUnique((from dok in dokumentationen
 				where dok != null
-				select dok.Patient?.PatientenId), ReferenzTyp.PatientId));
+				select dok.Patient?.PatientenId), ReferenzTyp.Patient));
 			list.AddRange(CheckDuplicatePatients((from d in dokumentationen
 				where d != null
 				select d.Patient)));
@@ -157,7 +157,7 @@ namespace PelneNia.DORMETOR.Validation
 										Referenz obj = new Referenz
 					{
 						Id = p.PatientenId,
-						ReferenzTyp = ReferenzTyp.PatientId
+						ReferenzTyp = ReferenzTyp.Patient
 					};
 					return obj;
 				}).ToArray();
@@ -181,7 +181,7 @@ namespace PelneNia.DORMETOR.Validation
 			Referenz patientenReferenz = ((!string.IsNullOrEmpty(patient.PatientenId)) ? new Referenz
 			{
 				Id = patient.PatientenId,
-				ReferenzTyp = ReferenzTyp.PatientId
+				ReferenzTyp = ReferenzTyp.Patient
 			} : null);
 			List<Meldung> list = new List<Meldung>();
 			if (!Validate(patient.PatientenId, 1, 80, isNumeric: false, isMandatory: true))
@@ -253,7 +253,7 @@ namespace PelneNia.DORMETOR.Validation
 
 						public static bool IsValidVersichertenart(string input)
 		{
-			return !string.IsNullOrEmpty(input) && Regex.IsMatch(input, "^(([1,3,5]))$");
+			return !string.IsNullOrEmpty(input) && Regex.IsMatch(input, "^(([135]))$");
 		}
 
 						public static bool IsValidBesonderePersonengruppe(string input)
@@ -264,7 +264,7 @@ namespace PelneNia.DORMETOR.Validation
 			{
 				return true;
 			}
-			return Regex.IsMatch(input, "^(([0,4,6,7,8,9]))$");
+			return Regex.IsMatch(input, "^(([046789]))$");
 		}
 
 						public static bool IsValidDmpKennzeichnung(string input)
@@ -634,7 +634,7 @@ namespace PelneNia.DORMETOR.Validation
 						List<Meldung> list = new List<Meldung>();
 			// The hyphen between the two four-character halves is optional, so codes of eight or
 			// nine characters are accepted.
-			if (string.IsNullOrEmpty(code) || !Regex.IsMatch(code, "^[A-z0-9]{4}-?[A-z0-9]{4}$"))
+			if (string.IsNullOrEmpty(code) || !Regex.IsMatch(code, "^[A-Za-z0-9]{4}-?[A-Za-z0-9]{4}$"))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.UngueltigerAbrufcode));
 			}
