@@ -15,6 +15,9 @@ public partial class WeldelorSidebar : ComponentBase
 	[Inject]
 	public TooltipService TooltipService { get; set; }
 
+	[Inject]
+	private IThemeService ThemeService { get; set; }
+
 	[Parameter]
 	public bool Collapsed { get; set; }
 
@@ -53,6 +56,16 @@ public partial class WeldelorSidebar : ComponentBase
 	public RenderFragment ChildContent { get; set; }
 
 
+
+	/// <summary>
+	/// The ThemeSwitcher initialises the theme service; where it is not shown, a restricted
+	/// appearance is applied from here.
+	/// </summary>
+	protected override async Task OnAfterRenderAsync(bool firstRender)
+	{
+		if (firstRender && AppearanceRestriction is not null && !EnableThemeSwitcher)
+			await ThemeService.InitializeAsync();
+	}
 
 	protected virtual Task InvokeCollapsedChangedAsync(bool collapsed) => CollapsedChanged.InvokeAsync(collapsed);
 
