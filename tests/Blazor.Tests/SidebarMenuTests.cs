@@ -53,7 +53,7 @@ public class SidebarMenuTests
         services.AddRadzenComponents();
         services.AddSingleton<NavigationManager, TestNavigationManager>();
         services.AddSingleton<IJSRuntime, NoJsRuntime>();
-        services.AddScoped<IThemeService, ThemeService>();
+        services.AddScoped<IThemeService, PelneNia.Shared.Blazor.Framework.Theme.ThemeService>();
         services.AddSingleton(typeof(INotificationDispatcher), typeof(INotificationDispatcher).Assembly.GetType("PelneNia.Shared.Blazor.Framework.Components.Notifications.NotificationDispatcher")!);
         await using ServiceProvider provider = services.BuildServiceProvider();
         await using ClientRenderer renderer = new(provider);
