@@ -3,6 +3,9 @@ using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Xml.Serialization;
+using PdfSharp.Drawing;
+using PdfSharp.Fonts;
+using PdfSharp.Pdf;
 using PelneNia.DORMETOR.Backend.LiefereBereitgestellteDokumenteResult;
 using PelneNia.DORMETOR.Backend.LiefereVertragspartnerDatenResult;
 using PelneNia.DORMETOR.Backend.SendeAbrechnungsdatenResult;
@@ -195,33 +198,33 @@ public static class HzvRoutes
         }
     }
 
-    // A one-page PDF (Helvetica, not embedded) with one text line per entry.
+    // A one-page PDF with one text line per entry, written by PDFsharp with the font Tinos (Debian fonts-croscore)
+    // embedded, so that the consultation documents are PDF/A-like as the Arriba documents.
     private static byte[] EinfachesPdf(IEnumerable<string> zeilen)
     {
-        var inhalt = new StringBuilder("BT /F1 10 Tf 40 800 Td 14 TL\n");
-        foreach (var zeile in zeilen)
-            inhalt.Append('(').Append(zeile.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)")).Append(") Tj T*\n");
-        inhalt.Append("ET");
-        var objekte = new[]
+        GlobalFontSettings.FontResolver ??= new DebianSchriften();
+        using var dokument = new PdfDocument();
+        var seite = dokument.AddPage();
+        using (var grafik = XGraphics.FromPdfPage(seite))
         {
-            "<< /Type /Catalog /Pages 2 0 R >>",
-            "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-            "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Contents 4 0 R /Resources << /Font << /F1 5 0 R >> >> >>",
-            $"<< /Length {Encoding.Latin1.GetByteCount(inhalt.ToString())} >>\nstream\n{inhalt}\nendstream",
-            "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
-        };
-        var pdf = new StringBuilder("%PDF-1.4\n");
-        var offsets = new List<int>();
-        for (int i = 0; i < objekte.Length; i++)
-        {
-            offsets.Add(Encoding.Latin1.GetByteCount(pdf.ToString()));
-            pdf.Append($"{i + 1} 0 obj\n{objekte[i]}\nendobj\n");
+            var optionen = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.EmbedCompleteFontFile);
+            XFont schrift = new("Tinos", 10, XFontStyleEx.Regular, optionen), platzhalterSchrift = new("Tinos", 11, XFontStyleEx.Regular, optionen);
+            var y = 40.0;
+            foreach (var zeile in zeilen)
+            {
+                // Die Zeile mit dem Namensplatzhalter bekommt ihre eigene Schriftwahl (wird beim Einsetzen des Namens ersetzt).
+                grafik.DrawString(zeile, zeile.Contains("###NACHNAME###") ? platzhalterSchrift : schrift, XBrushes.Black, 40, y);
+                y += 14;
+            }
         }
-        var xref = Encoding.Latin1.GetByteCount(pdf.ToString());
-        pdf.Append($"xref\n0 {objekte.Length + 1}\n0000000000 65535 f \n");
-        foreach (var offset in offsets)
-            pdf.Append($"{offset:D10} 00000 n \n");
-        pdf.Append($"trailer\n<< /Size {objekte.Length + 1} /Root 1 0 R >>\nstartxref\n{xref}\n%%EOF\n");
-        return Encoding.Latin1.GetBytes(pdf.ToString());
+        using var ausgabe = new MemoryStream();
+        dokument.Save(ausgabe, false);
+        return ausgabe.ToArray();
+    }
+
+    private sealed class DebianSchriften : IFontResolver
+    {
+        public FontResolverInfo ResolveTypeface(string familyName, bool isBold, bool isItalic) => new("Tinos-Regular");
+        public byte[] GetFont(string faceName) => File.ReadAllBytes("/usr/share/fonts/truetype/croscore/Tinos-Regular.ttf");
     }
 }

@@ -152,6 +152,8 @@ public class AuftragTests(HzvDienst dienst)
         Assert.Equal("Abgeschlossen", (string)ergebnis["konsultationsstatus"]!);
         Assert.Contains("blutdruckSystolisch: 135", Encoding.UTF8.GetString(Convert.FromBase64String((string)ergebnis["ergebnis"]!)));
         Assert.Equal("cvp", (string)ergebnis["konsultationsdokumente"]![0]!["modul"]!);
+        // Der Name steht verschlüsselt bei der Shell; eingesetzt wird er mit der Schrift Arimo über den Platzhalter.
+        Assert.Contains("Arimo", Encoding.Latin1.GetString(Convert.FromBase64String((string)ergebnis["konsultationsdokumente"]![0]!["dokument"]!)));
         Assert.Equal("Abgerufen", (string)dienst.Post($"api/arriba/konsultation/{id}/empfangsbestaetigung", "{}", kopf)["konsultationsstatus"]!);
 
         Assert.Equal(["E001116"], Codes(dienst.Get($"api/arriba/konsultation/{Guid.NewGuid()}", kopf)));
