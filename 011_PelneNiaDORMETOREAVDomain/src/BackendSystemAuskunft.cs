@@ -13,9 +13,9 @@ namespace PelneNia.DORMETOR.EAV.Domain
         {
             switch (fachanwendung)
             {
-                case KontextType.AB:
+                case KontextType.Arztbrief:
                     return Constants.FachanwendungItv.AB.ToString();
-                case KontextType.TD:
+                case KontextType.TeleScanDermatologie:
                     return Constants.FachanwendungItv.TD.ToString();
                 default:
                     throw new ArgumentException("Fachanwendung " + fachanwendung + " nicht unterstützt.");

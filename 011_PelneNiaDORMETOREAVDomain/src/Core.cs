@@ -3,6 +3,7 @@ namespace PelneNia.DORMETOR.EAV.Domain;
 using Arbeitsunfaehigkeitsbescheinigung;
 using Arztbrief;
 using Contracts;
+using PelneNia.DORMETOR.Contracts;
 using Einweisungsbrief;
 using Medikationsinformationen;
 using Microsoft.Extensions.Logging;
@@ -206,8 +207,8 @@ public class Core
             // tell a maintenance refusal from a failed transmission.
             return new()
             {
-                Status = ResultatStatus.Error,
-                UebermittlungsStatus = UebermittlungsStatus.OhneZustellung,
+                Status = ResultatStatus.Fehlgeschlagen,
+                UebermittlungsStatus = UebermittlungsStatus.Wartung,
                 Meldungen =
                 [
                     new()
@@ -217,8 +218,8 @@ public class Core
                         Nachricht = me.Message,
                         Art = Meldungsart.Fehler,
                         Code = me.ExceptionId,
-                        Kategorie = Meldungskategorie.Allgemein,
-                        UebermittlungsStatus = UebermittlungsStatus.Fehlgeschlagen
+                        Kategorie = Meldungskategorie.KeineAngabe,
+                        UebermittlungsStatus = UebermittlungsStatus.Wartung
                     }
                 ]
             };
@@ -240,8 +241,8 @@ public class Core
             }
             return new()
             {
-                Status = ResultatStatus.Error,
-                UebermittlungsStatus = UebermittlungsStatus.Fehlgeschlagen,
+                Status = ResultatStatus.Fehlgeschlagen,
+                UebermittlungsStatus = UebermittlungsStatus.InternerFehler,
                 Meldungen =
                 [
                     new()
@@ -249,7 +250,7 @@ public class Core
                         Art = Meldungsart.Fehler,
                         Code = code,
                         Nachricht = message,
-                        UebermittlungsStatus = UebermittlungsStatus.Fehlgeschlagen
+                        UebermittlungsStatus = UebermittlungsStatus.InternerFehler
                     }
                 ]
             };

@@ -1,6 +1,7 @@
 namespace PelneNia.DORMETOR.EAV.Domain;
 
 using Contracts;
+using PelneNia.DORMETOR.Contracts;
 using System.Security.Cryptography.X509Certificates;
 using System.Text.Json;
 using System.Text.Json.Serialization;
@@ -86,7 +87,7 @@ internal static class Datenverarbeitungsstellen
             {
                 // Every other failure, HTTP, JSON or Base64, is reported under this single
                 // exception code.
-                throw new DormetorException(ex, ExceptionCode.Arztbrief_EckelParseFehler);
+                throw new DormetorException(ex, ExceptionCode.FehlerhaftesDateiformatErhalten);
             }
         }
 

@@ -56,7 +56,7 @@ internal class Schluesseltreuhaender : ISchluesseltreuhaender
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.InternAllgemein);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehlerSchluesseltreuhaenderNichtVerfuegbar);
         }
     }
 
@@ -79,7 +79,7 @@ internal class Schluesseltreuhaender : ISchluesseltreuhaender
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.InternAllgemein);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
 
         return Encryption.PkiOaepSha256Cryptor
@@ -129,7 +129,7 @@ internal class Schluesseltreuhaender : ISchluesseltreuhaender
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.InternAllgemein);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehlerSchluesseltreuhaenderNichtVerfuegbar);
         }
 
         if (backendResponseForDokumentenInformationen.StatusCode != System.Net.HttpStatusCode.OK)

@@ -34,7 +34,7 @@ public class SendeDokumentenAbrufbestaetigungContainerValidator
         if ((int)container.DokumentTyp is < 0 or > 1)
         {
             string value = Enum.GetName(typeof(DokumentType), container.DokumentTyp);
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.NameEnum_DokumentType_WertUngueltig, value));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.SendeDokumentenAbrufbestaetigungUngueltigerDokumentenTyp, value));
         }
 
         return meldungen;

@@ -22,7 +22,7 @@ internal static class SendeDokumentenAbrufbestaetigungWebMethod
         if (meldungen.Any())
             return new SendeDokumentenAbrufbestaetigungResultat
             {
-                Meldungen = meldungen.ToArray(), Status = ResultatStatus.Fehler
+                Meldungen = meldungen.ToArray(), Status = ResultatStatus.Fehlgeschlagen
             };
         
         List<ReponseStatus> responseStatusForDocuments = SendData(container, backendService, configuration);
@@ -51,7 +51,7 @@ internal static class SendeDokumentenAbrufbestaetigungWebMethod
                 // Only these two document types have a key stored at the escrow. Deleting the key
                 // first means a failure there skips the central deletion, leaving both entries in
                 // place.
-                if (container.DokumentTyp == DokumentType.eEAV || container.DokumentTyp == DokumentType.KonsilAntwort)
+                if (container.DokumentTyp == DokumentType.Arztbrief || container.DokumentTyp == DokumentType.Telekonsil)
                 {
                     IBackendHttpResponse backendResponseForOtk = SendeAbrufbestaetigungOtk(dokumentIdentifikation, bsnr7, backendService, istTest);
 
@@ -93,7 +93,7 @@ internal static class SendeDokumentenAbrufbestaetigungWebMethod
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.InternAllgemein);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -108,14 +108,14 @@ internal static class SendeDokumentenAbrufbestaetigungWebMethod
         // transfer status stays successful because every request was actually sent.
         if (responseStatusForDocuments.All(response => response.BackendCode == HttpStatusCode.OK))
         {
-            resultat.Status = ResultatStatus.Erfolg;
-            resultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+            resultat.Status = ResultatStatus.OK;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
         }
         else
         {
             bool allFailed = responseStatusForDocuments.All(response => response.BackendCode != HttpStatusCode.OK);
-            resultat.Status = allFailed ? ResultatStatus.Fehler : ResultatStatus.Warnung;
-            resultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+            resultat.Status = allFailed ? ResultatStatus.Fehlgeschlagen : ResultatStatus.TeilweiseVerarbeitet;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
             resultat.Meldungen = responseStatusForDocuments.Where(doc => doc.BackendCode != HttpStatusCode.OK)
                                                             .Select(doc => GetMeldung(doc, bsnr, lanr))
                                                             .ToArray();
@@ -136,12 +136,12 @@ internal static class SendeDokumentenAbrufbestaetigungWebMethod
             {
                 case HttpStatusCode.Gone:
                     return Meldungen.GetMeldung(
-                        ErrorCode.SendeAbrufbestaetigung_ZielDokumentNichtVorhanden,
+                        ErrorCode.DokumentBereitsAbgerufenUndGeloescht,
                         status.DocumentId);
                 
                 case (HttpStatusCode)493:
                     return Meldungen.GetMeldung(
-                        ErrorCode.SendeAbrufbestaetigung_ZielDokumentStatusUngueltig,
+                        ErrorCode.FehlerValidierungToken,
                         status.DocumentId,
                         BackendSystemAuskunft.GetSystemName(status.BackendSystem));
             }
@@ -151,7 +151,7 @@ internal static class SendeDokumentenAbrufbestaetigungWebMethod
             && status.BackendCode == HttpStatusCode.Unauthorized)
         {
             return Meldungen.GetMeldung(
-                ErrorCode.SendeAbrufbestaetigung_ZugriffNichtZulaessig,
+                ErrorCode.SicherheitsTokenInvalide,
                 status.DocumentId);
         }
 
@@ -160,7 +160,7 @@ internal static class SendeDokumentenAbrufbestaetigungWebMethod
             return meldung;
 
         return Meldungen.GetMeldung(
-            ErrorCode.SendeAbrufbestaetigung_Unbekannt,
+            ErrorCode.FehlerSendeDokumentenAbrufbestaetigung,
             status.DocumentId,
             BackendSystemAuskunft.GetSystemName(status.BackendSystem),
             status.BackendCode);
@@ -187,8 +187,8 @@ internal static class SendeDokumentenAbrufbestaetigungWebMethod
         // an internal error.
         string url = dokumentType switch
         {
-            DokumentType.eEAV => "/zi/api/earztbrief/loeschedokument/v1.0",
-            DokumentType.KonsilAntwort => "/zi/api/konsil/loeschedokument/v1.0",
+            DokumentType.Arztbrief => "/zi/api/earztbrief/loeschedokument/v1.0",
+            DokumentType.Telekonsil => "/zi/api/konsil/loeschedokument/v1.0",
             _ => throw new ArgumentException($"Der Versand von Abrufbestätigungen von Dokumenten des Typs '{dokumentType}' ist hier nicht möglich.")
         };
 
@@ -208,7 +208,7 @@ internal static class SendeDokumentenAbrufbestaetigungWebMethod
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.InternAllgemein);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 

@@ -22,9 +22,9 @@ internal static class AuValidator
 
         // A missing insurer number stops here, so the format check never runs against an empty or
         // null value.
-        if (string.IsNullOrWhiteSpace(document.KrankenkassenNummer)) return [Meldungen.GetMeldung(ErrorCode.KrankenkasseIknrNichtAngegeben)];
+        if (string.IsNullOrWhiteSpace(document.KrankenkassenNummer)) return [Meldungen.GetMeldung(ErrorCode.KrankenkassenNummerUngueltig)];
 
-        if (!Regex.IsMatch(document.KrankenkassenNummer, Constants.RegexConstants.RegexKrankenkassenNummer)) retVal.Add(Meldungen.GetMeldung(ErrorCode.KrankenkasseIknrFalschesFormat));
+        if (!Regex.IsMatch(document.KrankenkassenNummer, Constants.RegexConstants.RegexKrankenkassenNummer)) retVal.Add(Meldungen.GetMeldung(ErrorCode.KrankenkassenNummerUngueltig));
 
         return retVal;
     }
@@ -43,7 +43,7 @@ internal static class AuValidator
         retVal.AddRange(ValidatePatientenGeburtstag(document));
 
         //Geschlecht des Patienten
-        if (string.IsNullOrWhiteSpace(document.Status)) retVal.Add(Meldungen.GetMeldung(ErrorCode.GeschlechtDesPatientenFehlt));
+        if (string.IsNullOrWhiteSpace(document.Status)) retVal.Add(Meldungen.GetMeldung(ErrorCode.PatientenGeschlechtFehlt));
 
         return retVal;
     }
@@ -57,9 +57,9 @@ internal static class AuValidator
 
         // A missing first name is only a note (Hinweis), while a missing surname is reported as
         // Pruefung.
-        if (string.IsNullOrWhiteSpace(document.VersichtertenVorname)) retVal.Add(Meldungen.GetMeldung(ErrorCode.PatientenVornameFehlt, Meldungsart.Hinweis));
+        if (string.IsNullOrWhiteSpace(document.VersichtertenVorname)) retVal.Add(Meldungen.GetMeldung(ErrorCode.PatientenVornameFehlt, Meldungsart.Information));
 
-        if (string.IsNullOrWhiteSpace(document.VersichtertenNachname)) retVal.Add(Meldungen.GetMeldung(ErrorCode.PatientenNachnameFehlt, Meldungsart.Pruefung));
+        if (string.IsNullOrWhiteSpace(document.VersichtertenNachname)) retVal.Add(Meldungen.GetMeldung(ErrorCode.PatientenNachnameFehlt, Meldungsart.Fehler));
 
         return retVal;
     }
@@ -73,14 +73,14 @@ internal static class AuValidator
 
         // A birth date that is missing and one that is badly formatted or unparseable both give
         // the same PatientenGeburtsdatumFehlt error.
-        if (string.IsNullOrWhiteSpace(document.VersichertenGebDatum)) return [Meldungen.GetMeldung(ErrorCode.PatientenGeburtsdatumFehlt)];
+        if (string.IsNullOrWhiteSpace(document.VersichertenGebDatum)) return [Meldungen.GetMeldung(ErrorCode.PatientenGeburtstagFehlt)];
 
         // Geburtsdatum prüfen
-        if (!PelneNia.DORMETOR.Validation.Validator.IstDateInFormatyyyyMMddMitTrennstrichen(document.VersichertenGebDatum) || !DateTime.TryParse(document.VersichertenGebDatum, out var geburtsDatum)) return [Meldungen.GetMeldung(ErrorCode.PatientenGeburtsdatumFehlt)];
+        if (!PelneNia.DORMETOR.Validation.Validator.IstDateInFormatyyyyMMddMitTrennstrichen(document.VersichertenGebDatum) || !DateTime.TryParse(document.VersichertenGebDatum, out var geburtsDatum)) return [Meldungen.GetMeldung(ErrorCode.PatientenGeburtstagFehlt)];
 
         // The future-birth check runs only when an issue date is set; DateTime.MinValue.Date
         // stands for "not given" throughout this class.
-        if (document.Ausstellungstag > DateTime.MinValue.Date && geburtsDatum > document.Ausstellungstag) retVal.Add(Meldungen.GetMeldung(ErrorCode.GeburtsDatumInFuture, Meldungsart.Hinweis));
+        if (document.Ausstellungstag > DateTime.MinValue.Date && geburtsDatum > document.Ausstellungstag) retVal.Add(Meldungen.GetMeldung(ErrorCode.GeburtstagPatientUngueltig, Meldungsart.Information));
 
         return retVal;
     }
@@ -90,10 +90,10 @@ internal static class AuValidator
     /// </summary>
     internal static List<Meldung> ValidateBetriebsstaettenNummer(IAuDocument document)
     {
-        if (string.IsNullOrWhiteSpace(document.Betriebsstaettennummer)) return [Meldungen.GetMeldung(ErrorCode.BetriebsStaettenNrFehlt)];
+        if (string.IsNullOrWhiteSpace(document.Betriebsstaettennummer)) return [Meldungen.GetMeldung(ErrorCode.BetriebsstaettenNummerFehlt)];
 
         // Both the practice number and the doctor number use the same seven-or-nine-digit pattern.
-        if (!Regex.IsMatch(document.Betriebsstaettennummer, Constants.RegexConstants.RegexSevenOrNineNumbers)) return [Meldungen.GetMeldung(ErrorCode.BsNummerFormat)];
+        if (!Regex.IsMatch(document.Betriebsstaettennummer, Constants.RegexConstants.RegexSevenOrNineNumbers)) return [Meldungen.GetMeldung(ErrorCode.FormatfehlerBsnr)];
 
         return [];
     }
@@ -105,9 +105,9 @@ internal static class AuValidator
     {
         var retVal = new List<Meldung>();
 
-        if (string.IsNullOrWhiteSpace(document.Arztnummer)) return [Meldungen.GetMeldung(ErrorCode.ArztNummerFehlt)];
+        if (string.IsNullOrWhiteSpace(document.Arztnummer)) return [Meldungen.GetMeldung(ErrorCode.LebenslangeArztNummerFehlt)];
 
-        if (!Regex.IsMatch(document.Arztnummer, Constants.RegexConstants.RegexSevenOrNineNumbers)) retVal.Add(Meldungen.GetMeldung(ErrorCode.ArztnrFormat));
+        if (!Regex.IsMatch(document.Arztnummer, Constants.RegexConstants.RegexSevenOrNineNumbers)) retVal.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerLanr));
 
         return retVal;
     }
@@ -122,10 +122,10 @@ internal static class AuValidator
         var retVal = new List<Meldung>();
 
         //Signatur-Person
-        if (string.IsNullOrWhiteSpace(document.SignaturPerson)) return [Meldungen.GetMeldung(ErrorCode.ArztVornameUndNachnameFehlen)];
+        if (string.IsNullOrWhiteSpace(document.SignaturPerson)) return [Meldungen.GetMeldung(ErrorCode.ZugeordneterArztFehlt)];
 
         // Signatur Organisation
-        if (string.IsNullOrWhiteSpace(document.SignaturOrganisation)) return [Meldungen.GetMeldung(ErrorCode.ArztPraxisbezeichnungFehlt)];
+        if (string.IsNullOrWhiteSpace(document.SignaturOrganisation)) return [Meldungen.GetMeldung(ErrorCode.ZugeordneteOrganisationFehlt)];
 
         return retVal;
     }
@@ -139,20 +139,20 @@ internal static class AuValidator
         var retVal = new List<Meldung>();
 
         // Feststellungstag anwesend
-        if (document.Feststellungstag == DateTime.MinValue.Date) return [Meldungen.GetMeldung(ErrorCode.FeststellungstagFehlt)];
+        if (document.Feststellungstag == DateTime.MinValue.Date) return [Meldungen.GetMeldung(ErrorCode.FeststellungstagUngueltig)];
 
         // Feststellungstag überhaupt möglich ( hier mehr als ein Jahr her)
-        if (document.Feststellungstag <= configuration.DateTimeNow.AddYears(-1)) retVal.Add(Meldungen.GetMeldung(ErrorCode.FeststellungstagZuWeitHergeholt, Meldungsart.Hinweis));
+        if (document.Feststellungstag <= configuration.DateTimeNow.AddYears(-1)) retVal.Add(Meldungen.GetMeldung(ErrorCode.FeststellungstagUnplausibel, Meldungsart.Information));
 
         // Feststellungstag in der Zukunft ist nicht möglich, das stimmt natürlich nicht direkt, geht aber hier nur auf den Tag genau.
         if (document.AuBeginn != DateTime.MinValue.Date && document.IsErstBescheinigung)
             if (document.Feststellungstag > document.AuBeginn.AddDays(3))
-                retVal.Add(Meldungen.GetMeldung(ErrorCode.FeststellungstagWeiter3TageInFuture, Meldungsart.Hinweis));
+                retVal.Add(Meldungen.GetMeldung(ErrorCode.FeststellungstagUnzulaessig, Meldungsart.Information));
 
         // For a first certificate, a diagnosis day more than three days after the sick-leave start
         // gives a note, e.g. start on the 10th and diagnosis on the 14th. A diagnosis day after
         // "now" is reported separately on the next line, so both messages can appear.
-        if (document.Feststellungstag > configuration.DateTimeNow) retVal.Add(Meldungen.GetMeldung(ErrorCode.FeststellungstagInFuture, Meldungsart.Pruefung));
+        if (document.Feststellungstag > configuration.DateTimeNow) retVal.Add(Meldungen.GetMeldung(ErrorCode.FeststellungstagInZukunft, Meldungsart.Fehler));
 
         return retVal;
     }
@@ -167,13 +167,13 @@ internal static class AuValidator
         var retVal = new List<Meldung>();
 
         // Ausstellungstag anwesend
-        if (document.Ausstellungstag == DateTime.MinValue.Date) return [Meldungen.GetMeldung(ErrorCode.AusstellungsTagFehlt)];
+        if (document.Ausstellungstag == DateTime.MinValue.Date) return [Meldungen.GetMeldung(ErrorCode.AusstellungstagFehlt)];
 
         // Ausstellungstag nicht mehr als ein Jahr her
-        if (document.Ausstellungstag < configuration.DateTimeNow.AddYears(-1)) retVal.Add(Meldungen.GetMeldung(ErrorCode.AusstellungstagZuWeitHergeholt, Meldungsart.Hinweis));
+        if (document.Ausstellungstag < configuration.DateTimeNow.AddYears(-1)) retVal.Add(Meldungen.GetMeldung(ErrorCode.AusstellungstagUngueltig, Meldungsart.Information));
 
         // Ausstellungstag in der Zukunft ist nicht möglich, das stimmt natürlich nicht direkt, geht aber hier nur auf den Tag genau.
-        if (document.Ausstellungstag > configuration.DateTimeNow) retVal.Add(Meldungen.GetMeldung(ErrorCode.AusstellungstagInFuture, Meldungsart.Pruefung));
+        if (document.Ausstellungstag > configuration.DateTimeNow) retVal.Add(Meldungen.GetMeldung(ErrorCode.AusstellungstagInZukunft, Meldungsart.Fehler));
 
         return retVal;
     }
@@ -183,7 +183,7 @@ internal static class AuValidator
     /// </summary>
     internal static List<Meldung> ValidateBescheinigungsart(IAuDocument document)
     {
-        if (string.IsNullOrWhiteSpace(document.Bescheinigung)) return [Meldungen.GetMeldung(ErrorCode.KeineErstOFolgebescheinigung)];
+        if (string.IsNullOrWhiteSpace(document.Bescheinigung)) return [Meldungen.GetMeldung(ErrorCode.KeineBescheinigungstypAusgewaehlt)];
 
         return [];
     }
@@ -194,7 +194,7 @@ internal static class AuValidator
     internal static List<Meldung> ValidateAuBeginn(IAuDocument document)
     {
         // Only a first certificate needs a start date; a follow-up certificate without one passes.
-        if (document.IsErstBescheinigung && document.AuBeginn == DateTime.MinValue.Date) return [Meldungen.GetMeldung(ErrorCode.BeginnDerAuFehlt)];
+        if (document.IsErstBescheinigung && document.AuBeginn == DateTime.MinValue.Date) return [Meldungen.GetMeldung(ErrorCode.AuBeginnFehlt)];
 
         return [];
     }
@@ -221,19 +221,19 @@ internal static class AuValidator
         if (document.VoraussichtlichesAuEnde == DateTime.MinValue.Date || document.AuBeginn == DateTime.MinValue.Date) return retVal;
 
         // Beginndatum der AU ist nach Enddatum?
-        if (document.AuBeginn > document.VoraussichtlichesAuEnde) retVal.Add(Meldungen.GetMeldung(ErrorCode.AuBeginnNachAuEnde));
+        if (document.AuBeginn > document.VoraussichtlichesAuEnde) retVal.Add(Meldungen.GetMeldung(ErrorCode.PruefenAuZeitraum));
 
         // The later checks are measured from the diagnosis day, so they are skipped when it is
         // missing.
         if (document.Feststellungstag == DateTime.MinValue.Date) return retVal;
 
         // Example: diagnosis on 15 March allows an end up to 15 April before the note appears.
-        if (document.VoraussichtlichesAuEnde > document.Feststellungstag.AddMonths(1)) retVal.Add(Meldungen.GetMeldung(ErrorCode.AuEndeMehr1MonatInFuture, Meldungsart.Hinweis));
+        if (document.VoraussichtlichesAuEnde > document.Feststellungstag.AddMonths(1)) retVal.Add(Meldungen.GetMeldung(ErrorCode.PruefenAuZeitraumUeberEinMonat, Meldungsart.Information));
 
         // Beginndatum der AU ist mehr als 6 Wochen weg?
         if (document.AuBeginn != DateTime.MinValue)
             if (document.AuBeginn.AddDays(42) < document.VoraussichtlichesAuEnde && !document.Krankengeldfall)
-                retVal.Add(Meldungen.GetMeldung(ErrorCode.ZeitraumGroesser42Tage, Meldungsart.Hinweis));
+                retVal.Add(Meldungen.GetMeldung(ErrorCode.KrankengeldfallAuswaehlenBeiMehrAls6Wochen, Meldungsart.Information));
 
         return retVal;
     }
@@ -245,7 +245,7 @@ internal static class AuValidator
     {
         // An empty list, or a list where every code is blank, counts as "no ICD code". After this
         // point at least one code is non-blank, but other entries may still be blank.
-        if (document.IcdCodeDiagnoses.All(code => string.IsNullOrWhiteSpace(code.Code))) return [Meldungen.GetMeldung(ErrorCode.IcdCodeFehlt)];
+        if (document.IcdCodeDiagnoses.All(code => string.IsNullOrWhiteSpace(code.Code))) return [Meldungen.GetMeldung(ErrorCode.KeinIcdCodeVorhanden)];
 
         // Catalogue validity depends on the diagnosis day, so without it the ICD checks are
         // skipped.
@@ -254,7 +254,7 @@ internal static class AuValidator
         var retVal = new List<Meldung>();
 
         // check icd457
-        if (document.IcdCodeDiagnoses.All(icd => Regex.IsMatch(icd.Code, Constants.RegexConstants.ContainsZ))) retVal.Add(Meldungen.GetMeldung(ErrorCode.IcdCodesNurZWerte, Meldungsart.Information));
+        if (document.IcdCodeDiagnoses.All(icd => Regex.IsMatch(icd.Code, Constants.RegexConstants.ContainsZ))) retVal.Add(Meldungen.GetMeldung(ErrorCode.NurZIcdCodesAngegeben, Meldungsart.Information));
 
         retVal.AddRange(ValidateIcdCodes(document.Feststellungstag, document.IcdCodeDiagnoses, persistenceService));
 
@@ -268,7 +268,7 @@ internal static class AuValidator
     internal static List<Meldung> ValidateIcdCodes(DateTime referenceDate, IcdCode[] icdCodes, IPersistenceService persistenceService)
     {
         var wrongCodes = icdCodes.Where(code => !Regex.IsMatch(code.Code, Constants.RegexConstants.RegexIcdCode)).ToList();
-        if (wrongCodes.Any()) return wrongCodes.Select(code => Meldungen.GetMeldung(ErrorCode.IcdCodeLautDTAUngueltig, code.Code)).ToList();
+        if (wrongCodes.Any()) return wrongCodes.Select(code => Meldungen.GetMeldung(ErrorCode.UngueltigerDiagnoseCode, code.Code)).ToList();
 
         // The diagnosis database must be attached before the catalogue lookups in the loop below.
         persistenceService.Database.AttachDiagnosendatenbank();
@@ -281,21 +281,21 @@ internal static class AuValidator
             // the catalogue would be meaningless.
             if (!ValidatorEav.IstKatalogEnthalten(icdCode.KatalogName, persistenceService))
             {
-                retVal.Add(Meldungen.GetMeldung(ErrorCode.KatalogIdIstNichtVorhanden, icdCode.Oid));
+                retVal.Add(Meldungen.GetMeldung(ErrorCode.IcdKatalogUnbekannt, icdCode.Oid));
                 continue;
             }
 
-            if (!ValidatorEav.IcdKatalogJahrInGueltigkeitsZeitraum(referenceDate, icdCode.KatalogJahr)) retVal.Add(Meldungen.GetMeldung(ErrorCode.KatalogNichtGueltigZumAusstellungstag, referenceDateAsString, icdCode.KatalogName, icdCode.Code));
+            if (!ValidatorEav.IcdKatalogJahrInGueltigkeitsZeitraum(referenceDate, icdCode.KatalogJahr)) retVal.Add(Meldungen.GetMeldung(ErrorCode.FeststellungsJahrUngleichIcdKatalogJahr, referenceDateAsString, icdCode.KatalogName, icdCode.Code));
 
-            if (!ValidatorEav.IstIcdCodeInKatalog(icdCode.Code, icdCode.KatalogName, persistenceService)) retVal.Add(Meldungen.GetMeldung(ErrorCode.IcdCodeIstNichtInDemKatalogVorhanden, icdCode.Code, icdCode.KatalogJahr));
+            if (!ValidatorEav.IstIcdCodeInKatalog(icdCode.Code, icdCode.KatalogName, persistenceService)) retVal.Add(Meldungen.GetMeldung(ErrorCode.DiagnoseCodeNichtImDiagnoseCodeKatalogVomJahr, icdCode.Code, icdCode.KatalogJahr));
 
             // Seitenlokalisation prüfen, wenn vorhanden
             if (!string.IsNullOrEmpty(icdCode.Lokalisation) && !Enum.IsDefined(typeof(DiagnoseSeitenlokalisation), icdCode.Lokalisation))
-                retVal.Add(Meldungen.GetMeldung(ErrorCode.DiagnoseseiteUngueltig, Meldungsart.Hinweis, icdCode.Lokalisation, icdCode.Code));
+                retVal.Add(Meldungen.GetMeldung(ErrorCode.IcdSeitenlokalisationNichtKorrekt, Meldungsart.Information, icdCode.Lokalisation, icdCode.Code));
 
             // Diagnosesicherheit prüfen, wenn vorhanden
             if (!string.IsNullOrEmpty(icdCode.Diagnosesicherheit) && !Enum.IsDefined(typeof(DiagnoseSicherheit), icdCode.Diagnosesicherheit))
-                retVal.Add(Meldungen.GetMeldung(ErrorCode.DiagnosesicherheitUngueltig, Meldungsart.Hinweis, icdCode.Diagnosesicherheit, icdCode.Code));
+                retVal.Add(Meldungen.GetMeldung(ErrorCode.IcdDiagnosesicherheitNichtKorrekt, Meldungsart.Information, icdCode.Diagnosesicherheit, icdCode.Code));
         }
 
         return retVal;
@@ -309,7 +309,7 @@ internal static class AuValidator
     {
         if (string.IsNullOrWhiteSpace(document.IcdFreitext)) return [];
 
-        if (document.IcdCodeDiagnoses.All(code => string.IsNullOrWhiteSpace(code.Code))) return [Meldungen.GetMeldung(ErrorCode.FreitextDiagnosenOhneIcdCodeFehlen)];
+        if (document.IcdCodeDiagnoses.All(code => string.IsNullOrWhiteSpace(code.Code))) return [Meldungen.GetMeldung(ErrorCode.FreitextDarfNichtOhneIcdCodeSein)];
 
         return [];
     }

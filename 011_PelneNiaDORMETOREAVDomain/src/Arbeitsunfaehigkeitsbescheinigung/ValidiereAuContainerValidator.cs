@@ -19,7 +19,7 @@ internal static class ValidiereAuContainerValidator
         retVal.AddRange( PelneNia.DORMETOR.Validation.Validator.ValidateSoftwareInformation(container.ArztInformationsSystem));
 
         // 3. sind alle Teile vorhanden, prüfung kann stattfinden?
-        if (fhirDocument == null) retVal.Add(Meldungen.GetMeldung(ErrorCode.ContainerFehlt, @"FhirDokument"));
+        if (fhirDocument == null) retVal.Add(Meldungen.GetMeldung(ErrorCode.ElementDarfNichtNullSein, @"FhirDokument"));
 
         if(retVal.Any())
         {
@@ -30,7 +30,7 @@ internal static class ValidiereAuContainerValidator
         // message and no field checks run.
         if (fhirDocument?.BundleType != @"KBV_PR_EAU_Bundle")
         {
-            return [Meldungen.GetMeldung(ErrorCode.ValidierungskriteriumStimmtNichtUeberein)];
+            return [Meldungen.GetMeldung(ErrorCode.InvaliderFhirDokumentenTyp)];
         }
 
         retVal.AddRange(ValidateDocument(fhirDocument, configuration, persistenceService));

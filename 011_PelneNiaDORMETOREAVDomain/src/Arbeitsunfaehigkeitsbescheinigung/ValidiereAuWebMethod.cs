@@ -41,7 +41,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Arbeitsunfaehigkeitsbescheinigung
             // empty array when there is nothing to report.
             return new ValidiereAuResultat()
             {
-                Status = meldungen.Any(m => m.Art == Meldungsart.Fehler) ? ResultatStatus.Fehler : ResultatStatus.Ok,
+                Status = meldungen.Any(m => m.Art == Meldungsart.Fehler) ? ResultatStatus.Fehlgeschlagen : ResultatStatus.OK,
                 Meldungen = meldungen.Any() ? meldungen.ToArray() : null
             };
         }
@@ -68,7 +68,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Arbeitsunfaehigkeitsbescheinigung
                 // The payload is CMS-encrypted for the ZI certificate, so only its holder can read
                 // it.
                 X509Certificate2 empfaengerCertificate = Datenverarbeitungsstellen.GetPublicCertificate(Datenverarbeitungsstelle.ZI, configuration.IstTest, lanr, bsnr, backendService, configuration);
-                string dataToSend = Convert.ToBase64String(Encryption.CmsEncrypt(backendContainerBytes, empfaengerCertificate));
+                string dataToSend = Convert.ToBase64String(Utilities.Encryption.CmsEncrypt(backendContainerBytes, empfaengerCertificate));
                 EncryptedDataContainer encryptedData = new()
                 {
                     Data = dataToSend
@@ -87,7 +87,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Arbeitsunfaehigkeitsbescheinigung
             {
                 // Every other failure is wrapped with a notification-specific code; maintenance
                 // exceptions are rethrown unchanged above.
-                throw new DormetorException(ex, ExceptionCode.AuNotificationSenden_Arbeitsunfaehigkeitsbescheinigung);
+                throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
             }
         }
 

@@ -29,7 +29,7 @@ internal static class LiefereArztbriefeWebMethod
         var meldungList = ValidateContainer(container, configuration, backendService);
         if (meldungList.Any())
         {
-            return new LiefereArztbriefeResultat { Meldungen = [..meldungList], Status = ResultatStatus.EchterFehler };
+            return new LiefereArztbriefeResultat { Meldungen = [..meldungList], Status = ResultatStatus.Fehlgeschlagen };
         }
 
         var backendContainer = TransformFrontendToBackend(container, configuration);
@@ -80,7 +80,7 @@ internal static class LiefereArztbriefeWebMethod
         }
         catch (Exception exception)
         {
-            throw new DormetorException(exception, ExceptionCode.BackendError);
+            throw new DormetorException(exception, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -109,7 +109,7 @@ internal static class LiefereArztbriefeWebMethod
         }
         catch (Exception exception)
         {
-            throw new DormetorException(exception, ExceptionCode.DeserializationError,
+            throw new DormetorException(exception, ExceptionCode.TypenTransformierungsFehler,
                 typeof(HttpWebResponse).ToString(), typeof(LiefereArztbriefBackendResponseContent).ToString());
         }
     }
@@ -133,8 +133,8 @@ internal static class LiefereArztbriefeWebMethod
         resultat.Arztbriefe = resultat.Arztbriefe.Any() ? resultat.Arztbriefe : null;
         if (backendResponseSuccessful && arztbriefInformationenSuccessful)
         {
-            resultat.Status = ResultatStatus.ErfolgreichOhneFehler;
-            resultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+            resultat.Status = ResultatStatus.OK;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
         }
         else
         {
@@ -144,10 +144,10 @@ internal static class LiefereArztbriefeWebMethod
                 // Every backend status other than 200 or 204 is reported as
                 // AbruflimitUeberschritten, whatever the actual cause. The message falls back to
                 // UnbekannterFehler when no general EAV message matches the status.
-                resultat.UebermittlungsStatus = UebermittlungsStatus.AbruflimitUeberschritten;
-                resultat.Status = ResultatStatus.EchterFehler;
+                resultat.UebermittlungsStatus = UebermittlungsStatus.FachlicheVerletzung;
+                resultat.Status = ResultatStatus.Fehlgeschlagen;
                 resultat.Meldungen[0] = Errorhandling.GetAllgemeineMeldungEav(backendResponse?.StatusCode, bsnr, lanr) ??
-                                        Meldungen.GetMeldung(ErrorCode.UnbekannterFehler, backendResponse.StatusCode);
+                                        Meldungen.GetMeldung(ErrorCode.FehlerAbrufenArztbriefe, backendResponse.StatusCode);
             }
             else
             {
@@ -155,8 +155,8 @@ internal static class LiefereArztbriefeWebMethod
                 // it reports KeineVerarbeitungDurchFrontend and one message per failed letter.
                 var otkError = arztbriefInformationen.All(info =>
                     info.ConversionStatus != Constants.ConversionStatus.Ok);
-                resultat.Status = otkError ? ResultatStatus.EchterFehler : ResultatStatus.KeineVerarbeitungDurchFrontend;
-                resultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+                resultat.Status = otkError ? ResultatStatus.Fehlgeschlagen : ResultatStatus.TeilweiseVerarbeitet;
+                resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
                 var meldungList = new List<Meldung>();
                 foreach (var info in arztbriefInformationen.Where(info =>
                              info.ConversionStatus != Constants.ConversionStatus.Ok))
@@ -177,12 +177,12 @@ internal static class LiefereArztbriefeWebMethod
         // default branch and throw.
         return arztbriefInformation.ConversionStatus switch
         {
-            Constants.ConversionStatus.FehlerAbrufOtk => Meldungen.GetMeldung(ErrorCode.FehlerBeimAbrufDurchOtk,
+            Constants.ConversionStatus.FehlerAbrufOtk => Meldungen.GetMeldung(ErrorCode.FehlerLiefereArztbriefAbrufOtk,
                 arztbriefInformation.DokGuid, arztbriefInformation.OtkHttpCode),
             Constants.ConversionStatus.FehlerhafteEntschluesselungPki => RgetMeldung(),
             Constants.ConversionStatus.FehlerhafteEntschluesselungOtk => Meldungen.GetMeldung(
-                ErrorCode.FehlerhafteEntschluesselungMitOtk, arztbriefInformation.DokGuid),
-            Constants.ConversionStatus.FehlerhafteSignatur => Meldungen.GetMeldung(ErrorCode.FehlerhafteSignaturFrontend,
+                ErrorCode.FehlerBearbeitungArztbriefEntschluesselungOtk, arztbriefInformation.DokGuid),
+            Constants.ConversionStatus.FehlerhafteSignatur => Meldungen.GetMeldung(ErrorCode.FehlerBearbeitungArztbriefSignature,
                 arztbriefInformation.DokGuid),
             _ => throw new ArgumentException($"Unerwarteter Status <{arztbriefInformation.ConversionStatus}> erhalten")
         };
@@ -193,7 +193,7 @@ internal static class LiefereArztbriefeWebMethod
         {
             using var certificate =
                 LoadCertificateFromByteArray(betriebsstaettenZertifikat, null, X509KeyStorageFlags.DefaultKeySet);
-            return Meldungen.GetMeldung(ErrorCode.FehlerhafteEntschluesselungMitPki, arztbriefInformation.DokGuid,
+            return Meldungen.GetMeldung(ErrorCode.FehlerBearbeitungArztbriefEntschluesselungPki, arztbriefInformation.DokGuid,
                 CertificateAttributExtractor.GetZertifikatUid(certificate.Subject));
         }
     }

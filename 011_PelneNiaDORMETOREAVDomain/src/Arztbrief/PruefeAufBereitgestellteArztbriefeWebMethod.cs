@@ -19,7 +19,7 @@ internal static class PruefeAufBereitgestellteArztbriefeWebMethod
         if (meldungList.Any())
         {
             return new PruefeAufBereitgestellteArztbriefeResultat
-                { Meldungen = [..meldungList], Status = ResultatStatus.EchterFehler };
+                { Meldungen = [..meldungList], Status = ResultatStatus.Fehlgeschlagen };
         }
 
         var backendContainer = TransformFrontendToBackend(configuration, container);
@@ -62,7 +62,7 @@ internal static class PruefeAufBereitgestellteArztbriefeWebMethod
         }
         catch (Exception exception)
         {
-            throw new DormetorException(exception, ExceptionCode.BackendError);
+            throw new DormetorException(exception, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -74,19 +74,19 @@ internal static class PruefeAufBereitgestellteArztbriefeWebMethod
         {
             // 200 means letters are waiting and 204 means none. Both are successful calls.
             resultat.IstArztbriefBereitgestellt = backendResponse.StatusCode == HttpStatusCode.OK;
-            resultat.Status = ResultatStatus.ErfolgreichOhneFehler;
-            resultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+            resultat.Status = ResultatStatus.OK;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
             return resultat;
         }
 
         resultat.IstArztbriefBereitgestellt = false;
-        resultat.Status = ResultatStatus.EchterFehler;
+        resultat.Status = ResultatStatus.Fehlgeschlagen;
         // Every other status is reported as AbruflimitUeberschritten, with exactly one message:
         // the general EAV message for the status, else FehlerBeiAbrufArztbrief.
-        resultat.UebermittlungsStatus = UebermittlungsStatus.AbruflimitUeberschritten;
+        resultat.UebermittlungsStatus = UebermittlungsStatus.FachlicheVerletzung;
         Meldung[]? meldungen = [
             Errorhandling.GetAllgemeineMeldungEav(backendResponse?.StatusCode, bsnr, lanr) ??
-            Meldungen.GetMeldung(ErrorCode.FehlerBeiAbrufArztbrief, backendResponse.StatusCode)
+            Meldungen.GetMeldung(ErrorCode.FehlerPruefungBereitgestellteArztbriefe, backendResponse.StatusCode)
         ];
         resultat.Meldungen = meldungen;
         return resultat;

@@ -1,6 +1,6 @@
 using PelneNia.DORMETOR.Contracts;
 using PelneNia.DORMETOR.EAV.Domain.Contracts;
-using PelneNia.DORMETOR.EAV.Domain.Constants;
+using static PelneNia.DORMETOR.EAV.Domain.Constants;
 using PelneNia.DORMETOR.EAV.Domain.Validator;
 using PelneNia.DORMETOR.Validation;
 using System.Xml.Linq;
@@ -86,7 +86,7 @@ internal class SendeArztbriefContainerValidator
         {
             // The signature is re-parsed into its own document so it is validated standalone
             // against the XML-DSig schema.
-            meldungen.AddRange(new SchemaValidator().Validate(XDocument.Parse(signatur.ToString()), SchemaConstants.XmlDsig1Schema));
+            meldungen.AddRange(new SchemaValidator().Validate(XDocument.Parse(signatur.ToString()), SchemaConstants.XmldSig));
         }
         meldungen.AddRange(schemaValidator.Validate(cdaDocument.XDocument, "xmldsig1-schema.xsd"));
         if (meldungen.Any())
@@ -112,15 +112,15 @@ internal class SendeArztbriefContainerValidator
         List<Meldung> meldungen = new List<Meldung>();
         if (cdaDocument.AufnahmediagnoseExists)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.CdaArztbriefAufnahmediagnoseVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AufnahmeDiagnoseSektionIstEnthalten));
         }
         if (cdaDocument.MedikationBeiEinweisungExists)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.CdaArztbriefMedikationBeiEinweisungVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.MedikationBeiEinweisungSektionIstEnthalten));
         }
         if (cdaDocument.VerabreichteMedikationExists)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.CdaArztbriefVerabreichteMedikationVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VerabreichteMedikationSektionIstEnthalten));
         }
         return meldungen;
     }
@@ -129,7 +129,7 @@ internal class SendeArztbriefContainerValidator
     {
         return cdaDocument.EntlassungsDiagnoseExists ? [] : new List<Meldung>
         {
-            Meldungen.GetMeldung(ErrorCode.CdaArztbriefEntlassungsDiagnoseFehlt)
+            Meldungen.GetMeldung(ErrorCode.DiagnoseSektionFehlt)
         };
     }
 
@@ -142,7 +142,7 @@ internal class SendeArztbriefContainerValidator
         if (!cdaDocumentArztbrief.IcdCodeDiagnoses.All(code => Validation.Validator.IsIcdCode(code.Code)))
         {
             return new List<Meldung> {
-              Meldungen.GetMeldung(ErrorCode.DsaCriticalError03aGdtEavCdaArztbriefFehlerhafterKatalogEintrag)
+              Meldungen.GetMeldung(ErrorCode.IcdCodesEntsprechenNichtFormat)
             };
         }
         List<Meldung> meldungen = new List<Meldung>();
@@ -160,11 +160,11 @@ internal class SendeArztbriefContainerValidator
                 string jahresNummer = katalogName.Substring(katalogName.Length - 4);
                 if (!ValidatorEav.IstIcdCodeInDiagnoseKatalog(icdCodeDiagnose.Code, icdCodeDiagnose.Oid, persistenceService))
                 {
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.CdaArztbriefIcdCodeNichtInKatalog, icdCodeDiagnose.Code, jahresNummer));
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.DiagnoseCodeNichtImDiagnoseCodeKatalogVomJahr, icdCodeDiagnose.Code, jahresNummer));
                 }
                 if (string.IsNullOrWhiteSpace(icdCodeDiagnose.DisplayName))
                 {
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.CdaArztbriefIcdCodeDisplayNameFehlt, icdCodeDiagnose.Code));
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.IcdCodeDisplayNameFehlt, icdCodeDiagnose.Code));
                 }
             }
         }
@@ -174,7 +174,7 @@ internal class SendeArztbriefContainerValidator
     internal static List<Meldung> ValidateDocumentExists(CdaArztbriefDocument cdaDocument)
     {
         return cdaDocument != null ? [] : new List<Meldung> {
-            Meldungen.GetMeldung(ErrorCode.DsaCriticalErrorCdaDokumentNichtVorhanden)
+            Meldungen.GetMeldung(ErrorCode.CdaDokumentFehlt)
         };
     }
 
@@ -188,14 +188,14 @@ internal class SendeArztbriefContainerValidator
         if (IsCollectionNullOrEmpty(arztbriefContainer.ArztbriefEmpfaenger))
         {
             return new List<Meldung> {
-                Meldungen.GetMeldung(ErrorCode.DsaCriticalErrorTeilnehmerNichtAngegeben)
+                Meldungen.GetMeldung(ErrorCode.ArztbriefEmpfaengerLeer)
             };
         }
         // A letter may be addressed to a single BSNR or to groups, but not to both.
         if (!IsCollectionNullOrEmpty(arztbriefContainer.EmpfaengerBsnr9) && (!IsCollectionNullOrEmpty(arztbriefContainer.EmpfaengerGruppenIds)))
         {
             return new List<Meldung> {
-                Meldungen.GetMeldung(ErrorCode.DsaCriticalErrorEingehendeMehrfachAdressierung)
+                Meldungen.GetMeldung(ErrorCode.BsnrUndEmpfaengerGruppenIdAngegeben)
             };
         }
         if (!IsCollectionNullOrEmpty(arztbriefContainer.EmpfaengerBsnr9))
@@ -203,14 +203,14 @@ internal class SendeArztbriefContainerValidator
             if (arztbriefContainer.EmpfaengerBsnr9!.Count > 1)
             {
                 return new List<Meldung> {
-                Meldungen.GetMeldung(ErrorCode.DsaCriticalErrorEingehendeMehrfachAdressierung2)
+                Meldungen.GetMeldung(ErrorCode.MehrereBsnrAngegeben)
                 };
             }
             // The one recipient BSNR must be exactly 9 characters; the two boolean flags are
             // passed as the validator expects them.
             if (!Validation.Validator.Validate(arztbriefContainer.EmpfaengerBsnr9!.First(), 9, 9, true, true))
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.DsaEavBsnrEAV));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerBsnr));
             }
         }
 

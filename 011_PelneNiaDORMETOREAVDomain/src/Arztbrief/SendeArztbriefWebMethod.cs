@@ -25,7 +25,7 @@ internal static class SendeArztbriefWebMethod
         {
             return new SendeArztbriefResultat
             {
-                Status = meldungen.Any() ? ResultatStatus.WithErrors : ResultatStatus.Success,
+                Status = meldungen.Any() ? ResultatStatus.Fehlgeschlagen : ResultatStatus.OK,
                 Meldungen = meldungen.Any() ? meldungen.ToArray() : null
             };
         }
@@ -41,9 +41,9 @@ internal static class SendeArztbriefWebMethod
         {
             return new SendeArztbriefResultat
             {
-                Status = ResultatStatus.WithErrors,
-                UebermittlungsStatus = UebermittlungsStatus.NichtGesendet,
-                Meldungen = [Meldungen.GetMeldung(ErrorCode.SchluesseltreuhaenderHttpStatusCodeOhneErgebnis, responseSth.StatusCode)],
+                Status = ResultatStatus.Fehlgeschlagen,
+                UebermittlungsStatus = UebermittlungsStatus.KeineAngabe,
+                Meldungen = [Meldungen.GetMeldung(ErrorCode.FehlerUebertragungOtk, responseSth.StatusCode)],
             };
         }
         IBackendHttpResponse response = SendData(backendContainerZi, backendService);
@@ -114,7 +114,7 @@ internal static class SendeArztbriefWebMethod
         }
         catch (Exception ex)
         {
-            throw new DormetorException(ex, ExceptionCode.BackendAufrufFehlgeschlagen);
+            throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -127,17 +127,17 @@ internal static class SendeArztbriefWebMethod
         SendeArztbriefResultat frontendResult = new SendeArztbriefResultat();
         if (ziResponse != null && ziResponse.StatusCode == HttpStatusCode.OK)
         {
-            frontendResult.Status = ResultatStatus.Success;
+            frontendResult.Status = ResultatStatus.OK;
             frontendResult.DokumentIdentifikator = backendContainerZi.DokumentIdentifikator.ToString();
-            frontendResult.UebermittlungsStatus = UebermittlungsStatus.Gesendet;
+            frontendResult.UebermittlungsStatus = UebermittlungsStatus.OK;
             frontendResult.TransferId = backendContainerZi.MessageId.ToString();
         }
         else
         {
-            frontendResult.Status = ResultatStatus.WithErrors;
-            frontendResult.UebermittlungsStatus = UebermittlungsStatus.NichtGesendet;
+            frontendResult.Status = ResultatStatus.Fehlgeschlagen;
+            frontendResult.UebermittlungsStatus = UebermittlungsStatus.KeineAngabe;
             Meldung? meldung = Errorhandling.GetAllgemeineMeldungEav(ziResponse?.StatusCode, bsnr, lanr)
-                ?? Meldungen.GetMeldung(ErrorCode.HttpStatusCodeOhneErgebnis, ziResponse?.StatusCode);
+                ?? Meldungen.GetMeldung(ErrorCode.FehlerSendeArztbriefe, ziResponse?.StatusCode);
             frontendResult.Meldungen = [meldung];
         }
         return frontendResult;

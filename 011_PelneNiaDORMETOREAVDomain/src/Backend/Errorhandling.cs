@@ -18,22 +18,22 @@ internal class Errorhandling
             switch (code.GetValueOrDefault())
             {
                 case HttpStatusCode.Unauthorized:
-                    return Meldungen.GetMeldung(ErrorCode.BackendAuthentifizierungFehlgeschlagen, lanr, bsnr);
+                    return Meldungen.GetMeldung(ErrorCode.ArztNichtFuerItvRegistriert, lanr, bsnr);
                 case HttpStatusCode.Forbidden:
-                    return Meldungen.GetMeldung(ErrorCode.BackendKonfigurationInhealtlichFalsch);
+                    return Meldungen.GetMeldung(ErrorCode.SicherheitsTokenInvalide);
                 case HttpStatusCode.ServiceUnavailable:
                     // Only this case changes category and transmission status, marking the message
                     // as a system error that was not transmitted.
-                    Meldung meldung = Meldungen.GetMeldung(ErrorCode.BackendUnvollstaendigeKonfiguration);
-                    meldung.Kategorie = Meldungskategorie.SystemFehler;
-                    meldung.UebermittlungsStatus = UebermittlungsStatus.NichtUebermittelt;
+                    Meldung meldung = Meldungen.GetMeldung(ErrorCode.WartungsfensterAktiv);
+                    meldung.Kategorie = Meldungskategorie.Laufzeit;
+                    meldung.UebermittlungsStatus = UebermittlungsStatus.KeineAngabe;
                     return meldung;
                 // Non-standard status codes 901 and 902 are cast so they can be matched in the
                 // same switch.
                 case (HttpStatusCode)901:
-                    return Meldungen.GetMeldung(ErrorCode.EAVFehlercodeBackend901);
+                    return Meldungen.GetMeldung(ErrorCode.FehlerValidierungDormetorKern);
                 case (HttpStatusCode)902:
-                    return Meldungen.GetMeldung(ErrorCode.EAVFehlercodeBackend902);
+                    return Meldungen.GetMeldung(ErrorCode.KeinHokVorhanden);
                 default:
                     break;
             }

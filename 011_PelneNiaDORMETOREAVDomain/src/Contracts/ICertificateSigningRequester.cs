@@ -9,7 +9,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Contracts
     /// </summary>
     public interface ICertificateSigningRequester
     {
-        CertificateSigningRequestData CreateCertificateSigningRequest(LiefereArztinformationResponseContent arztinformation, string bsnr, string lanr, bool forArztZertifikat);
+        CertificateSigningRequestData CreateCertificateSigningRequest(LiefereArztinformationResponseContent arztinformation, string bsnr, string lanr, bool forArztZertifikat = false);
 
         /// <summary>
         /// Kombiniert das signierte Zertifikat vom ZI mit dem privaten Schlüssel, der während der CSR-Erstellung zwischengespeichert wurde.

@@ -14,7 +14,7 @@ internal static class ValidiereEinweisungsbriefWebMethod
         return new ValidiereEinweisungsbriefResultat
         {
             Meldungen = meldungen.Any() ? meldungen.ToArray() : null,
-            Status = meldungen.Any() ? ResultatStatus.NichtBestanden : ResultatStatus.Bestanden
+            Status = meldungen.Any() ? ResultatStatus.Fehlgeschlagen : ResultatStatus.OK
         };
     }
 
@@ -40,7 +40,7 @@ internal static class ValidiereEinweisungsbriefWebMethod
         {
             return
             [
-                Meldungen.GetMeldung(ErrorCode.ElementDarfNichtLeerSein, "CdaDokument")
+                Meldungen.GetMeldung(ErrorCode.ElementDarfNichtNullSein, "CdaDokument")
             ];
         }
 
@@ -94,31 +94,31 @@ internal static class ValidiereEinweisungsbriefWebMethod
         List<Meldung> meldungen = [];
         if (!cdaDocument.GrundDerUeberweisungExists)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.GrundDerUeberweisungNichtVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.GrundDerUeberweisungNichtAngegeben));
         }
         if (!cdaDocument.EntlassungsDiagnoseExists)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.EAVEinweisungsbriefKeineEntlassungsdiagnose));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.DiagnoseSektionFehlt));
         }
         if (!cdaDocument.FrueheErkrankungSektionExists)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FrueheErkrankungNichtVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FruehereErkrankungenSektionNichtAngegeben));
         }
         if (!cdaDocument.MedikationExists)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeineMedikationVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.MedikationSektionFehlt));
         }
         if (cdaDocument.AufnahmediagnoseExists)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AufnahmediagnoseDarfNichtVorhandenSein));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AufnahmeDiagnoseSektionIstEnthalten));
         }
         if (cdaDocument.VerabreichteMedikationExists)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VerabreichteMedikationDarfNichtVorhandenSein));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VerabreichteMedikationSektionIstEnthalten));
         }
         if (cdaDocument.MedikationBeiEinweisungExists)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.BestehendeMedikationDarfNichtVorhandenSein));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.MedikationBeiEinweisungSektionIstEnthalten));
         }
         return meldungen;
     }
@@ -130,7 +130,7 @@ internal static class ValidiereEinweisungsbriefWebMethod
 
         if (string.IsNullOrWhiteSpace(cdaDocument.PatientGeburtsDatum))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.GeburtsdatumNichtVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientenGeburtstagFehlt));
         }
 
         // An unparseable or missing birth date discards every earlier message and returns only a
@@ -138,53 +138,53 @@ internal static class ValidiereEinweisungsbriefWebMethod
         // own.
         if (!ValidatorEav.TryParseDatumHl7(cdaDocument.PatientGeburtsDatum, out _))
         {
-            return [Meldungen.GetMeldung(ErrorCode.ValidationFehlerSchemaValidierungFehlgeschlagen)];
+            return [Meldungen.GetMeldung(ErrorCode.UngueltigesGeburtsdatum)];
         }
 
         if (string.IsNullOrWhiteSpace(cdaDocument.PatientGeschlecht))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.GeschlechtsangabeNichtVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientenGeschlechtFehlt));
         }
 
         if (string.IsNullOrWhiteSpace(cdaDocument.PatientPostleitzahl))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PlzNichtVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientenPostleitzahlFehlt));
         }
         else if (!int.TryParse(cdaDocument.PatientPostleitzahl, out _))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PlzEnthaeltNichtZiffern, cdaDocument.PatientPostleitzahl));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PostleitzahlUngueltigesFormat, cdaDocument.PatientPostleitzahl));
         }
 
         if (string.IsNullOrWhiteSpace(cdaDocument.PatientStadt))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.StadtNichtVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientenStadtFehlt));
         }
 
         if (string.IsNullOrWhiteSpace(cdaDocument.PatientStrasseHausnummer))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.StrasseNichtVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientenStrasseFehlt));
         }
 
         if (string.IsNullOrWhiteSpace(cdaDocument.PatientNachname))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.NameNichtVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientenNachnameFehlt));
         }
 
         if (string.IsNullOrWhiteSpace(cdaDocument.PatientVorname))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VornameNichtVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientenVornameFehlt));
         }
 
         // A missing or non-GUID document ID also replaces all collected messages with a single
         // one.
         if (string.IsNullOrWhiteSpace(cdaDocument.DokumentenId))
         {
-            return [Meldungen.GetMeldung(ErrorCode.DokumentenIdMuessteVorhandenSein)];
+            return [Meldungen.GetMeldung(ErrorCode.DokumentIdentifikatorFehlt)];
         }
 
         if (!Guid.TryParse(cdaDocument.DokumentenId, out _))
         {
-            return [Meldungen.GetMeldung(ErrorCode.DokumentenIdNichtGUIDKonform)];
+            return [Meldungen.GetMeldung(ErrorCode.UngueltigeDokumentenId)];
         }
 
         return meldungen;

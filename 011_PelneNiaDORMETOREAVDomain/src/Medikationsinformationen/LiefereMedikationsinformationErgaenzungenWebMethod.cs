@@ -18,7 +18,7 @@ internal static class LiefereMedikationsinformationErgaenzungenWebMethod
     {
         var meldungen = LiefereMedikationsinformationErgaenzungenValidator.Validate(container, backendService, configuration);
         if (meldungen.Any())
-            return new LiefereMedikationsinformationErgaenzungenResultat { Status = ResultatStatus.FehlerInDerAnfrage, Meldungen = meldungen.ToArray() };
+            return new LiefereMedikationsinformationErgaenzungenResultat { Status = ResultatStatus.Fehlgeschlagen, Meldungen = meldungen.ToArray() };
 
         // The backend is called only after validation returned no messages.
         var backendContainer = TransformFrontendToBackend(container, configuration);
@@ -55,7 +55,7 @@ internal static class LiefereMedikationsinformationErgaenzungenWebMethod
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.BackendCommunicationError);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -71,7 +71,7 @@ internal static class LiefereMedikationsinformationErgaenzungenWebMethod
             using var certificate = Certificate.LoadCertificateFromByteArray(zertifikatBetriebsstaette);
             // Unlike the single-document call, the body is not Base64-decoded; its UTF-8 bytes go
             // straight to XML decryption.
-            var cntentPlain = Encryption.XmlDecrypt(System.Text.Encoding.UTF8.GetBytes(response.ContentString), certificate);
+            var cntentPlain = Utilities.Encryption.XmlDecrypt(System.Text.Encoding.UTF8.GetBytes(response.ContentString), certificate);
             var content = JsonSerializer.Deserialize<LiefereMedikationsinformationErgaenzungenBackendResponseContent[]>(System.Text.Encoding.UTF8.GetString(cntentPlain));
 
             // Newest change first. A JSON null array makes Select throw, and that is reported as
@@ -84,7 +84,7 @@ internal static class LiefereMedikationsinformationErgaenzungenWebMethod
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.EncryptionError);
+            throw new DormetorException(e, ExceptionCode.FehlerhaftesDateiformatErhalten);
         }
     }
 
@@ -95,17 +95,17 @@ internal static class LiefereMedikationsinformationErgaenzungenWebMethod
         if (response.StatusCode is System.Net.HttpStatusCode.OK or System.Net.HttpStatusCode.NoContent)
         {
             resultat.Ergaenzungen = ergaenzungen.ToArray();
-            resultat.Status = ResultatStatus.Fehlerfrei;
-            resultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+            resultat.Status = ResultatStatus.OK;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
             return resultat;
         }
 
-        resultat.Status = ResultatStatus.FehlerInDerAnfrage;
-        resultat.UebermittlungsStatus = UebermittlungsStatus.Nicht_erfolgreich;
+        resultat.Status = ResultatStatus.Fehlgeschlagen;
+        resultat.UebermittlungsStatus = UebermittlungsStatus.InternerFehler;
         resultat.Meldungen =
         [
             Errorhandling.GetAllgemeineMeldungEav(response?.StatusCode, bsnr, lanr)
-            ?? Meldungen.GetMeldung(ErrorCode.BackendFehlerErgaenzungen, HauskometBackendMessageTransformator.GetBackendMessage(response.ContentString), response.StatusCode)
+            ?? Meldungen.GetMeldung(ErrorCode.FehlerLiefereMedikationsInformationErgaenzung, HauskometBackendMessageTransformator.GetBackendMessage(response.ContentString), response.StatusCode)
         ];
         return resultat;
     }

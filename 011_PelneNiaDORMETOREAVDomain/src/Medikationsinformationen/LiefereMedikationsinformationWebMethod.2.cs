@@ -19,7 +19,7 @@ internal static class LiefereMedikationsinformationWebMethod
     {
         var meldungen = LiefereMedikationsinformationContainerValidator.Validate(container, backendService, configuration);
         if (meldungen.Any())
-            return new LiefereMedikationsinformationResultat { Status = ResultatStatus.FehlerInDerAnfrage, Meldungen = meldungen.ToArray() };
+            return new LiefereMedikationsinformationResultat { Status = ResultatStatus.Fehlgeschlagen, Meldungen = meldungen.ToArray() };
 
         var backendContainer = TransformFrontendToBackend(container, configuration);
         var backendResponse = SendData(backendContainer, backendService);
@@ -58,7 +58,7 @@ internal static class LiefereMedikationsinformationWebMethod
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.BackendCommunicationError);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -82,7 +82,7 @@ internal static class LiefereMedikationsinformationWebMethod
             // The body is JSON holding a Base64 CDA document. Deserialize, Base64 and decryption
             // errors are all mapped to a single PKI decryption status.
             var responseContent = JsonSerializer.Deserialize<LiefereMedikationsInformationBackendResponseContent>(backendResponse.ContentString);
-            cdaPlainBytes = Encryption.XmlDecrypt(Convert.FromBase64String(responseContent.CdaDocument), certificate);
+            cdaPlainBytes = Utilities.Encryption.XmlDecrypt(Convert.FromBase64String(responseContent.CdaDocument), certificate);
         }
         catch (Exception)
         {
@@ -116,16 +116,16 @@ internal static class LiefereMedikationsinformationWebMethod
             // The HTML-encoded copy of the XML is returned next to the document itself. For
             // example, "<a>" becomes "&lt;a&gt;".
             resultat.MaskiertesCdaDokument = System.Net.WebUtility.HtmlEncode(resultat.CdaDokument.OuterXml);
-            resultat.Status = ResultatStatus.Fehlerfrei;
-            resultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+            resultat.Status = ResultatStatus.OK;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
             return resultat;
         }
 
-        resultat.Status = ResultatStatus.FehlerInDerAnfrage;
+        resultat.Status = ResultatStatus.Fehlgeschlagen;
         // For these HTTP codes the backend did receive and answer the request, so transmission
         // counts as successful even though the result is an error.
         var validHttpCodesWithTransmissionSuccess = new List<int> { 400, 401, 404, 406, 424, 451, 500 }.Select(code => (System.Net.HttpStatusCode)code);
-        resultat.UebermittlungsStatus = validHttpCodesWithTransmissionSuccess.Contains(backendResponse.StatusCode) ? UebermittlungsStatus.Erfolgreich : UebermittlungsStatus.Nicht_erfolgreich;
+        resultat.UebermittlungsStatus = validHttpCodesWithTransmissionSuccess.Contains(backendResponse.StatusCode) ? UebermittlungsStatus.OK : UebermittlungsStatus.InternerFehler;
         resultat.Meldungen =
         [
             GetMeldung(backendResponse, converstionstatus, container)
@@ -149,15 +149,15 @@ internal static class LiefereMedikationsinformationWebMethod
                         // The certificate is loaded again only to put its UID from the subject
                         // into the error message.
                         using var certificate = Certificate.LoadCertificateFromByteArray(container.ZertifikatBetriebsstaette);
-                        return Meldungen.GetMeldung(ErrorCode.ZertifikatEnschluesselung, CertificateAttributExtractor.GetZertifikatUid(certificate.Subject));
+                        return Meldungen.GetMeldung(ErrorCode.LiefereMedikationsInformationenFehlerEntschluesselung, CertificateAttributExtractor.GetZertifikatUid(certificate.Subject));
                     }
                 case Constants.ConversionStatus.InvalidesXml:
-                    return Meldungen.GetMeldung(ErrorCode.InvalideXmlAntwort);
+                    return Meldungen.GetMeldung(ErrorCode.LiefereMedikationsInformationenFehlerhaftesDokument);
                 default: return null;
             }
 
         // Any non-200 status with no general message ends up here, together with the backend's
         // error text and the status code.
-        return Meldungen.GetMeldung(ErrorCode.BackendFehler, HauskometBackendMessageTransformator.GetBackendMessage(backendResponse?.ContentString), backendResponse.StatusCode);
+        return Meldungen.GetMeldung(ErrorCode.AbrufMedikationsinformationen, HauskometBackendMessageTransformator.GetBackendMessage(backendResponse?.ContentString), backendResponse.StatusCode);
     }
 }

@@ -18,7 +18,7 @@ internal static class SendeMedikationsinformationContainerValidator
 
         // CDA Document
         if (cdaDocument is null)
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.CdaXmlDokumentFehlt));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.CdaDokumentFehlt));
 
         // Schema validation needs a document, so a missing CDA, or any earlier error, stops
         // validation here.
@@ -52,7 +52,7 @@ internal static class SendeMedikationsinformationContainerValidator
     {
         var meldungen = new List<Meldung>();
         foreach (var pzn in cdaDocument.Pzns)
-            meldungen.AddRange(global::PelneNia.DORMETOR.Validation.Validator.ValidatePzn(pzn, new Referenz { Id = pzn, ReferenzTyp = ReferenzTyp.Medikation }));
+            meldungen.AddRange(global::PelneNia.DORMETOR.Validation.Validator.ValidatePzn(pzn, [new Referenz { Id = pzn, ReferenzTyp = ReferenzTyp.Arzneimittel }]));
 
         return meldungen;
     }

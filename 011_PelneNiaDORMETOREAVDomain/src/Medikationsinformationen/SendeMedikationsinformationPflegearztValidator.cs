@@ -64,23 +64,23 @@ internal static class SendeMedikationsinformationPflegearztValidator
         {
             return
             [
-                Meldungen.GetMeldung(ErrorCode.KeinPatientObjekt)
+                Meldungen.GetMeldung(ErrorCode.KeinePatientenDatenUebermittelt)
             ];
         }
 
         if (!Validation.Validator.IstDateInFormatyyyyMMddMitTrennstrichen(patient.Geburtsdatum))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientGeburtsdatumFehlt));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientenGeburtstagFehlt));
         }
 
         if (string.IsNullOrWhiteSpace(patient.Vorname))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientVornameFehlt));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientenVornameFehlt));
         }
 
         if (string.IsNullOrWhiteSpace(patient.Nachname))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientNachnameFehlt));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.PatientenNachnameFehlt));
         }
 
         // This dereferences Versicherungsnachweis without a null check, so the caller must always

@@ -27,7 +27,7 @@ internal static class SendeMedikationsinformationPflegearztWebMethod
         {
             return new SendeMedikationsinformationPflegearztResultat
             {
-                Status = ResultatStatus.Fehler,
+                Status = ResultatStatus.Fehlgeschlagen,
                 Meldungen = meldungen.ToArray(),
             };
         }
@@ -46,13 +46,13 @@ internal static class SendeMedikationsinformationPflegearztWebMethod
     {
         switch (frontendGeschlecht)
         {
-            case PatientGeschlecht.Maennlich:
+            case PatientGeschlecht.M:
                 return "M";
-            case PatientGeschlecht.Weiblich:
+            case PatientGeschlecht.W:
                 return "F";
-            case PatientGeschlecht.Unbekannt:
-            case PatientGeschlecht.Unausgefuellt:
-            case PatientGeschlecht.Divers:
+            case PatientGeschlecht.U:
+            case PatientGeschlecht.X:
+            case PatientGeschlecht.D:
                 return "UN";
             default:
                 throw new InvalidEnumArgumentException($"Das Patientengeschlecht {frontendGeschlecht} ist nicht bekannt.");
@@ -111,7 +111,7 @@ internal static class SendeMedikationsinformationPflegearztWebMethod
         }
         catch (Exception exception)
         {
-            throw new DormetorException(exception, ExceptionCode.VerbindungZumBackendFehlgeschlagen);
+            throw new DormetorException(exception, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -125,8 +125,8 @@ internal static class SendeMedikationsinformationPflegearztWebMethod
 
         if (backendResponse.StatusCode == HttpStatusCode.OK)
         {
-            resultat.Status = ResultatStatus.Erfolg;
-            resultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+            resultat.Status = ResultatStatus.OK;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
 
             return resultat;
         }
@@ -141,8 +141,8 @@ internal static class SendeMedikationsinformationPflegearztWebMethod
             (HttpStatusCode)493,
         };
 
-        resultat.Status = ResultatStatus.Fehler;
-        resultat.UebermittlungsStatus = retryStatus.Contains(backendResponse.StatusCode) ? UebermittlungsStatus.Erfolgreich : UebermittlungsStatus.Endgueltig;
+        resultat.Status = ResultatStatus.Fehlgeschlagen;
+        resultat.UebermittlungsStatus = retryStatus.Contains(backendResponse.StatusCode) ? UebermittlungsStatus.OK : UebermittlungsStatus.InternerFehler;
         resultat.Meldungen = [GetMeldung(backendResponse, bsnr, lanr)];
 
         return resultat;
@@ -163,10 +163,10 @@ internal static class SendeMedikationsinformationPflegearztWebMethod
 
         if (backendResponse.StatusCode == (HttpStatusCode)493)
         {
-            return Meldungen.GetMeldung(ErrorCode.KeinEavPflegerzteinwilligungZurVerarbeitung);
+            return Meldungen.GetMeldung(ErrorCode.VersicherterNichtFuerItvRegistriert);
         }
 
-        return Meldungen.GetMeldung(ErrorCode.PflegearztBackendUnbekannterStatusCode, HauskometBackendMessageTransformator.GetBackendMessage(backendResponse?.ContentString), backendResponse?.StatusCode);
+        return Meldungen.GetMeldung(ErrorCode.FehlerUebertragungPflegearzt, HauskometBackendMessageTransformator.GetBackendMessage(backendResponse?.ContentString), backendResponse?.StatusCode);
     }
 
     /// <summary>

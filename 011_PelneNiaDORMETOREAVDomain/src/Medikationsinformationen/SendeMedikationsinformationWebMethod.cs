@@ -24,7 +24,7 @@ internal static class SendeMedikationsinformationWebMethod
         {
             return new SendeMedikationsinformationResultat
             {
-                Status = meldungen.Any() ? ResultatStatus.Fehler : ResultatStatus.Erfolg,
+                Status = meldungen.Any() ? ResultatStatus.Fehlgeschlagen : ResultatStatus.OK,
                 Meldungen = meldungen.Any() ? [.. meldungen] : null,
             };
         }
@@ -45,21 +45,21 @@ internal static class SendeMedikationsinformationWebMethod
 
         if (backendResponse.StatusCode == HttpStatusCode.OK)
         {
-            resultat.Status = ResultatStatus.Erfolg;
-            resultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+            resultat.Status = ResultatStatus.OK;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
             // The transfer id is the MessageId sent in the request headers, so the caller can
             // correlate the transfer.
             resultat.TransferId = backendContainer.MessageId.ToString();
         }
         else
         {
-            resultat.Status = ResultatStatus.Fehler;
+            resultat.Status = ResultatStatus.Fehlgeschlagen;
 
             // These codes are marked Erfolgreich despite the error status; every other non-200
             // code is marked Endgueltig.
             var retryStatus = new[] { 400, 401, 403, 404, 406, 409, 423, 424, 500 };
-            resultat.UebermittlungsStatus = retryStatus.Select(code => (HttpStatusCode)code).Contains(backendResponse.StatusCode) ? UebermittlungsStatus.Erfolgreich
-                                                                                                                                   : UebermittlungsStatus.Endgueltig;
+            resultat.UebermittlungsStatus = retryStatus.Select(code => (HttpStatusCode)code).Contains(backendResponse.StatusCode) ? UebermittlungsStatus.OK
+                                                                                                                                   : UebermittlungsStatus.InternerFehler;
             resultat.Meldungen = [GetMeldung(backendResponse, bsnr, lanr)];
         }
 
@@ -70,7 +70,7 @@ internal static class SendeMedikationsinformationWebMethod
     {
         var allgemeineMeldung = Errorhandling.GetAllgemeineMeldungEav(backendResponse?.StatusCode, bsnr, lanr);
 
-        return allgemeineMeldung ?? Meldungen.GetMeldung(ErrorCode.BackendUnbekannterStatusCode, HauskometBackendMessageTransformator.GetBackendMessage(backendResponse?.ContentString), backendResponse?.StatusCode);
+        return allgemeineMeldung ?? Meldungen.GetMeldung(ErrorCode.SendeMedikationsInformation, HauskometBackendMessageTransformator.GetBackendMessage(backendResponse?.ContentString), backendResponse?.StatusCode);
     }
 
     private static IBackendHttpResponse SendData(SendeMedikationsinformationBackendContainer backendContainer, IBackendService backendService, string versichertennummer)
@@ -88,7 +88,7 @@ internal static class SendeMedikationsinformationWebMethod
         }
         catch (Exception exception)
         {
-            throw new DormetorException(exception, ExceptionCode.VerbindungZumBackendFehlgeschlagen);
+            throw new DormetorException(exception, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -118,7 +118,7 @@ internal static class SendeMedikationsinformationWebMethod
         }
         catch (Exception exception)
         {
-            throw new DormetorException(exception, ExceptionCode.VerbindungZumBackendFehlgeschlagen);
+            throw new DormetorException(exception, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
 
         // The document is serialised and then encoded as UTF-8 before encryption.

@@ -36,7 +36,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
                 return new ErzeugePdfAusCdaDokumentResultat
                 {
                     Meldungen = intermeldungen.ToArray(),
-                    Status = ResultatStatus.Fehler
+                    Status = ResultatStatus.Fehlgeschlagen
                 };
             }
 
@@ -46,8 +46,8 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
             return new ErzeugePdfAusCdaDokumentResultat
             {
                 ErzeugtesPdf = pdf,
-                Status = ResultatStatus.Erfolg,
-                UebermittlungsStatus = UebermittlungsStatus.Erfolg
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK
             };
         }
 
@@ -64,7 +64,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
 
             if (cdaDokument is null)
             {
-                return [Meldungen.GetMeldung(ErrorCode.ValidatorErrorCdaEncodingSystem)]; // help:ValidatorErrorCdaEncodingSystem
+                return [Meldungen.GetMeldung(ErrorCode.CdaDokumentFehlt)]; // help:ValidatorErrorCdaEncodingSystem
             }
 
             // Only these three template IDs have a stylesheet in GetTransformedXmlFo; this check
@@ -73,7 +73,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
                 cdaDokument.TemplateIdOfDocument != "1.2.276.0.76.10.1035" &&
                 cdaDokument.TemplateIdOfDocument != "1.2.276.0.76.10.1034")
             {
-                return [Meldungen.GetMeldung(ErrorCode.ValidatorUnbekanntertypTemplateId)]; // help:UnbekanntertypTemplateId
+                return [Meldungen.GetMeldung(ErrorCode.PdfErzeugungCdaTypNichtUnterstuetzt)]; // help:UnbekanntertypTemplateId
             }
 
             meldungen.AddRange(new SchemaValidator().Validate(cdaDokument.XDocument, "CDA_Pharm_SDTC.xsd"));
@@ -127,7 +127,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
             // The producer is set again because the merge rewrites the document metadata.
             string producerDescription = $"{"NORRONEX-Prüfmodul"} {configuration.SoftwareVersionJahr}-Q{configuration.SoftwareVersionQuartal}";
 
-            pdf.Info.Producer = producerDescription;
+            pdf.Info.Elements.SetString("/Producer", producerDescription);
 
             try
             {
@@ -148,7 +148,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
             }
             catch (PdfReaderException ioException)
             {
-                throw new DormetorException(ioException, ExceptionCode.PdfErzeugungWorkerInvalidInputData);
+                throw new DormetorException(ioException, ExceptionCode.FehlerhaftesDateiformatErhalten);
             }
             finally
             {

@@ -29,7 +29,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
             if (container.DokumentTyp != DokumentType.Arztbrief)
             {
                 string dokumentTypName = Enum.GetName(typeof(DokumentType), container.DokumentTyp);
-                meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.DokumentTypeWirdNichtUnterstuetzt, dokumentTypName));
+                meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.LiefereDokumentenStatusUngueltigerDokumentenTyp, dokumentTypName));
             }
 
             return meldungen;

@@ -89,7 +89,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
             }
             catch (Exception ex)
             {
-                throw new DormetorException(ex, ExceptionCode.UnerwarteterFehler);
+                throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
             }
         }
 
@@ -111,28 +111,28 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
                     case HttpStatusCode.OK:
                         empfangsstatus.Add(new()
                         {
-                            EmpfangsstatusTypDokument = EmpfangsstatusTypeDokument.AbgeholtAmEmpfaenger,
+                            EmpfangsstatusTypDokument = EmpfangsstatusTypeDokument.Zugestellt,
                             DokumentIdentifikator = item.Key
                         });
                         break;
                     case HttpStatusCode.Moved:
                         empfangsstatus.Add(new()
                         {
-                            EmpfangsstatusTypDokument = EmpfangsstatusTypeDokument.NochNichtAbgeholtFrist1Meldung,
+                            EmpfangsstatusTypDokument = EmpfangsstatusTypeDokument.InZustellung,
                             DokumentIdentifikator = item.Key
                         });
                         break;
                     case HttpStatusCode.Gone:
                         empfangsstatus.Add(new()
                         {
-                            EmpfangsstatusTypDokument = EmpfangsstatusTypeDokument.NochNichtAbgeholtFrist2Meldung,
+                            EmpfangsstatusTypDokument = EmpfangsstatusTypeDokument.InZustellung,
                             DokumentIdentifikator = item.Key
                         });
                         break;
                     case HttpStatusCode.BadRequest:
                         empfangsstatus.Add(new()
                         {
-                            EmpfangsstatusTypDokument = EmpfangsstatusTypeDokument.Geloescht,
+                            EmpfangsstatusTypDokument = EmpfangsstatusTypeDokument.NichtZugestellt,
                             DokumentIdentifikator = item.Key
                         });
                         break;
@@ -155,13 +155,13 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
 
             if (backendResponses.All(response => PositiveStatusCodes.Contains(response.Value.StatusCode)))
             {
-                resultat.Status = ResultatStatus.Erfolgreich;
-                resultat.UebermittlungsStatus = UebermittlungsStatus.VollstaendigErfolgreich;
+                resultat.Status = ResultatStatus.OK;
+                resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
                 resultat.EmpfangsstatusDokumente = empfangsstatus;
             }
             else
             {
-                resultat.Status = backendResponses.All(code => !PositiveStatusCodes.Contains(code.Value.StatusCode)) ? ResultatStatus.Fehlgeschlagen : ResultatStatus.ErfolgreichMitHinweis;
+                resultat.Status = backendResponses.All(code => !PositiveStatusCodes.Contains(code.Value.StatusCode)) ? ResultatStatus.Fehlgeschlagen : ResultatStatus.TeilweiseVerarbeitet;
 
                 // The unexpected-error flag also treats 401 as expected, although 401 is not a
                 // positive code.
@@ -169,12 +169,12 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
 
                 bool hasUnexpectedStatusCodes = backendResponses.Any(response => !erwarteteStatuscodes.Contains(response.Value.StatusCode));
 
-                resultat.UebermittlungsStatus = hasUnexpectedStatusCodes ? UebermittlungsStatus.UnerwarteterFehler : UebermittlungsStatus.VollstaendigErfolgreich;
+                resultat.UebermittlungsStatus = hasUnexpectedStatusCodes ? UebermittlungsStatus.InternerFehler : UebermittlungsStatus.OK;
 
                 // Only the first non-positive code in dictionary order is reported, so with
                 // several failures the reported one is arbitrary.
                 HttpStatusCode statusCode = backendResponses.First(response => !PositiveStatusCodes.Contains(response.Value.StatusCode)).Value.StatusCode;
-                Meldung meldung = Errorhandling.GetAllgemeineMeldungEav(statusCode, bsnr, lanr) ?? Meldungen.GetMeldung(ErrorCode.BackendNichtErreichbarStatuscode, statusCode);
+                Meldung meldung = Errorhandling.GetAllgemeineMeldungEav(statusCode, bsnr, lanr) ?? Meldungen.GetMeldung(ErrorCode.FehlerLiefereDokumentenEmpfangsstatus, statusCode);
                 resultat.Meldungen = [meldung];
             }
 

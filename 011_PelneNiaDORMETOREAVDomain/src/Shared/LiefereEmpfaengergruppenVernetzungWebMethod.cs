@@ -23,7 +23,7 @@ public static class LiefereEmpfaengergruppenVernetzungWebMethod
             return new LiefereEmpfaengergruppenVernetzungResultat
             {
                 Meldungen = meldungen.ToArray(),
-                Status = ResultatStatus.Fehler
+                Status = ResultatStatus.Fehlgeschlagen
             };
 
         // Runs only after validation, because the transform slices BSNR and LANR to seven
@@ -90,7 +90,7 @@ public static class LiefereEmpfaengergruppenVernetzungWebMethod
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.InternAllgemein);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -130,20 +130,20 @@ public static class LiefereEmpfaengergruppenVernetzungWebMethod
         // Only an OK status counts as success. Any other status produces exactly one message.
         if (backendResponse.StatusCode == HttpStatusCode.OK)
         {
-            resultat.Status = ResultatStatus.Erfolg;
-            resultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+            resultat.Status = ResultatStatus.OK;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
             resultat.Empfaengergruppen = empfaengergruppen;
         }
         else
         {
-            resultat.Status = ResultatStatus.Fehler;
-            resultat.UebermittlungsStatus = UebermittlungsStatus.FehlerUebermittlung;
+            resultat.Status = ResultatStatus.Fehlgeschlagen;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.InternerFehler;
             // Tries the general EAV message for this status first and falls back to the
             // "unexpected status" message with the raw code.
             resultat.Meldungen =
             [
                 Backend.Errorhandling.GetAllgemeineMeldungEav(backendResponse?.StatusCode, bsnr, lanr)
-                ?? Meldungen.GetMeldung(ErrorCode.BackendVernetzungStatusUnerwartet, backendResponse.StatusCode)
+                ?? Meldungen.GetMeldung(ErrorCode.FehlerAbrufenEmpfaengerVernetzung, backendResponse.StatusCode)
             ];
         }
 

@@ -31,10 +31,10 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
 
             // Only person search and practice search are accepted; any other value is reported by
             // its enum name, which is null when the value has no name.
-            if (container.Kontext is not (KontextType.Arztsuche or KontextType.Betriebsstaettensuche))
+            if (container.Kontext is not (KontextType.Arztbrief or KontextType.TeleScanDermatologie))
             {
                 string? kontext = Enum.GetName(typeof(KontextType), container.Kontext);
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.ValidatorKontextTypeWrongValue, kontext));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.SucheEmpfaengerVernetzungInvaliderKontext, kontext));
             }
 
             return meldungen;
@@ -47,7 +47,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
             // A missing search term returns at once, since every later check reads its fields.
             if (suchbegriff is null)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.ValidatorFieldIsMissingWithName, "Suchbegriff"));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlendesFeld, "Suchbegriff"));
                 return meldungen;
             }
 
@@ -67,21 +67,21 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
                     if (string.IsNullOrWhiteSpace(suchbegriff.Lanr) &&
                         string.IsNullOrWhiteSpace(suchbegriff.Bsnr))
                     {
-                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.ValidatorSucheEmpfaengerVernetzungSuchkriteriumNichtAngegeben));
+                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.SuchbegriffUngueltig));
                     }
                 }
             }
 
             // LANR and BSNR are checked separately: at most 9 digits, numeric, and not partly
             // filled; both failures reuse the missing-criterion code.
-            if (!PelneNia.DORMETOR.Validation.Validator.Validate(suchbegriff.Lanr, 0, 9, checkIfNumber: true, unvollstaendigErlaubt: false))
+            if (!PelneNia.DORMETOR.Validation.Validator.Validate(suchbegriff.Lanr, 0, 9, isNumeric: true, isMandatory: false))
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.ValidatorSucheEmpfaengerVernetzungSuchkriteriumNichtAngegeben));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.SuchbegriffUngueltig));
             }
 
-            if (!PelneNia.DORMETOR.Validation.Validator.Validate(suchbegriff.Bsnr, 0, 9, checkIfNumber: true, unvollstaendigErlaubt: false))
+            if (!PelneNia.DORMETOR.Validation.Validator.Validate(suchbegriff.Bsnr, 0, 9, isNumeric: true, isMandatory: false))
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.ValidatorSucheEmpfaengerVernetzungSuchkriteriumNichtAngegeben));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.SuchbegriffUngueltig));
             }
 
             return meldungen;

@@ -26,9 +26,9 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
             {
                 return new SucheEmpfaengerVernetzungResultat
                 {
-                    UebermittlungsStatus = UebermittlungsStatus.NichtAusgefuehrt,
+                    UebermittlungsStatus = UebermittlungsStatus.KeineAngabe,
                     Meldungen = intermeldungen.ToArray(),
-                    Status = ResultatStatus.Fehler,
+                    Status = ResultatStatus.Fehlgeschlagen,
                 };
             }
 
@@ -86,7 +86,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
             }
             catch (Exception ex)
             {
-                throw new DormetorException(ex, ExceptionCode.AllgemeinerFehler); // help:AllgemeinerFehler
+                throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar); // help:AllgemeinerFehler
             }
         }
 
@@ -103,24 +103,24 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
                 // returns null for it.
                 case HttpStatusCode.OK:
                 case HttpStatusCode.NoContent:
-                    resultat.Status = ResultatStatus.Erfolg;
-                    resultat.UebermittlungsStatus = UebermittlungsStatus.Erfolg;
+                    resultat.Status = ResultatStatus.OK;
+                    resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
                     break;
                 // PartialContent keeps the results but adds the "no entry" message, downgraded to
                 // a warning.
                 case HttpStatusCode.PartialContent:
-                    resultat.Status = ResultatStatus.Warnung;
-                    resultat.UebermittlungsStatus = UebermittlungsStatus.Erfolg;
+                    resultat.Status = ResultatStatus.TeilweiseVerarbeitet;
+                    resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
 
-                    resultat.Meldungen = new[] { Meldungen.GetMeldung(ErrorCode.MeldungsuebersetzungKeinEintragVorhanden) };
+                    resultat.Meldungen = new[] { Meldungen.GetMeldung(ErrorCode.SucheEmpfaengerVernetzungWeitereDaten) };
                     resultat.Meldungen[0].Art = Meldungsart.Warnung;
                     break;
                 default:
-                    resultat.Status = ResultatStatus.Fehler;
-                    resultat.UebermittlungsStatus = UebermittlungsStatus.Fehler;
+                    resultat.Status = ResultatStatus.Fehlgeschlagen;
+                    resultat.UebermittlungsStatus = UebermittlungsStatus.InternerFehler;
                     // Any other status is an error; the specific backend message is used when one
                     // exists, otherwise a generic one carrying the status code.
-                    resultat.Meldungen = new[] { Errorhandling.GetAllgemeineMeldungEav(backendResponse.StatusCode, bsnr, lanr) ?? Meldungen.GetMeldung(ErrorCode.UebermittlungFehlerStatusCode, backendResponse.StatusCode) };
+                    resultat.Meldungen = new[] { Errorhandling.GetAllgemeineMeldungEav(backendResponse.StatusCode, bsnr, lanr) ?? Meldungen.GetMeldung(ErrorCode.FehlerSucheEmpfaengerVernetzung, backendResponse.StatusCode) };
                     break;
             }
 

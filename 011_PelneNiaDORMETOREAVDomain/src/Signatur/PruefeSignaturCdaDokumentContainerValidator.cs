@@ -37,7 +37,7 @@ internal class PruefeSignaturCdaDokumentContainerValidator
         {
             return
             [
-                Meldungen.GetMeldung(ErrorCode.Cda_document_nicht_gefuellt)
+                Meldungen.GetMeldung(ErrorCode.CdaDokumentFehlt)
             ];
         }
 
@@ -77,7 +77,7 @@ internal class PruefeSignaturCdaDokumentContainerValidator
         {
             return
             [
-                Meldungen.GetMeldung(ErrorCode.Cda_document_nicht_signiert)
+                Meldungen.GetMeldung(ErrorCode.KeineSignaturUebermittelt)
             ];
         }
 
@@ -100,7 +100,7 @@ internal class PruefeSignaturCdaDokumentContainerValidator
         {
             // A failed signature is added next to any validity-period message, so both can be
             // reported together.
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.Signature_Validierung_ist_fehlgeschlagen));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeSignaturUebermittelt));
         }
 
         // The certificate is disposed here only when no exception occurred earlier in the method.

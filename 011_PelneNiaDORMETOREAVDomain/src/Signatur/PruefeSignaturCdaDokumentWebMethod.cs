@@ -6,7 +6,6 @@ using PelneNia.DORMETOR.EAV.Domain.Contracts;
 using PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung;
 using PelneNia.DORMETOR.Validation;
 
-using static PelneNia.DORMETOR.EAV.Domain.Backend.DocumentProcessing;
 using static PelneNia.DORMETOR.EAV.Domain.Validator.ValidatorEav;
 
 namespace PelneNia.DORMETOR.EAV.Domain.Signatur;
@@ -34,7 +33,7 @@ internal static class PruefeSignaturCdaDokumentWebMethod
         // load by then.
         if (meldungen.Any())
         {
-            return new PruefeSignaturCdaDokumentResultat { Meldungen = meldungen.ToArray(), Status = ResultatStatus.error };
+            return new PruefeSignaturCdaDokumentResultat { Meldungen = meldungen.ToArray(), Status = ResultatStatus.Fehlgeschlagen };
         }
 
         SignaturInfoType signaturInfo = GetSignaturInfo(cdaDokument);
@@ -73,7 +72,7 @@ internal static class PruefeSignaturCdaDokumentWebMethod
         {
             // Every parse error, including a missing document, is reported as one serialisation
             // exception code.
-            throw new DormetorException(e,ExceptionCode.Serialisierung_des_XML_Dokuments_ist_fehlgeschlagen);
+            throw new DormetorException(e,ExceptionCode.FehlerhaftesDateiformatErhalten);
         }
     }
 
@@ -118,7 +117,7 @@ internal static class PruefeSignaturCdaDokumentWebMethod
     private static PruefeSignaturCdaDokumentResultat SetFrontendResultat(SignaturInfoType signaturInfo)
     {
         // A signature check transmits nothing, so the transfer status is always keine.
-        var result = new PruefeSignaturCdaDokumentResultat { UebermittlungsStatus = UebermittlungsStatus.keine, Status = ResultatStatus.ok, SignaturInfo = signaturInfo };
+        var result = new PruefeSignaturCdaDokumentResultat { UebermittlungsStatus = UebermittlungsStatus.KeineAngabe, Status = ResultatStatus.OK, SignaturInfo = signaturInfo };
         return result;
     }
 }

@@ -97,7 +97,7 @@ internal class Signer : ISigner
             if (!certificate.HasPrivateKey)
             {
                 var rueckgabe =
-                    new List<Meldung> { Meldungen.GetMeldung(ErrorCode.PublicKeyGeliefert) };
+                    new List<Meldung> { Meldungen.GetMeldung(ErrorCode.ZertifikatOhnePrivaterSchluessel) };
                 return rueckgabe;
             }
         }
@@ -105,7 +105,7 @@ internal class Signer : ISigner
         {
             // A certificate that cannot be read or decrypted yields a message instead of an
             // exception; the field keeps its previous value.
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatNichtGefunden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatUngueltigOderFalschesKennwort));
         }
 
         return meldungen;
@@ -204,7 +204,7 @@ internal class Signer : ISigner
         {
             // Every failure, including unsupported algorithms and a missing private key, is
             // wrapped in one DormetorException.
-            throw new DormetorException(e, ExceptionCode.ErrorInSignatureJob);
+            throw new DormetorException(e, ExceptionCode.InternerFehler);
         }
     }
 
@@ -222,14 +222,14 @@ internal class Signer : ISigner
         // signature is given.
         if (detachedSignature == null && embeddedSignature == null)
         {
-            return [Meldungen.GetMeldung(ErrorCode.SignatureNotFound)];
+            return [Meldungen.GetMeldung(ErrorCode.KeineSignaturUebermittelt)];
         }
 
         if (detachedSignature != null)
         {
             if (!ValidateSignature(cdaDocument.XDocument, detachedSignature))
             {
-                return [Meldungen.GetMeldung(ErrorCode.FehlerBeiDerSignaturpruefung)];
+                return [Meldungen.GetMeldung(ErrorCode.UngueltigeSignaturUebermittelt)];
             }
 
             // If no certificate element is found, the value is null and Convert.FromBase64String
@@ -249,7 +249,7 @@ internal class Signer : ISigner
         // must be present for a positive result.
         if (!ValidateEmbeddedSignature(cdaDocument))
         {
-            return [Meldungen.GetMeldung(ErrorCode.FehlerBeiDerSignaturpruefung)];
+            return [Meldungen.GetMeldung(ErrorCode.UngueltigeSignaturUebermittelt)];
         }
 
         return CertificateValidator.ValidateCertificateIntegrity(
@@ -271,12 +271,12 @@ internal class Signer : ISigner
     {
         if (detachedSignature == null)
         {
-            return [Meldungen.GetMeldung(ErrorCode.SignatureNotFound)];
+            return [Meldungen.GetMeldung(ErrorCode.KeineSignaturUebermittelt)];
         }
 
         if (!ValidateSignature(cdaDocument.XDocument, detachedSignature))
         {
-            return [Meldungen.GetMeldung(ErrorCode.FehlerBeiDerSignaturpruefung)];
+            return [Meldungen.GetMeldung(ErrorCode.UngueltigeSignaturUebermittelt)];
         }
 
         var certificateText = detachedSignature.XPathSelectElement("/ds:KeyInfo/ds:X509Data/ds:X509Certificate", cdaDocument.Hl7NamespaceManager)?.Value;

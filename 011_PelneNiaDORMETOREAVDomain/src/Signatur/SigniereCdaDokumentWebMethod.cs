@@ -59,7 +59,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Signatur
             catch (Exception ex)
             {
                 // Any parse or decode failure is reported as a failed signature.
-                throw new DormetorException(ex, ExceptionCode.SignaturErstellenFehlgeschlagen);
+                throw new DormetorException(ex, ExceptionCode.FehlerhaftesDateiformatErhalten);
             }
         }
 
@@ -76,7 +76,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Signatur
 
             if (cdaDocument == null)
             {
-                meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.FeldAusContainerIstLeer, "CdaDokument"));
+                meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.FehlendesFeld, "CdaDokument"));
             }
 
             meldungen.AddRange(signer.ReadCertificate(container.ZertifikatArzt, container.Kennwort));
@@ -108,7 +108,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Signatur
 
             return new()
             {
-                Status = ResultatStatus.Erfolgreich,
+                Status = ResultatStatus.OK,
                 MaskierteSignaturCdaDokument = System.Web.HttpUtility.HtmlEncode(signatur),
                 SignaturCdaDokument = xmlDoc
             };

@@ -52,20 +52,20 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
                 if (
                     string.Equals(
                         Konsilstatus,
-                        BearbeitungsstatusTelekonsil.Angestossen.ToString(),
+                        BearbeitungsstatusTelekonsil.Beauftragt.ToString(),
                         StringComparison.CurrentCultureIgnoreCase
                     )
                 )
-                    return BearbeitungsstatusTelekonsil.Angestossen;
+                    return BearbeitungsstatusTelekonsil.Beauftragt;
 
                 if (
                     string.Equals(
                         Konsilstatus,
-                        BearbeitungsstatusTelekonsil.Nachbefundet.ToString(),
+                        BearbeitungsstatusTelekonsil.Befundet.ToString(),
                         StringComparison.CurrentCultureIgnoreCase
                     )
                 )
-                    return BearbeitungsstatusTelekonsil.Nachbefundet;
+                    return BearbeitungsstatusTelekonsil.Befundet;
 
                 if (
                     string.Equals(
@@ -88,11 +88,11 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
                 if (
                     string.Equals(
                         Konsilstatus,
-                        BearbeitungsstatusTelekonsil.Archiviert.ToString(),
+                        BearbeitungsstatusTelekonsil.Abgeschlossen.ToString(),
                         StringComparison.CurrentCultureIgnoreCase
                     )
                 )
-                    return BearbeitungsstatusTelekonsil.Archiviert;
+                    return BearbeitungsstatusTelekonsil.Abgeschlossen;
 
                 // Reached for a null Konsilstatus as well, since string.Equals with one null
                 // operand is false.

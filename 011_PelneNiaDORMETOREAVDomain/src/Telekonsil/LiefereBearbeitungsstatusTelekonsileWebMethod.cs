@@ -36,7 +36,7 @@ internal static class LiefereBearbeitungsstatusTelekonsileWebMethod
         if (meldung.Any())
             return new LiefereBearbeitungsstatusTelekonsileResultat
             {
-                Status = ResultatStatus.Abbruch,
+                Status = ResultatStatus.Fehlgeschlagen,
                 Meldungen = meldung.ToArray()
             };
 
@@ -123,7 +123,7 @@ internal static class LiefereBearbeitungsstatusTelekonsileWebMethod
         }
         catch (Exception exception)
         {
-            throw new DormetorException(exception, ExceptionCode.BackendUnbekannt);
+            throw new DormetorException(exception, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -189,42 +189,42 @@ internal static class LiefereBearbeitungsstatusTelekonsileWebMethod
                 case (HttpStatusCode)230:
                     bearbeitungsstatusTelekonsile.Add(new BearbeitungsstatusTelekonsilVorgang
                     {
-                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.VorgangAngelegt,
+                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.Beauftragt,
                         VorgangsIdentifikator = response.Key
                     });
                     break;
                 case (HttpStatusCode)231:
                     bearbeitungsstatusTelekonsile.Add(new BearbeitungsstatusTelekonsilVorgang
                     {
-                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.BeiPraxenserverAngefordert,
+                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.Beauftragt,
                         VorgangsIdentifikator = response.Key
                     });
                     break;
                 case (HttpStatusCode)232:
                     bearbeitungsstatusTelekonsile.Add(new BearbeitungsstatusTelekonsilVorgang
                     {
-                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.AmTerminserverAngefordert,
+                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.Beauftragt,
                         VorgangsIdentifikator = response.Key
                     });
                     break;
                 case (HttpStatusCode)233:
                     bearbeitungsstatusTelekonsile.Add(new BearbeitungsstatusTelekonsilVorgang
                     {
-                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.BeimLeistungserbringenden,
+                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.Beauftragt,
                         VorgangsIdentifikator = response.Key
                     });
                     break;
                 case (HttpStatusCode)234:
                     bearbeitungsstatusTelekonsile.Add(new BearbeitungsstatusTelekonsilVorgang
                     {
-                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.BeimLeistungsanfordernden,
+                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.Befundet,
                         VorgangsIdentifikator = response.Key
                     });
                     break;
                 case HttpStatusCode.Gone:
                     bearbeitungsstatusTelekonsile.Add(new BearbeitungsstatusTelekonsilVorgang
                     {
-                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.Archiviert,
+                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.Abgeschlossen,
                         VorgangsIdentifikator = response.Key
                     });
                     break;
@@ -249,18 +249,18 @@ internal static class LiefereBearbeitungsstatusTelekonsileWebMethod
         // Wenn alle Statuscodes im erfolgreichen Bereich liegen
         if (backendResponses.All(response => PositiveStatusCodes.Contains(response.Value.StatusCode)))
         {
-            resultat.Status = ResultatStatus.Ok;
-            resultat.UebermittlungsStatus = UebermittlungsStatus.Ok;
+            resultat.Status = ResultatStatus.OK;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
         }
         else
         {
             // Example: 3 responses, 2 with code 231 and 1 with 404, give OkMitHinweis and one
             // message.
             resultat.Status = backendResponses.All(code => !PositiveStatusCodes.Contains(code.Value.StatusCode))
-                ? ResultatStatus.Abbruch
-                : ResultatStatus.OkMitHinweis;
+                ? ResultatStatus.Fehlgeschlagen
+                : ResultatStatus.TeilweiseVerarbeitet;
 
-            resultat.UebermittlungsStatus = UebermittlungsStatus.Ok;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
             resultat.Meldungen = GetMeldungen(bsnr, lanr, backendResponses);
         }
 
@@ -282,10 +282,10 @@ internal static class LiefereBearbeitungsstatusTelekonsileWebMethod
             if (allgemeineMeldungEav is not null)
                 meldungen.Add(allgemeineMeldungEav);
             else if (response.Value.StatusCode == BackendCustomStatusCode.VorgangsId_nicht_UUID_konform)
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.VorgangsIdentifikatorNichtKonformeUuid, response.Key));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.SetIdFehlerhaft, response.Key));
             else
                 meldungen.Add(
-                    Meldungen.GetMeldung(ErrorCode.XTelekonsilBearbStatus_backendfehler, response.Value.StatusCode));
+                    Meldungen.GetMeldung(ErrorCode.FehlerLiefereBearbeitungsstatusTelekonsile, response.Value.StatusCode));
         }
 
         // Returns null rather than an empty array when there are no messages.

@@ -21,7 +21,7 @@ internal static class LiefereTelekonsilMetainformationenWebMethod
         {
             return new LiefereTelekonsilMetainformationenResultat
             {
-                Status = ResultatStatus.FEHLER,
+                Status = ResultatStatus.Fehlgeschlagen,
                 Meldungen = meldungen.ToArray()
             };
         }
@@ -61,7 +61,7 @@ internal static class LiefereTelekonsilMetainformationenWebMethod
         {
             // The addressed variant goes to the "adressiert" endpoint; every other TelekonsilTyp
             // value goes to the "gerichtet" endpoint.
-            string urlPart = container.TelekonsilTyp == TelekonsilTyp.ADRESSIERT
+            string urlPart = container.TelekonsilTyp == TelekonsilTyp.Adressiert
                 ? "/zi/api/konsil/adressiert/abrufMetadaten/v1.1"
                 : "/zi/api/konsil/gerichtet/abrufMetadaten/v1.1";
 
@@ -84,7 +84,7 @@ internal static class LiefereTelekonsilMetainformationenWebMethod
         }
         catch (Exception ex)
         {
-            throw new DormetorException(ex, ExceptionCode.SEND_BACKEND_REQUEST_STATUS);
+            throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -119,7 +119,7 @@ internal static class LiefereTelekonsilMetainformationenWebMethod
         {
             throw new DormetorException(
                 ex,
-                ExceptionCode.TRANSFORM_BACKEND_REQUEST_DATA,
+                ExceptionCode.TypenTransformierungsFehler,
                 typeof(HttpWebResponse).ToString(),
                 typeof(LiefereTelekonsilMetainformationenResponseContent).ToString());
         }
@@ -135,15 +135,15 @@ internal static class LiefereTelekonsilMetainformationenWebMethod
 
         if (backendResponse.StatusCode == HttpStatusCode.OK)
         {
-            frontendResponse.Status = ResultatStatus.ERFOLG;
-            frontendResponse.UebermittlungsStatus = UebermittlungsStatus.ERFOLG;
+            frontendResponse.Status = ResultatStatus.OK;
+            frontendResponse.UebermittlungsStatus = UebermittlungsStatus.OK;
             frontendResponse.TelekonsileMetainformationen = telekonsilInformationen;
         }
         else
         {
             frontendResponse.Meldungen = [GetMeldung(backendResponse, bsnr, lanr)];
             frontendResponse.UebermittlungsStatus = GetUebermittlungsStatus(backendResponse);
-            frontendResponse.Status = ResultatStatus.FEHLER;
+            frontendResponse.Status = ResultatStatus.Fehlgeschlagen;
         }
 
         return frontendResponse;
@@ -153,8 +153,8 @@ internal static class LiefereTelekonsilMetainformationenWebMethod
     {
         return backendResponse.StatusCode switch
         {
-            HttpStatusCode.NoContent or HttpStatusCode.Unauthorized => UebermittlungsStatus.ERFOLG,
-            _ => UebermittlungsStatus.FEHLER_BACKEND
+            HttpStatusCode.NoContent or HttpStatusCode.Unauthorized => UebermittlungsStatus.OK,
+            _ => UebermittlungsStatus.InternerFehler
         };
     }
 
@@ -172,8 +172,8 @@ internal static class LiefereTelekonsilMetainformationenWebMethod
 
         return backendResponse.StatusCode switch
         {
-            HttpStatusCode.NoContent => Meldungen.GetMeldung(ErrorCode.RETRIEVE_TELEKONSIL_METAINFO_NO_CONTENT),
-            _ => Meldungen.GetMeldung(ErrorCode.RETRIEVE_TELEKONSIL_METAINFO_STATUS, backendResponse.StatusCode)
+            HttpStatusCode.NoContent => Meldungen.GetMeldung(ErrorCode.KeineOderFehlerhafteAntwortVomBackend),
+            _ => Meldungen.GetMeldung(ErrorCode.FehlerLiefereTelekonsilMetainformationen, backendResponse.StatusCode)
         };
     }
 
@@ -185,12 +185,12 @@ internal static class LiefereTelekonsilMetainformationenWebMethod
     {
         return backendStatus switch
         {
-            "BEAUFTRAGT" => BearbeitungsstatusTelekonsil.BEAUFTRAGT,
-            "RUECKFRAGE" => BearbeitungsstatusTelekonsil.RUECKFRAGE,
-            "BEANTWORTET" => BearbeitungsstatusTelekonsil.BEANTWORTET,
-            "ABGESCHLOSSEN" => BearbeitungsstatusTelekonsil.ABGESCHLOSSEN,
-            "BEFUNDET" => BearbeitungsstatusTelekonsil.BEFUNDET,
-            "ABGEBROCHEN" => BearbeitungsstatusTelekonsil.ABGEBROCHEN,
+            "BEAUFTRAGT" => BearbeitungsstatusTelekonsil.Beauftragt,
+            "RUECKFRAGE" => BearbeitungsstatusTelekonsil.Rueckfrage,
+            "BEANTWORTET" => BearbeitungsstatusTelekonsil.Beantwortet,
+            "ABGESCHLOSSEN" => BearbeitungsstatusTelekonsil.Abgeschlossen,
+            "BEFUNDET" => BearbeitungsstatusTelekonsil.Befundet,
+            "ABGEBROCHEN" => BearbeitungsstatusTelekonsil.Abgebrochen,
             _ => throw new ArgumentException($"Der Bearbeitungsstatus {backendStatus} ist nicht definiert.")
         };
     }

@@ -33,7 +33,7 @@ internal static class LiefereTelekonsileWebMethod
         {
             return new LiefereTelekonsileResultat
             {
-                Status = ResultatStatus.Error,
+                Status = ResultatStatus.Fehlgeschlagen,
                 Meldungen = validationErrors.ToArray(),
             };
         }
@@ -96,7 +96,7 @@ internal static class LiefereTelekonsileWebMethod
         }
         catch (Exception ex)
         {
-            throw new DormetorException(ex, ExceptionCode.UnexpectedEavError);
+            throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -163,8 +163,8 @@ internal static class LiefereTelekonsileWebMethod
             telekonsilInformationen.Any(info => info.ConversionStatus == Constants.ConversionStatus.Ok);
         // Ok needs every fetch and every conversion to succeed, Partially needs at least one
         // success, and anything else is Error. An empty response list gives Ok.
-        return allResultsAreOk && allTelekonsileAreOk ? ResultatStatus.Ok :
-            hasAnyOkTelekonsil ? ResultatStatus.Partially : ResultatStatus.Error;
+        return allResultsAreOk && allTelekonsileAreOk ? ResultatStatus.OK :
+            hasAnyOkTelekonsil ? ResultatStatus.TeilweiseVerarbeitet : ResultatStatus.Fehlgeschlagen;
     }
 
     private static Meldung[] GetMeldungen(List<TelekonsilInformation> telekonsilInformationen,
@@ -188,19 +188,19 @@ internal static class LiefereTelekonsileWebMethod
             switch (info.ZiHttpCode)
             {
                 case HttpStatusCode.NoContent:
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.MessageTelekonsilNichtGefunden, info.DokGuid));
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.TelekonsilUnbekannt, info.DokGuid));
                     break;
                 case HttpStatusCode.NotFound:
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.MessageTelekonsilUnbekannt, info.DokGuid));
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.TelekonsilUnbekannt, info.DokGuid));
                     break;
                 case HttpStatusCode.Gone:
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.MessageTelekonsilNichtVerwendbar, info.DokGuid));
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.TelekonsilBereitsAbgerufen, info.DokGuid));
                     break;
                 // 490 is a nonstandard status code the service uses; it maps to
                 // MessageTelekonsilZuKlein.
                 case (HttpStatusCode)490:
                     meldungen.Add(
-                        Meldungen.GetMeldung(ErrorCode.MessageTelekonsilZuKlein, info.DokGuid));
+                        Meldungen.GetMeldung(ErrorCode.FehlerAbrufTelekonsilVorgangAbgebrochen, info.DokGuid));
                     break;
                 case HttpStatusCode.OK:
                     switch (info.ConversionStatus)
@@ -209,12 +209,12 @@ internal static class LiefereTelekonsileWebMethod
                             break;
                         case Constants.ConversionStatus.FehlerAbrufOtk:
                             meldungen.Add(
-                                Meldungen.GetMeldung(ErrorCode.MessageTelekonsilFehlerOtk, info.DokGuid,
+                                Meldungen.GetMeldung(ErrorCode.FehlerLiefereTelekonsileAbrufOtk, info.DokGuid,
                                     info.OtkHttpCode));
                             break;
                         case Constants.ConversionStatus.FehlerhafteEntschluesselungOtk:
                             meldungen.Add(
-                                Meldungen.GetMeldung(ErrorCode.MessageTelekonsilEntschluesselungOtkFailed,
+                                Meldungen.GetMeldung(ErrorCode.FehlerLiefereTelekonsileEntschluesselungOtk,
                                     info.DokGuid));
                             break;
                         case Constants.ConversionStatus.FehlerhafteEntschluesselungPki:
@@ -225,19 +225,19 @@ internal static class LiefereTelekonsileWebMethod
                                 Certificate.LoadCertificateFromByteArray(container.ZertifikatBetriebsstaette,
                                     string.Empty, X509KeyStorageFlags.Exportable);
                             meldungen.Add(
-                                Meldungen.GetMeldung(ErrorCode.MessageTelekonsilEntschluesselungPkiFailed,
+                                Meldungen.GetMeldung(ErrorCode.FehlerLiefereTelekonsileEntschluesselungPki,
                                     info.DokGuid, CertificateAttributExtractor.GetZertifikatUid(certificate.Subject)));
                             break;
                         }
                         case Constants.ConversionStatus.FehlerhafteSignatur:
                             meldungen.Add(
-                                Meldungen.GetMeldung(ErrorCode.MessageTelekonsilSignatur, info.DokGuid));
+                                Meldungen.GetMeldung(ErrorCode.FehlerLiefereTelekonsileInvalideSignatur, info.DokGuid));
                             break;
                     }
 
                     break;
                 default:
-                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.MessageTelekonsilUnbekannterStatuscode, info.ZiHttpCode));
+                    meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerLiefereTelekonsile, info.ZiHttpCode));
                     break;
             }
         }
@@ -253,10 +253,10 @@ internal static class LiefereTelekonsileWebMethod
                                       or HttpStatusCode.Unauthorized or HttpStatusCode.Forbidden
                                       or HttpStatusCode.NotFound or HttpStatusCode.Gone))
         {
-            return UebermittlungsStatus.KeineDatenUebermittelt;
+            return UebermittlungsStatus.KeineAngabe;
         }
 
-        return UebermittlungsStatus.Erfolgt;
+        return UebermittlungsStatus.OK;
     }
 
     private static TelekonsilInformation ConvertTelekonsil(IBackendHttpResponse ziResponse,

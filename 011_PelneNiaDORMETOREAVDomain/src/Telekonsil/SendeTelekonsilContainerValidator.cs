@@ -67,7 +67,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
             // statuses have no size check.
             return cdaDocument.StatusTelekonsil switch
             {
-                BearbeitungsstatusTelekonsil.Angefordert => ValidatorEav.ValidateDocumentSize(cdaDocument, 60),
+                BearbeitungsstatusTelekonsil.Beauftragt => ValidatorEav.ValidateDocumentSize(cdaDocument, 60),
                 BearbeitungsstatusTelekonsil.Beantwortet => ValidatorEav.ValidateDocumentSize(cdaDocument, 80),
                 _ => []
             };
@@ -79,7 +79,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
             // database is attached.
             if (!icdCodes.All(code => DORMETOR.Validation.Validator.IsIcdCode(code.IcdCode.Code)))
             {
-                return [Meldungen.GetMeldung(ErrorCode.Checkcdacodes_Komb_Prozedur_Code)];
+                return [Meldungen.GetMeldung(ErrorCode.IcdCodesEntsprechenNichtFormat)];
             }
 
             List<Meldung> meldungen = [];
@@ -101,12 +101,12 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
                     // checked against the catalog's validity period.
                     if (icdCode.ErzeugtAm != DateTime.MinValue && !ValidatorEav.IcdKatalogJahrInGueltigkeitsZeitraum(icdCode.ErzeugtAm, katalogJahr))
                     {
-                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.Cda_Telekonsil_Angefordert_IcdCode_Datum_ungueltig, icdCode.ErzeugtAm.ToString("dd.MM.yyyy"), katalogName, icdCode.IcdCode.Code));
+                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.FeststellungsJahrUngleichIcdKatalogJahr, icdCode.ErzeugtAm.ToString("dd.MM.yyyy"), katalogName, icdCode.IcdCode.Code));
                     }
 
                     if (!ValidatorEav.IstIcdCodeInDiagnoseKatalog(icdCode.IcdCode.Code, icdCode.IcdCode.Oid, persistenceService))
                     {
-                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.Cda_Telekonsil_Angefordert_IcdCode_nicht_in_Katalog, icdCode.IcdCode.Code, katalogJahr));
+                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.DiagnoseCodeNichtImDiagnoseCodeKatalogVomJahr, icdCode.IcdCode.Code, katalogJahr));
                     }
 
                     // A catalog name given with the code must end in the same year as the catalog
@@ -114,7 +114,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
                     if (!string.IsNullOrWhiteSpace(icdCode.IcdCode.KatalogName) &&
                         (icdCode.IcdCode.KatalogName.Length < 4 || icdCode.IcdCode.KatalogName[^4..] != katalogJahr))
                     {
-                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.Cda_Telekonsil_Angefordert_IcdCode_Oid_Katalog_Mismatch, icdCode.IcdCode.Code));
+                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.IcdOidUngleichIcdKatalogname, icdCode.IcdCode.Code));
                     }
                 }
             }
@@ -131,18 +131,18 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
             // and Erledigt they must equal the Dermatologe's. Any other status adds nothing.
             switch (cdaDocument.StatusTelekonsil)
             {
-                case BearbeitungsstatusTelekonsil.Angefordert or BearbeitungsstatusTelekonsil.Beantwortet or BearbeitungsstatusTelekonsil.Beendet:
+                case BearbeitungsstatusTelekonsil.Beauftragt or BearbeitungsstatusTelekonsil.Beantwortet or BearbeitungsstatusTelekonsil.Abgeschlossen:
                     if (container.AbsenderBsnr != cdaDocument.HausarztBsnr9 || container.Lanr != cdaDocument.HausarztLanr9)
                     {
-                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.Cda_Telekonsil_Absender_Hausarzt));
+                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.TelekonsilAbsenderNichtKorrekt));
                     }
 
                     break;
 
-                case BearbeitungsstatusTelekonsil.Bearbeitet or BearbeitungsstatusTelekonsil.Erledigt:
+                case BearbeitungsstatusTelekonsil.Rueckfrage or BearbeitungsstatusTelekonsil.Befundet:
                     if (container.AbsenderBsnr != cdaDocument.DermatologeBsnr9 || container.Lanr != cdaDocument.DermatologeLanr9)
                     {
-                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.Cda_Telekonsil_Absender_Hausarzt));
+                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.TelekonsilAbsenderNichtKorrekt));
                     }
 
                     break;
@@ -159,12 +159,12 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
             // reported with that text.
             if (string.IsNullOrEmpty(cdaDocument.Konsilstatus))
             {
-                return [Meldungen.GetMeldung(ErrorCode.Cda_Telekonsil_Konsilstatus_fehlt)];
+                return [Meldungen.GetMeldung(ErrorCode.KonsilstatusFehlt)];
             }
 
             if (!cdaDocument.StatusTelekonsil.HasValue)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.Cda_Telekonsil_Konsilstatus_unbekannt, cdaDocument.Konsilstatus));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.InvaliderKonsilstatus, cdaDocument.Konsilstatus));
             }
 
             return meldungen;
@@ -187,28 +187,28 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
             // container instead.
             switch (cdaDocument.StatusTelekonsil)
             {
-                case BearbeitungsstatusTelekonsil.Angefordert:
+                case BearbeitungsstatusTelekonsil.Beauftragt:
                     return ValidateInitialeEmpfaenger(container);
 
-                case BearbeitungsstatusTelekonsil.Bearbeitet or BearbeitungsstatusTelekonsil.Erledigt:
-                    if (!DORMETOR.Validation.Validator.Validate(cdaDocument.HausarztBsnr9, 9, 9, requiredCheckOnly: true))
+                case BearbeitungsstatusTelekonsil.Rueckfrage or BearbeitungsstatusTelekonsil.Befundet:
+                    if (!DORMETOR.Validation.Validator.Validate(cdaDocument.HausarztBsnr9, 9, 9, isNumeric: false, isMandatory: true))
                     {
-                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.Cda_BSNR_falsche_Länge));
+                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.TelekonsilEmpfaengerNichtKorrekt));
                     }
-                    if (!DORMETOR.Validation.Validator.Validate(cdaDocument.HausarztLanr9, 9, 9, requiredCheckOnly: true))
+                    if (!DORMETOR.Validation.Validator.Validate(cdaDocument.HausarztLanr9, 9, 9, isNumeric: false, isMandatory: true))
                     {
-                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.Cda_LANR_falsche_Länge));
+                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.TelekonsilEmpfaengerNichtKorrekt));
                     }
                     break;
 
-                case BearbeitungsstatusTelekonsil.Beantwortet or BearbeitungsstatusTelekonsil.Beendet:
-                    if (!DORMETOR.Validation.Validator.Validate(cdaDocument.DermatologeBsnr9, 9, 9, requiredCheckOnly: true))
+                case BearbeitungsstatusTelekonsil.Beantwortet or BearbeitungsstatusTelekonsil.Abgeschlossen:
+                    if (!DORMETOR.Validation.Validator.Validate(cdaDocument.DermatologeBsnr9, 9, 9, isNumeric: false, isMandatory: true))
                     {
-                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.Cda_BSNR_falsche_Länge));
+                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.TelekonsilEmpfaengerNichtKorrekt));
                     }
-                    if (!DORMETOR.Validation.Validator.Validate(cdaDocument.DermatologeLanr9, 9, 9, requiredCheckOnly: true))
+                    if (!DORMETOR.Validation.Validator.Validate(cdaDocument.DermatologeLanr9, 9, 9, isNumeric: false, isMandatory: true))
                     {
-                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.Cda_LANR_falsche_Länge));
+                        meldungen.Add(Meldungen.GetMeldung(ErrorCode.TelekonsilEmpfaengerNichtKorrekt));
                     }
                     break;
             }
@@ -222,12 +222,12 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
             // neither. Only the first rule broken is returned.
             if (IsCollectionNullOrEmpty(container.EmpfaengerLanr) && IsCollectionNullOrEmpty(container.EmpfaengerGruppenIds))
             {
-                return [Meldungen.GetMeldung(ErrorCode.Cda_Telekonsil_Empfaenger_fehlt)];
+                return [Meldungen.GetMeldung(ErrorCode.TelekonsilEmpfaengerLeer)];
             }
 
             if (!IsCollectionNullOrEmpty(container.EmpfaengerLanr) && !IsCollectionNullOrEmpty(container.EmpfaengerGruppenIds))
             {
-                return [Meldungen.GetMeldung(ErrorCode.Cda_Telekonsil_Empfaenger_Lanr_und_Gruppen_Angabe_unzulaessig)];
+                return [Meldungen.GetMeldung(ErrorCode.LanrUndEmpfaengerGruppenIdAngegeben)];
             }
 
             if (!IsCollectionNullOrEmpty(container.EmpfaengerLanr))
@@ -235,19 +235,19 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
                 // At most one recipient LANR is allowed. A single one must be 9 characters long.
                 if (container.EmpfaengerLanr.Count > 1)
                 {
-                    return [Meldungen.GetMeldung(ErrorCode.Cda_Telekonsil_Empfaenger_Menge_überschritten)];
+                    return [Meldungen.GetMeldung(ErrorCode.MehrereLanrAngegeben)];
                 }
 
-                if (!DORMETOR.Validation.Validator.Validate(container.EmpfaengerLanr.First(), 9, 9, requiredCheckOnly: true))
+                if (!DORMETOR.Validation.Validator.Validate(container.EmpfaengerLanr.First(), 9, 9, isNumeric: false, isMandatory: true))
                 {
-                    return [Meldungen.GetMeldung(ErrorCode.Cda_LANR_falsche_Länge)];
+                    return [Meldungen.GetMeldung(ErrorCode.FormatfehlerLanr)];
                 }
             }
 
             // At most one recipient group is allowed.
             if (!IsCollectionNullOrEmpty(container.EmpfaengerGruppenIds) && container.EmpfaengerGruppenIds.Count > 1)
             {
-                return [Meldungen.GetMeldung(ErrorCode.Telekonsil_Gruppen)];
+                return [Meldungen.GetMeldung(ErrorCode.MehrereEmpfaengergruppenAngegeben)];
             }
 
             return [];
@@ -269,27 +269,27 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
             // reported. VorgangsId and DokumentenId must also parse as GUIDs.
             if (string.IsNullOrEmpty(cdaDocument.HeaderVersichertennummer))
             {
-                return [Meldungen.GetMeldung(ErrorCode.Cda_IKVNR_nicht_belegt)];
+                return [Meldungen.GetMeldung(ErrorCode.AngabeVersichertennumerFehlt)];
             }
             if (string.IsNullOrWhiteSpace(cdaDocument.VorgangsId))
             {
-                return [Meldungen.GetMeldung(ErrorCode.Cda_VorgangsID_fehlt)];
+                return [Meldungen.GetMeldung(ErrorCode.SetIdFehlt)];
             }
             if (!Guid.TryParse(cdaDocument.VorgangsId, out _))
             {
-                return [Meldungen.GetMeldung(ErrorCode.Cda_VorgangsID_Format_ungueltig)];
+                return [Meldungen.GetMeldung(ErrorCode.SetIdFehlerhaft)];
             }
             if (string.IsNullOrWhiteSpace(cdaDocument.DokumentenId))
             {
-                return [Meldungen.GetMeldung(ErrorCode.CDA_Dokumenten_ID_fehlt)];
+                return [Meldungen.GetMeldung(ErrorCode.DokumentIdentifikatorFehlt)];
             }
             if (!Guid.TryParse(cdaDocument.DokumentenId, out _))
             {
-                return [Meldungen.GetMeldung(ErrorCode.CDA_Dokument_ID_nicht_belegt)];
+                return [Meldungen.GetMeldung(ErrorCode.UngueltigeDokumentenId)];
             }
             if (string.IsNullOrWhiteSpace(cdaDocument.Versionsnummer))
             {
-                return [Meldungen.GetMeldung(ErrorCode.Cda_Telekonsil_Versionsnummer_fehlt)];
+                return [Meldungen.GetMeldung(ErrorCode.VersionsnummerCdaDokumentFehlt)];
             }
 
             return meldungen;
@@ -300,7 +300,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil
             // A document that could not be produced is reported under the "not Base64" error code.
             if (cdaDocument == null)
             {
-                return [Meldungen.GetMeldung(ErrorCode.Telekonsil_Document_Not_Base64)];
+                return [Meldungen.GetMeldung(ErrorCode.CdaDokumentFehlt)];
             }
 
             return [];

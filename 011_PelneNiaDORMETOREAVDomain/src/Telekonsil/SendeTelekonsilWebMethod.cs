@@ -5,7 +5,6 @@ using PelneNia.DORMETOR.EAV.Domain.Backend;
 using PelneNia.DORMETOR.EAV.Domain.Contracts;
 using PelneNia.DORMETOR.EAV.Domain.Encryption;
 using PelneNia.DORMETOR.EAV.Domain.Telekonsil;
-using PelneNia.DORMETOR.PDF;
 using PelneNia.DORMETOR.Validation;
 
 namespace PelneNia.DORMETOR.EAV.Domain.Telekonsil;
@@ -38,14 +37,14 @@ internal static class SendeTelekonsilWebMethod
         // the backend.
         if (meldungen.Any())
         {
-            return new SendeTelekonsilResultat { Meldungen = meldungen.ToArray(), Status = ResultatStatus.error };
+            return new SendeTelekonsilResultat { Meldungen = meldungen.ToArray(), Status = ResultatStatus.Fehlgeschlagen };
         }
 
         // A dry run ends after validation with ok and no transfer id, so no key is created and
         // nothing is sent.
         if (container.NurPrueflauf)
         {
-            return new SendeTelekonsilResultat { Status = ResultatStatus.ok };
+            return new SendeTelekonsilResultat { Status = ResultatStatus.OK };
         }
 
         (IBackendHttpResponse sthResponse, IBackendHttpResponse? ziResponse, Guid? messageId) =
@@ -178,7 +177,7 @@ internal static class SendeTelekonsilWebMethod
         {
             // Every other failure while building or posting the request is wrapped into a single
             // DormetorException code.
-            throw new DormetorException(e, ExceptionCode.Configuration_Schematrondatei_konnte_nicht_geladen_werden);
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
         }
     }
 
@@ -195,24 +194,24 @@ internal static class SendeTelekonsilWebMethod
         // before a message id was created.
         SendeTelekonsilResultat result = new()
         {
-            UebermittlungsStatus = UebermittlungsStatus.komplett,
+            UebermittlungsStatus = UebermittlungsStatus.OK,
             TransferId = messageId.ToString()
         };
 
         // Success needs both calls to return 200; a missing backend response counts as failure.
         if (ziReponse is { StatusCode: HttpStatusCode.OK } && sthResponse.StatusCode == HttpStatusCode.OK)
         {
-            result.Status = ResultatStatus.ok;
+            result.Status = ResultatStatus.OK;
         }
         else
         {
-            result.Status = ResultatStatus.error;
+            result.Status = ResultatStatus.Fehlgeschlagen;
             // Both branches report the transfer status as komplett, even on error.
-            result.UebermittlungsStatus = UebermittlungsStatus.komplett;
+            result.UebermittlungsStatus = UebermittlungsStatus.OK;
             // A trustee failure takes precedence; backend messages are only produced once the
             // trustee call returned 200.
             result.Meldungen = sthResponse.StatusCode != HttpStatusCode.OK
-                ? [Meldungen.GetMeldung(ErrorCode.Sth_Statuscode, sthResponse.StatusCode)]
+                ? [Meldungen.GetMeldung(ErrorCode.FehlerUebertragungOtk, sthResponse.StatusCode)]
                 : [GetMeldung(ziReponse, bsnr, lanr)];
         }
 
@@ -256,14 +255,14 @@ internal static class SendeTelekonsilWebMethod
         // receiver fields unset.
         switch (cdaDocument.StatusTelekonsil)
         {
-            case BearbeitungsstatusTelekonsil.TK_Anforderung_an_Haus_BF:
+            case BearbeitungsstatusTelekonsil.Rueckfrage:
                 backendContainer.EmpfaengerBsnr = cdaDocument.HausarztBsnr9![..7];
                 backendContainer.EmpfaengerLanr = cdaDocument.HausarztLanr9![..7];
                 break;
 
             // An answer to the dermatologist is still addressed using the family doctor
             // identifiers taken from the document.
-            case BearbeitungsstatusTelekonsil.TK_Antwort_an_Dermatologe:
+            case BearbeitungsstatusTelekonsil.Befundet:
                 backendContainer.EmpfaengerBsnr = cdaDocument.HausarztBsnr9![..7];
                 backendContainer.EmpfaengerLanr = cdaDocument.HausarztLanr9![..7];
                 backendContainer.BewertungBildqualitaet = cdaDocument.BewertungBildqualitaet;
@@ -275,18 +274,18 @@ internal static class SendeTelekonsilWebMethod
                 backendContainer.TherapieDringlichkeit = cdaDocument.TherapieDringlichkeit![..7];
                 break;
 
-            case BearbeitungsstatusTelekonsil.TK_Konsilanforderung_an_Dermatologe:
+            case BearbeitungsstatusTelekonsil.Beantwortet:
                 backendContainer.EmpfaengerBsnr = cdaDocument.DermatologeBsnr9![..7];
                 backendContainer.EmpfaengerLanr = cdaDocument.DermatologeLanr9![..7];
                 break;
 
-            case BearbeitungsstatusTelekonsil.TK_Konsilbearbeitung_Zweitmeinung_Beurteilung_Angefordert:
+            case BearbeitungsstatusTelekonsil.Abgeschlossen:
                 backendContainer.EmpfaengerBsnr = cdaDocument.DermatologeBsnr9![..7];
                 backendContainer.EmpfaengerLanr = cdaDocument.DermatologeLanr9![..7];
                 backendContainer.BewertungKonsiliarbericht = cdaDocument.BewertungKonsiliarbericht;
                 break;
             // Only the first receiver LANR is taken; the break ends the loop after the first item.
-            case BearbeitungsstatusTelekonsil.TK_Abfragemanöver:
+            case BearbeitungsstatusTelekonsil.Beauftragt:
                 foreach (var empfaengerLanr in container.EmpfaengerLanr)
                 {
                     backendContainer.EmpfaengerLanr = empfaengerLanr[..7];
@@ -319,11 +318,11 @@ internal static class SendeTelekonsilWebMethod
         // request until 29 Jan, and an answer or second opinion until 1 Jul. Unknown states throw.
         return bearbeitungsstatus switch
         {
-            BearbeitungsstatusTelekonsil.TK_Abfragemanöver => currentDate.AddDays(7),
-            BearbeitungsstatusTelekonsil.TK_Anforderung_an_Haus_BF => currentDate.AddDays(28),
-            BearbeitungsstatusTelekonsil.TK_Konsilanforderung_an_Dermatologe => currentDate.AddDays(28),
-            BearbeitungsstatusTelekonsil.TK_Antwort_an_Dermatologe => currentDate.AddMonths(6),
-            BearbeitungsstatusTelekonsil.TK_Konsilbearbeitung_Zweitmeinung_Beurteilung_Angefordert => currentDate
+            BearbeitungsstatusTelekonsil.Beauftragt => currentDate.AddDays(7),
+            BearbeitungsstatusTelekonsil.Rueckfrage => currentDate.AddDays(28),
+            BearbeitungsstatusTelekonsil.Beantwortet => currentDate.AddDays(28),
+            BearbeitungsstatusTelekonsil.Befundet => currentDate.AddMonths(6),
+            BearbeitungsstatusTelekonsil.Abgeschlossen => currentDate
                 .AddMonths(6),
             _ => throw new ArgumentException($"Der Status {bearbeitungsstatus} ist nicht definiert.")
         };
@@ -342,22 +341,22 @@ internal static class SendeTelekonsilWebMethod
         // messages; a null response gives null here.
         Meldung? meldung = ziResponse?.StatusCode switch
         {
-            HttpStatusCode.Unauthorized => Meldungen.GetMeldung(ErrorCode.Unauthorisierter_ZI_Zugriff_auf_EAV_DB, lanr, bsnr),
-            HttpStatusCode.Conflict => Meldungen.GetMeldung(ErrorCode.Vom_System_generierte_Nachrichten_ID_wird_ein_2_Mal_verwendet),
-            HttpStatusCode.Gone => Meldungen.GetMeldung(ErrorCode.Eav_nicht_zugreifbar),
-            HttpStatusCode.PreconditionFailed => Meldungen.GetMeldung(ErrorCode.EAV_Flag),
-            HttpStatusCode.UnsupportedMediaType => Meldungen.GetMeldung(ErrorCode.Dokument_entspricht_nicht_dem_CDA_Format),
-            (HttpStatusCode)420 => Meldungen.GetMeldung(ErrorCode.Validator_ist_nicht_erreichbar),
+            HttpStatusCode.Unauthorized => Meldungen.GetMeldung(ErrorCode.SenderArztNichtFuerItvRegistriertOderFalscheArztgruppe, lanr, bsnr),
+            HttpStatusCode.Conflict => Meldungen.GetMeldung(ErrorCode.DokumentenIdentifikatorBereitsVerwendet),
+            HttpStatusCode.Gone => Meldungen.GetMeldung(ErrorCode.FehlerVersandTelekonsileVorgangNichtBekannt),
+            HttpStatusCode.PreconditionFailed => Meldungen.GetMeldung(ErrorCode.VersicherterNichtFuerItvRegistriert),
+            HttpStatusCode.UnsupportedMediaType => Meldungen.GetMeldung(ErrorCode.FormatfehlerCdaDokument),
+            (HttpStatusCode)420 => Meldungen.GetMeldung(ErrorCode.FehlerValidierungDormetorKern),
             (HttpStatusCode)491 => Meldungen.GetMeldung(
-                ErrorCode.Eine_Relation_zwischen_LANR_7_Stellen_und_BSNR_zur_Authentifizierung_nicht_gefunden),
-            (HttpStatusCode)492 => Meldungen.GetMeldung(ErrorCode.Das_Dokument_kann_nicht_an_den_Empfaenger_zugestellt_werden),
-            (HttpStatusCode)495 => Meldungen.GetMeldung(ErrorCode.ZI_Kein_Zertifikat_übergeben_EAV),
+                ErrorCode.ArztNichtFuerItvRegistriert),
+            (HttpStatusCode)492 => Meldungen.GetMeldung(ErrorCode.EmpfaengerArztTelekonsilNichtFuerEavRegistriertOderFalscheArztgruppe),
+            (HttpStatusCode)495 => Meldungen.GetMeldung(ErrorCode.ZertifikatFehlt),
             _ => null
         };
 
         // Fallback order: a specific message, then the general backend message for the code, then
         // an unexpected-response message containing the raw code.
         return meldung ?? Errorhandling.GetAllgemeineMeldungEav(ziResponse?.StatusCode, bsnr, lanr) ??
-            Meldungen.GetMeldung(ErrorCode.Zi_Unerwartete_Antwort, ziResponse?.StatusCode);
+            Meldungen.GetMeldung(ErrorCode.FehlerSendeTelekonsil, ziResponse?.StatusCode);
     }
 }

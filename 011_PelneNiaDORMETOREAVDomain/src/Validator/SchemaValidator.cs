@@ -87,7 +87,7 @@ internal class SchemaValidator
         // Warnings are ignored; only errors become messages.
         if (e.Severity == XmlSeverityType.Error)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VaXmlSchemaValidationError, e.Message));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.DokumentNichtSchemakonform, e.Message));
         }
     }
 

@@ -43,7 +43,7 @@ public static class SchematronValidator
                     .Select(e => $"{e.Value} [Pfad: {e.Attribute("location")?.Value}]")
                     .Aggregate(new List<Meldung>(), (state, value) =>
                     {
-                        state.Add(Meldungen.GetMeldung(ErrorCode.VaDocumentValidation, value)); 
+                        state.Add(Meldungen.GetMeldung(ErrorCode.DokumentNichtSchematronkonform, value)); 
                         return state;
                     });
 

@@ -1,5 +1,4 @@
 using PelneNia.DORMETOR.Contracts;
-using PelneNia.DORMETOR.PDF;
 using PelneNia.DORMETOR.Validation;
 using PdfSharpCore.Pdf.IO;
 using System.Data;
@@ -22,11 +21,11 @@ static internal class ValidatorEav
         // Both numbers must be exactly 9 characters long.
         if (!Validation.Validator.Validate(lanr, 9, 9, true, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VaIDefektErrorLAINr));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerLanr));
         }
         if (!Validation.Validator.Validate(bsnr, 9, 9, true, true))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VaIDefektErrorBSRNr));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerBsnr));
         }
 
         return meldungen;
@@ -37,7 +36,7 @@ static internal class ValidatorEav
         if (string.IsNullOrEmpty(versichertennummer))
         {
             List<Meldung> meldungen = [];
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VaRequiredValue, "...participant/participantRole/id@extension mit OID 1.2.276.0.76.4.1 oder 1.2.276.0.76.4.8 erforderlich"));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.AngabeVersichertennumerFehlt, "...participant/participantRole/id@extension mit OID 1.2.276.0.76.4.1 oder 1.2.276.0.76.4.8 erforderlich"));
             return meldungen;
         }
 
@@ -45,7 +44,7 @@ static internal class ValidatorEav
         // input.
         if (!Regex.IsMatch(versichertennummer, Constants.RegexConstants.RegexVersichertenNummerEgk))
         {
-            return [Meldungen.GetMeldung(ErrorCode.VaInvalidVersichertenNummer)];
+            return [Meldungen.GetMeldung(ErrorCode.FormatfehlerVersichertenNummerEgk)];
         }
 
         return new();
@@ -61,7 +60,7 @@ static internal class ValidatorEav
         if (size > maxSizeBytes)
         {
             var meldungen = new List<Meldung>();
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VaDocumentFileSizeExceedsLimit, maxMegabytesAllowed));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.DokumentZuGross, maxMegabytesAllowed));
             return meldungen;
         }
 
@@ -104,7 +103,7 @@ static internal class ValidatorEav
             // --- mediaType check ---
             if (!string.IsNullOrWhiteSpace(mediaType) && !Constants.AllowedMediaTypes.Contains(mediaType))
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.VaDocumentInvalidMediatype, mediaType));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.AnhangUngueltig, mediaType));
                 continue;
             }
 
@@ -112,7 +111,7 @@ static internal class ValidatorEav
             bool isDecodable = TryParseBase64(attachmentValue?.Value);
             if (!isDecodable)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.VaDocumentInvalidBase64Content, mediaType));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigeAnhangskodierung, mediaType));
             }
         }
 
@@ -124,7 +123,7 @@ static internal class ValidatorEav
         var meldungen = new List<Meldung>();
         if (dokumentIdentifikatoren == null || dokumentIdentifikatoren.Length == 0)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.VaXdtMsgOIDsNotProvided));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.DokumentIdentifikatorFehlt));
             return meldungen;
         }
         var foundGuids = new List<Guid>(); 
@@ -134,19 +133,19 @@ static internal class ValidatorEav
             // message is ever returned.
             if (oid == string.Empty)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.VaXdtMsgOIDEmpty));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.DokumentIdentifikatorLeer));
                 return meldungen;
             }
             if (!Guid.TryParse(oid, out Guid result))
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.VaXdtMsgOIDInvalidGuid, oid));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.DokumentIdentifikatorFehlerhaft, oid));
                 return meldungen;
             }
             // Duplicates are compared as parsed Guids, so the same value written in different case
             // or format still counts as a duplicate.
             if (foundGuids.Contains(result))
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.VaXdtMsgOIDDoublette, oid));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.DokumentIdentifikatorDoppelt, oid));
                 return meldungen;
             }
             foundGuids.Add(result);
@@ -186,7 +185,7 @@ static internal class ValidatorEav
         if (cdaDocument.TemplateIdOfDocument != expectedTemplateId)
         {
             var meldungen = new List<Meldung>();
-            meldungen.Add(Meldungen.GetMeldung(Validation.ErrorCode.VaCdaDocumentTypeNotExpected, cdaDocument.TemplateIdOfDocument, expectedTemplateId));
+            meldungen.Add(Meldungen.GetMeldung(Validation.ErrorCode.FalscherCdaDokumentTyp, cdaDocument.TemplateIdOfDocument, expectedTemplateId));
             return meldungen;
         }
         return new();
@@ -288,11 +287,11 @@ static internal class ValidatorEav
     {
         if (pdfDocument == null || pdfDocument.Length == 0)
         {
-            return new List<Meldung>() { Meldungen.GetMeldung(ErrorCode.CGRequiredValue, "PdfDokument") };
+            return new List<Meldung>() { Meldungen.GetMeldung(ErrorCode.FehlendesFeld, "PdfDokument") };
         }
         else if (pdfDocument.Length < 16)
         {
-            return new List<Meldung>() { Meldungen.GetMeldung(ErrorCode.VaPDFDokumentEntsprichtNichtPdfStandard) };
+            return new List<Meldung>() { Meldungen.GetMeldung(ErrorCode.FormatfehlerPdfDokument) };
         }
         else
         {
@@ -304,7 +303,7 @@ static internal class ValidatorEav
             }
             else
             {
-                return new List<Meldung>() { Meldungen.GetMeldung(ErrorCode.VaPDFDokumentEntsprichtNichtPdfStandard) };
+                return new List<Meldung>() { Meldungen.GetMeldung(ErrorCode.FormatfehlerPdfDokument) };
             }
         }
     }
@@ -319,7 +318,7 @@ static internal class ValidatorEav
             // match is case-sensitive and uses the current culture.
             if (!document.Info.Producer.StartsWith("NORRONEX-Prüfmodul"))
             {
-                return [Meldungen.GetMeldung(Validation.ErrorCode.VaDocumentInvalidPdfCreator)];
+                return [Meldungen.GetMeldung(Validation.ErrorCode.PdfNichtZugelassenerUrsprung)];
             }
 
             return [];

@@ -81,16 +81,16 @@ namespace PelneNia.DORMETOR.EAV.Domain.Versichertenteilname
             List<Meldung> meldungen = [];
 
             // Prüfen das in den Lizenzinformationen die Funktion »PruefeVersichertenteilnahme« eingetragen ist.
-            bool zugriffAufFunktion = persistenceService.CanExecuteDormetorFunktion(container.VertragsIdentifikator, Vertragsmetainformationstyp.PruefeVersichertenteilnahme);
+            bool zugriffAufFunktion = persistenceService.CanExecuteDormetorFunktion(container.VertragsIdentifikator, Vertragsmetainformationstyp.ITVernetzung);
             if (!zugriffAufFunktion)
             {
                 // The reference names the contract identifier even if it is null or empty; that
                 // case is reported separately by ValidateVertragsIdentifikator.
-                meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.LanrHatKeinenZugriffAuffunktion,
+                meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.MethodeNichtUnterstuetzt,
                                                               new Referenz
                                                               {
                                                                   Id = container.VertragsIdentifikator,
-                                                                  ReferenzTyp = ReferenzTyp.Vertrag
+                                                                  ReferenzTyp = ReferenzTyp.Vertragsidentifikator
                                                               }));
             }
 
@@ -107,7 +107,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Versichertenteilname
 
             if (string.IsNullOrEmpty(frontEndContainer.VertragsIdentifikator))
             {
-                meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.KeinVertragsIdentifikator));
+                meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.KeinGueltigerVertragsidentifikatorUebermittelt));
             }
 
             return meldungen;
@@ -129,7 +129,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Versichertenteilname
                 return new PruefeVersichertenteilnahmeVernetzungResultat
                 {
                     Meldungen = meldungen.ToArray(),
-                    Status = ResultatStatus.Fehlerhaft
+                    Status = ResultatStatus.Fehlgeschlagen
                 };
             }
 
@@ -171,7 +171,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Versichertenteilname
             }
             catch (Exception ex)
             {
-                throw new DormetorException(ex, ExceptionCode.BackendFehler);
+                throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
             }
         }
 
@@ -188,27 +188,27 @@ namespace PelneNia.DORMETOR.EAV.Domain.Versichertenteilname
             {
                 case HttpStatusCode.OK:
                     {
-                        frontendResultat.Status = ResultatStatus.Vollstaendig;
-                        frontendResultat.UebermittlungsStatus = UebermittlungsStatus.Erfolg;
+                        frontendResultat.Status = ResultatStatus.OK;
+                        frontendResultat.UebermittlungsStatus = UebermittlungsStatus.OK;
                         frontendResultat.TransferId = backendContainer.MessageId.ToString();
                         frontendResultat.IstVersichertenteilnahmeVernetzung = true;
                         break;
                     }
                 case HttpStatusCode.NoContent:
                     {
-                        frontendResultat.Status = ResultatStatus.Vollstaendig;
-                        frontendResultat.UebermittlungsStatus = UebermittlungsStatus.Erfolg;
+                        frontendResultat.Status = ResultatStatus.OK;
+                        frontendResultat.UebermittlungsStatus = UebermittlungsStatus.OK;
                         frontendResultat.TransferId = backendContainer.MessageId.ToString();
                         frontendResultat.IstVersichertenteilnahmeVernetzung = false;
                         break;
                     }
                 default:
                     {
-                        frontendResultat.Status = ResultatStatus.Fehlerhaft;
-                        frontendResultat.UebermittlungsStatus = UebermittlungsStatus.FehlerNichtWiederholbar;
+                        frontendResultat.Status = ResultatStatus.Fehlgeschlagen;
+                        frontendResultat.UebermittlungsStatus = UebermittlungsStatus.InternerFehler;
                         // Falls back to QuittungUnerwartetHttpStatus when no general EAV message
                         // exists for this status code.
-                        frontendResultat.Meldungen = [Errorhandling.GetAllgemeineMeldungEav(backendResponse.StatusCode, bsnr, lanr) ?? Validation.Meldungen.GetMeldung(ErrorCode.QuittungUnerwartetHttpStatus, backendResponse.StatusCode)];
+                        frontendResultat.Meldungen = [Errorhandling.GetAllgemeineMeldungEav(backendResponse.StatusCode, bsnr, lanr) ?? Validation.Meldungen.GetMeldung(ErrorCode.FehlerPruefungVersichertenteilnahme, backendResponse.StatusCode)];
                         break;
                     }
             }

@@ -17,6 +17,7 @@ using Org.BouncyCastle.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using PelneNia.DORMETOR.Utilities;
+using X509Extension = Org.BouncyCastle.Asn1.X509.X509Extension;
 
 namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
 {

@@ -1,5 +1,5 @@
 using PelneNia.DORMETOR.Contracts;
-using PelneNia.DORMETOR.EAV.Domain.Constants;
+using static PelneNia.DORMETOR.EAV.Domain.Constants;
 using PelneNia.DORMETOR.EAV.Domain.Validator;
 using PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung;
 using PelneNia.DORMETOR.Utilities;
@@ -42,7 +42,7 @@ internal static class ErzeugeZertifikatArztContainerValidator
         var meldungen = new List<Meldung>();
         if (erzeugeZertifikatArztContainer.ArztIdentifikation == null)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.Header_ArztIdentifikation_Null));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeineArztIdentifikation));
             return meldungen;
         }
 
@@ -50,7 +50,7 @@ internal static class ErzeugeZertifikatArztContainerValidator
         // messages at once.
         if (erzeugeZertifikatArztContainer.ArztIdentifikation.ArztIdentifikationscode != null && erzeugeZertifikatArztContainer.ArztIdentifikation.ArztIdentifikationZertifikat != null)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatsanmeldungNurEinParameter));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ArztZertifikatUndIdentifikationscode));
         }
 
         if (erzeugeZertifikatArztContainer.ArztIdentifikation.ArztIdentifikationscode != null)
@@ -65,7 +65,7 @@ internal static class ErzeugeZertifikatArztContainerValidator
         // empty.
         if (erzeugeZertifikatArztContainer.ArztIdentifikation.ArztIdentifikationscode == null && erzeugeZertifikatArztContainer.ArztIdentifikation.ArztIdentifikationZertifikat == null)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.Header_ArztIdentifikation_Null));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeineArztIdentifikation));
         }
 
         meldungen.AddRange(ValidateKennwort(erzeugeZertifikatArztContainer.Kennwort));
@@ -83,7 +83,7 @@ internal static class ErzeugeZertifikatArztContainerValidator
         {
             return new List<Meldung>
             {
-                Meldungen.GetMeldung(ErrorCode.KennwortNichtVorhanden)
+                Meldungen.GetMeldung(ErrorCode.KeinKennwortUebermittelt)
             };
         }
 
@@ -116,13 +116,13 @@ internal static class ErzeugeZertifikatArztContainerValidator
 
         if (string.IsNullOrWhiteSpace(arztidentifikation.ArztIdentifikationscode))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ArztIdentifikationInvalide));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinArztIdentifikationsCode));
             return meldungen;
         }
 
         if (!Regex.IsMatch(arztidentifikation.ArztIdentifikationscode, RegexConstants.RegexSixteenCharacters) && !Regex.IsMatch(arztidentifikation.ArztIdentifikationscode, RegexConstants.RegexFourBlocksWithFourCharacters))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ArztIdentifikation_Pattern));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FormatFehlerArztIdentifikationsCode));
             return meldungen;
         }
 
@@ -157,13 +157,13 @@ internal static class ErzeugeZertifikatArztContainerValidator
 
         if (arztidentifikation.ZertifikatArzt == null || arztidentifikation.ZertifikatArzt.Length == 0)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.CertificateNull));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatFehlt));
             return meldungen;
         }
 
         if (string.IsNullOrEmpty(arztidentifikation.Kennwort))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KennwortNichtVorhanden));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinKennwortUebermittelt));
             return meldungen;
         }
 

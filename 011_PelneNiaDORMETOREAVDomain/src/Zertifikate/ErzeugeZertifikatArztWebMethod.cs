@@ -5,9 +5,8 @@ using System.Text.Json;
 using System.Text.RegularExpressions;
 using PelneNia.DORMETOR.Contracts;
 using PelneNia.DORMETOR.EAV.Domain.Backend;
-using PelneNia.DORMETOR.EAV.Domain.Constants;
+using static PelneNia.DORMETOR.EAV.Domain.Constants;
 using PelneNia.DORMETOR.EAV.Domain.Contracts;
-using PelneNia.DORMETOR.EAV.Domain.Utils;
 using PelneNia.DORMETOR.EAV.Domain.Validator;
 using PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung;
 using PelneNia.DORMETOR.Utilities;
@@ -39,7 +38,7 @@ internal static class ErzeugeZertifikatArztWebMethod
             return new ErzeugeZertifikatArztResultat
             {
                 Meldungen = meldungen.ToArray(),
-                Status = ResultatStatus.Fehler
+                Status = ResultatStatus.Fehlgeschlagen
             };
         }
 
@@ -51,7 +50,7 @@ internal static class ErzeugeZertifikatArztWebMethod
             return new ErzeugeZertifikatArztResultat
             {
                 Meldungen = arztInformationValidationMeldungen.ToArray(),
-                Status = ResultatStatus.Fehler
+                Status = ResultatStatus.Fehlgeschlagen
             };
         }
 
@@ -114,7 +113,7 @@ internal static class ErzeugeZertifikatArztWebMethod
         catch (Exception ex)
         {
             logger.LogError("Fehler beim Erzeugen des Arztzertifikats: " + ex);
-            throw new DormetorException(ex, ExceptionCode.Backend_Call);
+            throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZertifizierungsstelleNichtVerfuegbar);
         }
     }
 
@@ -181,7 +180,7 @@ internal static class ErzeugeZertifikatArztWebMethod
         catch (Exception ex)
         {
             // Network and JSON errors become an invalid-name message instead of an exception.
-            validationMeldungen.Add(Meldungen.GetMeldung(ErrorCode.Arztname_Ungueltig));
+            validationMeldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerBackendCommonName));
             logger.LogError("Fehler Erzeugung CommonName: " + ex.Message);
             return (null, validationMeldungen);
         }
@@ -190,7 +189,7 @@ internal static class ErzeugeZertifikatArztWebMethod
         // fallback.
         if (backendHttpResponse.StatusCode != HttpStatusCode.OK)
         {
-            var meldung = Errorhandling.GetAllgemeineMeldungEav(backendHttpResponse.StatusCode, container.AbsenderBsnr, container.Lanr) ?? Meldungen.GetMeldung(ErrorCode.Allgemeiner_Fehler_BackendCall_Http, backendHttpResponse.StatusCode);
+            var meldung = Errorhandling.GetAllgemeineMeldungEav(backendHttpResponse.StatusCode, container.AbsenderBsnr, container.Lanr) ?? Meldungen.GetMeldung(ErrorCode.FehlerErzeugungCommonName, backendHttpResponse.StatusCode);
             validationMeldungen.Add(meldung);
         }
 
@@ -218,7 +217,7 @@ internal static class ErzeugeZertifikatArztWebMethod
         }
         catch (Exception ex)
         {
-            throw new DormetorException(ex, ExceptionCode.Backend_SerializeResponse, typeof(ErzeugeZertifikatArztBackendContainer).ToString());
+            throw new DormetorException(ex, ExceptionCode.FehlerhaftesZertifikatErzeugt, typeof(ErzeugeZertifikatArztBackendContainer).ToString());
         }
     }
 
@@ -234,8 +233,8 @@ internal static class ErzeugeZertifikatArztWebMethod
 
         if (backendHttpResponse.StatusCode == HttpStatusCode.OK)
         {
-            erzeugeZertifikatArztResultat.Status = ResultatStatus.Ok;
-            erzeugeZertifikatArztResultat.UebermittlungsStatus = UebermittlungsStatus.Erfolgreich;
+            erzeugeZertifikatArztResultat.Status = ResultatStatus.OK;
+            erzeugeZertifikatArztResultat.UebermittlungsStatus = UebermittlungsStatus.OK;
 
             erzeugeZertifikatArztResultat.ZertifikatArzt = arztZertifikat!.Export(X509ContentType.Pfx, container.Kennwort);
 
@@ -248,14 +247,14 @@ internal static class ErzeugeZertifikatArztWebMethod
                 if (checkCert.HasPrivateKey != true)
                 {
                     erzeugeZertifikatArztResultat.ZertifikatArzt = null;
-                    throw new DormetorException(null, ExceptionCode.KeinPrivatenSchluesselFuerDasZertifikatVonDerSignaturkarte);
+                    throw new DormetorException(null, ExceptionCode.ZertifikatOhnePrivaterSchlussel);
                 }
                  
             }
             catch (CryptographicException ex)
             {
                 erzeugeZertifikatArztResultat.ZertifikatArzt = null;
-                throw new DormetorException(ex, ExceptionCode.KeinPrivatenSchluesselFuerDasZertifikatVonDerSignaturkarteExceptionMessage);
+                throw new DormetorException(ex, ExceptionCode.ZertifikatOhnePrivaterSchlussel);
             }
             
 
@@ -265,7 +264,7 @@ internal static class ErzeugeZertifikatArztWebMethod
         }
         else
         {
-            erzeugeZertifikatArztResultat.Status = ResultatStatus.Fehler;
+            erzeugeZertifikatArztResultat.Status = ResultatStatus.Fehlgeschlagen;
 
             // These statuses count as a completed transmission even though the result is an error,
             // because the service received and answered the request.
@@ -277,7 +276,7 @@ internal static class ErzeugeZertifikatArztWebMethod
                 484,
                 485];
 
-            erzeugeZertifikatArztResultat.UebermittlungsStatus = uebermittlungsenabledCodes.Contains((int)backendHttpResponse.StatusCode) ? UebermittlungsStatus.Erfolgreich : UebermittlungsStatus.Erfolglos;
+            erzeugeZertifikatArztResultat.UebermittlungsStatus = uebermittlungsenabledCodes.Contains((int)backendHttpResponse.StatusCode) ? UebermittlungsStatus.OK : UebermittlungsStatus.InternerFehler;
 
             erzeugeZertifikatArztResultat.Meldungen =
             [
@@ -310,20 +309,20 @@ internal static class ErzeugeZertifikatArztWebMethod
         {
             return backendCode switch
             {
-                HttpStatusCode.Unauthorized => Meldungen.GetMeldung(ErrorCode.LanrBsnrNotAssociated, container.Lanr, container.AbsenderBsnr),
-                (HttpStatusCode)480 => Meldungen.GetMeldung(ErrorCode.BadRequestFromBackend, GetZertifikatsSeriennummer(container.ArztIdentifikation.ArztIdentifikationZertifikat)!),
-                (HttpStatusCode)481 => Meldungen.GetMeldung(ErrorCode.ZertifikatAlreadyUsed, GetZertifikatsSeriennummer(container.ArztIdentifikation.ArztIdentifikationZertifikat)!),
-                (HttpStatusCode)483 => Meldungen.GetMeldung(ErrorCode.SperrzertifikatGueltig),
-                _ => Meldungen.GetMeldung(ErrorCode.SonstigerFehler, backendCode),
+                HttpStatusCode.Unauthorized => Meldungen.GetMeldung(ErrorCode.ArztNichtFuerItvRegistriert, container.Lanr, container.AbsenderBsnr),
+                (HttpStatusCode)480 => Meldungen.GetMeldung(ErrorCode.ZertifikatNichtInHpdBekannt, GetZertifikatsSeriennummer(container.ArztIdentifikation.ArztIdentifikationZertifikat)!),
+                (HttpStatusCode)481 => Meldungen.GetMeldung(ErrorCode.ZertifikatNichtInZertifizierungsstelleBekannt, GetZertifikatsSeriennummer(container.ArztIdentifikation.ArztIdentifikationZertifikat)!),
+                (HttpStatusCode)483 => Meldungen.GetMeldung(ErrorCode.FehlerErneuerungZertifikatSignaturNichtKorrekt),
+                _ => Meldungen.GetMeldung(ErrorCode.ErneuerungArztzertifikat, backendCode),
             };
         }
 
         return backendCode switch
         {
-            HttpStatusCode.Unauthorized => Meldungen.GetMeldung(ErrorCode.LanrBsnrNotAssociated, container.Lanr, container.AbsenderBsnr),
-            (HttpStatusCode)484 => Meldungen.GetMeldung(ErrorCode.NoDormetorSecuritytokenPresent),
-            (HttpStatusCode)485 => Meldungen.GetMeldung(ErrorCode.GeneralCertifikatFehler, container.Lanr, container.AbsenderBsnr),
-            _ => Meldungen.GetMeldung(ErrorCode.Certificategeneration_No_Success_From_Backend, backendCode)
+            HttpStatusCode.Unauthorized => Meldungen.GetMeldung(ErrorCode.ArztNichtFuerItvRegistriert, container.Lanr, container.AbsenderBsnr),
+            (HttpStatusCode)484 => Meldungen.GetMeldung(ErrorCode.FehlerErzeugungZertifikatIdentifikationscodeNichtKorrekt),
+            (HttpStatusCode)485 => Meldungen.GetMeldung(ErrorCode.FehlerErzeugungZertifikatKeinIdentifikationscodeHinterlegt, container.Lanr, container.AbsenderBsnr),
+            _ => Meldungen.GetMeldung(ErrorCode.FehlerErstellungZertifikatArzt, backendCode)
         };
     }
 

@@ -38,13 +38,13 @@ internal class ErzeugeZertifikatBetriebsstaetteContainerValidator
         // the password check is skipped.
         if (container.ArztIdentifikationZertifikat?.ZertifikatArzt == null)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatKomponenteFehlt));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatFehlt));
             return meldungen;
         }
 
         if (string.IsNullOrEmpty(zertifikat4Signatur.Kennwort))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatKennwortFehlt));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.KeinKennwortUebermittelt));
             return meldungen;
         }
 

@@ -26,7 +26,7 @@ internal static class ErzeugeZertifikatBetriebsstaetteWebMethod
 
         if (meldungen.Count > 0)
         {
-            return new ErzeugeZertifikatBetriebsstaetteResultat { Meldungen = meldungen.ToArray(), Status = ResultatStatus.FehlerValidierung };
+            return new ErzeugeZertifikatBetriebsstaetteResultat { Meldungen = meldungen.ToArray(), Status = ResultatStatus.Fehlgeschlagen };
         }
 
         // Any backend failure here stops the process before a key pair or CSR is created.
@@ -34,7 +34,7 @@ internal static class ErzeugeZertifikatBetriebsstaetteWebMethod
 
         if (meldungenArztInformation.Count > 0)
         {
-            return new ErzeugeZertifikatBetriebsstaetteResultat { Meldungen = meldungenArztInformation.ToArray(), Status = ResultatStatus.FehlerValidierung };
+            return new ErzeugeZertifikatBetriebsstaetteResultat { Meldungen = meldungenArztInformation.ToArray(), Status = ResultatStatus.Fehlgeschlagen };
         }
 
         var backendContainer = TransformFrontendToBackend(container, caCertResponse, certificateSigningRequester);
@@ -98,7 +98,7 @@ internal static class ErzeugeZertifikatBetriebsstaetteWebMethod
         }
         catch (Exception ex)
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.BackendFehlerCommonName));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerBackendCommonName));
             logger.LogError("Fehler Erzeugung CommonName: {Message}", ex.Message);
             return (null, meldungen);
         }
@@ -143,7 +143,7 @@ internal static class ErzeugeZertifikatBetriebsstaetteWebMethod
         }
         catch (Exception ex)
         {
-            throw new DormetorException(ex, ExceptionCode.FehlerFrontedBackendContainerConversion, typeof(ErzeugeZertifikatBetriebsstaetteContainer).ToString(), typeof(ErzeugeZertifikatBetriebsstaetteBackendContainer).ToString());
+            throw new DormetorException(ex, ExceptionCode.TypenTransformierungsFehler, typeof(ErzeugeZertifikatBetriebsstaetteContainer).ToString(), typeof(ErzeugeZertifikatBetriebsstaetteBackendContainer).ToString());
         }
     }
 
@@ -161,7 +161,7 @@ internal static class ErzeugeZertifikatBetriebsstaetteWebMethod
         }
         catch (Exception ex)
         {
-            throw new DormetorException(ex, ExceptionCode.FehlerBackendCallZertifikatBetriebsstaette);
+            throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZertifizierungsstelleNichtVerfuegbar);
         }
     }
 
@@ -183,7 +183,7 @@ internal static class ErzeugeZertifikatBetriebsstaetteWebMethod
         }
         catch (Exception ex)
         {
-            throw new DormetorException(ex, ExceptionCode.FehlerBackendResponseConversion, typeof(ErzeugeZertifikatBetriebsstaetteContainer).ToString());
+            throw new DormetorException(ex, ExceptionCode.FehlerhaftesDateiformatErhalten, typeof(ErzeugeZertifikatBetriebsstaetteContainer).ToString());
         }
     }
 
@@ -196,8 +196,8 @@ internal static class ErzeugeZertifikatBetriebsstaetteWebMethod
         // then reloaded to confirm the private key survived the export.
         if (backendCsrResponse!.StatusCode == HttpStatusCode.OK)
         {
-            frontendResponse.Status = ResultatStatus.Ok;
-            frontendResponse.UebermittlungsStatus = UebermittlungsStatus.OkVeranlasst;
+            frontendResponse.Status = ResultatStatus.OK;
+            frontendResponse.UebermittlungsStatus = UebermittlungsStatus.OK;
             frontendResponse.ZertifikatBetriebsstaette = zertifikatBetriebsstaette!.Export(X509ContentType.Pfx, string.Empty);
 
             try
@@ -209,24 +209,24 @@ internal static class ErzeugeZertifikatBetriebsstaetteWebMethod
                 if (loadedZertifikatBetriebsstaette.HasPrivateKey == false)
                 {
                     frontendResponse.ZertifikatBetriebsstaette = null;
-                    throw new DormetorException(null, ExceptionCode.FehlenderPrivateKey);
+                    throw new DormetorException(null, ExceptionCode.ZertifikatOhnePrivaterSchlussel);
                 }
             }
             catch (CryptographicException ex)
             {
                 frontendResponse.ZertifikatBetriebsstaette = null;
-                throw new DormetorException(ex, ExceptionCode.PublicPrivateKeyNichtKompatibel);
+                throw new DormetorException(ex, ExceptionCode.FehlerhaftesZertifikatErzeugt);
             }
 
             frontendResponse.ZertifikatBetriebsstaetteInfo = GetZertifikatsInformationen(zertifikatBetriebsstaette);
         }
         else
         {
-            frontendResponse.Status = ResultatStatus.FehlerValidierung;
+            frontendResponse.Status = ResultatStatus.Fehlgeschlagen;
             // The statuses in this list report OkVeranlasst even though the result is an error.
             // Every other status reports FehlerKeinRetry.
             var retryableStatusCodes = new List<int> { 401, 480, 481, 482, 483, 484, 485 };
-            frontendResponse.UebermittlungsStatus = retryableStatusCodes.Contains((int)backendCsrResponse.StatusCode) ? UebermittlungsStatus.OkVeranlasst : UebermittlungsStatus.FehlerKeinRetry;
+            frontendResponse.UebermittlungsStatus = retryableStatusCodes.Contains((int)backendCsrResponse.StatusCode) ? UebermittlungsStatus.OK : UebermittlungsStatus.InternerFehler;
             frontendResponse.Meldungen =
             [
                 GetErrorMeldung(container, backendCsrResponse)
@@ -267,23 +267,23 @@ internal static class ErzeugeZertifikatBetriebsstaetteWebMethod
         switch (backendResponse.StatusCode)
         {
             case HttpStatusCode.Unauthorized:
-                return Meldungen.GetMeldung(ErrorCode.LanrAbsenderBsnrNichtVorhanden, container.Lanr, container.AbsenderBsnr);
+                return Meldungen.GetMeldung(ErrorCode.ArztNichtFuerItvRegistriert, container.Lanr, container.AbsenderBsnr);
             // 480 and 481 load the physician's certificate again to quote its UID. 482 falls
             // through to the general backend message.
             case HttpStatusCode.NoContent: // Zertifikat kann nicht signiert werden
-                return Meldungen.GetMeldung(ErrorCode.BackendFehlerZertifikatSigning, backendResponse.StatusCode);
+                return Meldungen.GetMeldung(ErrorCode.FehlerErstellungZertifikatBetriebsstaette, backendResponse.StatusCode);
             case (HttpStatusCode)480:
-                return Meldungen.GetMeldung(ErrorCode.ZertifikatExpired, GetZertifikatsSeriennummer(container));
+                return Meldungen.GetMeldung(ErrorCode.ZertifikatUngueltig, GetZertifikatsSeriennummer(container));
             case (HttpStatusCode)481:
-                return Meldungen.GetMeldung(ErrorCode.ZertifikatRevoked, GetZertifikatsSeriennummer(container));
+                return Meldungen.GetMeldung(ErrorCode.ZertifikatUngueltig, GetZertifikatsSeriennummer(container));
             case (HttpStatusCode)483:
-                return Meldungen.GetMeldung(ErrorCode.DublettenpruefungFail);
+                return Meldungen.GetMeldung(ErrorCode.MehrereZertifikateHinterlegt);
             case (HttpStatusCode)484:
-                return Meldungen.GetMeldung(ErrorCode.IzNochNichtVeroeffentlicht);
+                return Meldungen.GetMeldung(ErrorCode.ZertifikatNichtBeiZertifizierungsstelleGefunden);
             case (HttpStatusCode)485:
-                return Meldungen.GetMeldung(ErrorCode.BetriebsstaetteKeinVertragsarzt, container.Lanr, container.AbsenderBsnr);
+                return Meldungen.GetMeldung(ErrorCode.ArztNichtFuerItvRegistriert, container.Lanr, container.AbsenderBsnr);
             default:
-                return Meldungen.GetMeldung(ErrorCode.BackendFehlerAllgemein, backendResponse.StatusCode);
+                return Meldungen.GetMeldung(ErrorCode.FehlerErstellungZertifikatBetriebsstaette, backendResponse.StatusCode);
         }
     }
 

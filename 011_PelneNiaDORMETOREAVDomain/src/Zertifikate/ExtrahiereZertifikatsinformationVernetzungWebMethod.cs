@@ -22,7 +22,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
             var meldungen = Validate(container);
             return new ExtrahiereZertifikatsinformationVernetzungResultat
             {
-                Status = (meldungen.Any() ? ResultatStatus.FehlerValidierung : ResultatStatus.Ok),
+                Status = (meldungen.Any() ? ResultatStatus.Fehlgeschlagen : ResultatStatus.OK),
                 Meldungen = (meldungen.Any() ? meldungen.ToArray() : null),
                 Zertifikationsinformation = meldungen.Any() ? null : CertificateAttributExtractor.GetCertificateInformation(container.Zertifikat, container.Kennwort)
             };
@@ -40,7 +40,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
 
             if (container.Zertifikat == null)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatKomponenteFehlt));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatFehlt));
                 return meldungen;
             }
 
@@ -54,7 +54,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
             }
             catch (System.Security.Cryptography.CryptographicException)
             {
-                meldungen.Add(Meldungen.GetMeldung(ErrorCode.KennwortFalsch));
+                meldungen.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatUngueltigOderFalschesKennwort));
                 return meldungen;
             }
 

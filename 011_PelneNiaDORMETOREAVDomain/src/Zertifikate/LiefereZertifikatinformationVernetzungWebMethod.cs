@@ -33,8 +33,8 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
                 return new LiefereZertifikatinformationVernetzungResultat
                 {
                     Meldungen = meldungen.ToArray(),
-                    Status = ResultatStatus.Fehlerhaft,
-                    UebermittlungsStatus = UebermittlungsStatus.KeinUebermittlungsversuch
+                    Status = ResultatStatus.Fehlgeschlagen,
+                    UebermittlungsStatus = UebermittlungsStatus.KeineAngabe
                 };
             }
 
@@ -90,7 +90,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
                 {
                     // Every other failure, including request creation and header setup, is wrapped
                     // as BackendFehler.
-                    throw new DormetorException(ex, ExceptionCode.BackendFehler);
+                    throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
                 }
             }
 
@@ -139,7 +139,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
                     {
                         Seriennummer = jsonContentArzt.CertificateUID,
                         Sperrstatus = sperrstatusArzt,
-                        ZertifikatsTyp = ZertifikatsTyp.Arzt
+                        ZertifikatsTyp = ZertifikatsTyp.Arztzertifikat
                     });
                     // When the doctor check ran without messages, the CRL is treated as up to date
                     // and the practice site check does not force another update. If the doctor
@@ -162,7 +162,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
                     {
                         Seriennummer = jsonContentBetriebsstaette.CertificateUID,
                         Sperrstatus = sperrstatusBetriebsstaette,
-                        ZertifikatsTyp = ZertifikatsTyp.Betriebsstätte
+                        ZertifikatsTyp = ZertifikatsTyp.Betriebsstaettenzertifikat
                     });
                 }
 
@@ -172,7 +172,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
             }
             catch (Exception ex)
             {
-                throw new DormetorException(ex, ExceptionCode.FehlerBeimUebersetzungBackendContainer, typeof(LiefereZertifikatinformationVernetzungResponseContent).ToString(), typeof(Zertifikatsinformation).ToString());
+                throw new DormetorException(ex, ExceptionCode.TypenTransformierungsFehler, typeof(LiefereZertifikatinformationVernetzungResponseContent).ToString(), typeof(Zertifikatsinformation).ToString());
             }
         }
 
@@ -190,20 +190,20 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
 
             List<IBackendHttpResponse> responses = [backendResultatArztZertifikat, backendResultatBetriebsstaettenZertifikat];
             if (responses.All(response => response.StatusCode == HttpStatusCode.OK) // wenn alle Antworten von der Zertifikatsdatenbank fehlerfrei eingetroffen sind ...
-                && (zertifikatInfos == null || zertifikatInfos.All(z => z.Sperrstatus != SperrstatusTyp.Unbekannt))) // ... und kein Sperrstatus unbekannt ist ...
+                && (zertifikatInfos == null || zertifikatInfos.All(z => z.Sperrstatus != SperrstatusTyp.KeineAngabe))) // ... und kein Sperrstatus unbekannt ist ...
             {
-                frontendResultat.Status = ResultatStatus.Vollstaendig; // ... dann ist das Ergebnis vollständig.
+                frontendResultat.Status = ResultatStatus.OK; // ... dann ist das Ergebnis vollständig.
             }
             else if (responses.Any(response => response.StatusCode == HttpStatusCode.OK))
             {
-                frontendResultat.Status = ResultatStatus.Teilweise;
+                frontendResultat.Status = ResultatStatus.TeilweiseVerarbeitet;
             }
             else
             {
-                frontendResultat.Status = ResultatStatus.Fehlerhaft;
+                frontendResultat.Status = ResultatStatus.Fehlgeschlagen;
             }
 
-            frontendResultat.UebermittlungsStatus = responses.Any(r => r.StatusCode == HttpStatusCode.OK || r.StatusCode == HttpStatusCode.Conflict) ? UebermittlungsStatus.Erfolg : UebermittlungsStatus.FehlerNichtWiederholbar;
+            frontendResultat.UebermittlungsStatus = responses.Any(r => r.StatusCode == HttpStatusCode.OK || r.StatusCode == HttpStatusCode.Conflict) ? UebermittlungsStatus.OK : UebermittlungsStatus.InternerFehler;
 
             List<Meldung> meldungenZertifikat = GetMeldungen(backendResultatArztZertifikat, backendResultatBetriebsstaettenZertifikat, bsnr, lanr);
             meldungenZertifikat.AddRange(meldungen);
@@ -242,36 +242,36 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
             switch (backendResultatArztZertifikat.StatusCode)
             {
                 case HttpStatusCode.NoContent:
-                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.LanrUndSchildOhneZertifikate, lanr, bsnr, "Arztzertifikat"));
+                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.KeinZertifikatHinterlegt, lanr, bsnr, "Arztzertifikat"));
                     break;
                 case HttpStatusCode.Conflict: // sollte beim Abruf der Zertifikatinfos nie eintreten
-                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.LanrUndSchildMehrere, lanr, bsnr, "Arztzertifikate"));
+                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.MehrereZertifikateHinterlegt, lanr, bsnr, "Arztzertifikate"));
                     break;
                 case HttpStatusCode.Gone: // erwartet bei zu alter Version der Backendschnittstelle
-                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.DiensteGesperrt, "Arztzertifikat"));
+                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.ZertifikatNichtBeiZertifizierungsstelleGefunden, "Arztzertifikat"));
                     break;
                 case HttpStatusCode.OK:
                     break;
                 default: // unerwarteter Statuscode
-                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.UnerwarteteCertserverAntwort, backendResultatArztZertifikat.StatusCode));
+                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.FehlerAbrufZertifikatsinformation, backendResultatArztZertifikat.StatusCode));
                     break;
             }
 
             switch (backendResultatBetriebsstaettenZertifikat.StatusCode)
             {
                 case HttpStatusCode.NoContent:
-                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.LanrUndSchildOhneZertifikate, lanr, bsnr, "Betriebsstättenzertifikat"));
+                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.KeinZertifikatHinterlegt, lanr, bsnr, "Betriebsstättenzertifikat"));
                     break;
                 case HttpStatusCode.Conflict: // sollte beim Abruf der Zertifikatinfos nie eintreten
-                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.LanrUndSchildMehrere, lanr, bsnr, "Betriebsstättenzertifikate"));
+                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.MehrereZertifikateHinterlegt, lanr, bsnr, "Betriebsstättenzertifikate"));
                     break;
                 case HttpStatusCode.Gone: // erwartet bei zu alter Version der Backendschnittstelle
-                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.DiensteGesperrt, "Betriebsstättenzertifikat"));
+                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.ZertifikatNichtBeiZertifizierungsstelleGefunden, "Betriebsstättenzertifikat"));
                     break;
                 case HttpStatusCode.OK:
                     break;
                 default: // unerwarteter Statuscode
-                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.UnerwarteteCertserverAntwort, backendResultatBetriebsstaettenZertifikat.StatusCode));
+                    meldungen.Add(Validation.Meldungen.GetMeldung(ErrorCode.FehlerAbrufZertifikatsinformation, backendResultatBetriebsstaettenZertifikat.StatusCode));
                     break;
             }
 
@@ -296,12 +296,12 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
 
             if (meldungen.Count == 0)
             {
-                return (SperrstatusTyp.Bekannt_Und_Nicht_Gesperrt, null);
+                return (SperrstatusTyp.Aktiv, null);
             }
 
             // This is a substring match on the code, so a longer code that contains the number
             // also counts as revoked.
-            return meldungen.Any(m => m.Code.Contains(ErrorCode.ZertifikatAungueltig.AsNumber())) ? (SperrstatusTyp.Bekannt_Und_Gesperrt, null) : (SperrstatusTyp.Unbekannt, meldungen);
+            return meldungen.Any(m => m.Code.Contains(ErrorCode.ZertifikatGesperrt.AsNumber())) ? (SperrstatusTyp.Gesperrt, null) : (SperrstatusTyp.KeineAngabe, meldungen);
         }
     }
 }

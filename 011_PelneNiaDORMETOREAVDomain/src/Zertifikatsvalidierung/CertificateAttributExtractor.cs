@@ -1,6 +1,7 @@
 namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung;
 
 using Contracts;
+using PelneNia.DORMETOR.Contracts;
 using System.Security.Cryptography.X509Certificates;
 using Utilities;
 

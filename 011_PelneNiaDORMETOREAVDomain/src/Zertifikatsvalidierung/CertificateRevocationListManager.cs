@@ -63,7 +63,7 @@ internal class CertificateRevocationListManager
         // With no list ever parsed, the certificate counts as not revoked.
         if (crlData.CertificateRevocationList != null && crlData.CertificateRevocationList.IsRevoked(bouncyCastleCertificate))
         {
-            meldungen.Add(Meldungen.GetMeldung(ErrorCode.CertificateIsRevoked, CertificateAttributExtractor.GetCommonName(certificate.Subject), CertificateAttributExtractor.GetZertifikatUid(certificate.Subject)));
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatGesperrt, CertificateAttributExtractor.GetCommonName(certificate.Subject), CertificateAttributExtractor.GetZertifikatUid(certificate.Subject)));
         }
 
         return meldungen;
@@ -96,7 +96,7 @@ internal class CertificateRevocationListManager
         }
         catch (Exception e)
         {
-            throw new DormetorException(e, ExceptionCode.BackendException, "Fehler beim Aktualisieren der CertificateRevocationList.");
+            throw new DormetorException(e, ExceptionCode.VerbindungsFehlerZertifizierungsstelleNichtVerfuegbar, "Fehler beim Aktualisieren der CertificateRevocationList.");
         }
 
         return new List<Meldung>();

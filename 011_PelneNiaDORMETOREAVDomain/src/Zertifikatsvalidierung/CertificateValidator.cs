@@ -33,11 +33,11 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung
 			// reports only the expiry.
 			if(time > certificate.NotAfter)
 			{
-				gueltigkeit.Add(Meldungen.GetMeldung(ErrorCode.EAV__ZERTIFIKAT_EXPIRED, certificate.NotAfter.ToString("dd.MM.yyyy")));
+				gueltigkeit.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatsGueltigkeitszeitraumAbgelaufen, certificate.NotAfter.ToString("dd.MM.yyyy")));
 			}
 			else if(time < certificate.NotBefore)
 			{
-				gueltigkeit.Add(Meldungen.GetMeldung(ErrorCode.EAV__ZERTIFIKAT_NOT_YET_VALID, certificate.NotBefore.ToString("dd.MM.yyyy")));
+				gueltigkeit.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatsGueltigkeitszeitraumInZukunft, certificate.NotBefore.ToString("dd.MM.yyyy")));
 			}
 			return gueltigkeit;
 		}
@@ -53,14 +53,14 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung
 		/// A null certificate returns only EAV__NO_CERTIFICATE. With no password the bytes are
 		/// loaded without one, otherwise as a password-protected container.
 		/// </summary>
-		internal static List<Meldung> ValidateCertificateIntegrity(string bsnr, string lanr, bool istTestUebermittlung, byte[] certificate, IConfiguration configuration, IBackendService backendService, string password, bool forceCrlUpdate = false)
+		internal static List<Meldung> ValidateCertificateIntegrity(string bsnr, string lanr, bool istTestUebermittlung, byte[] certificate, IConfiguration configuration, IBackendService backendService, string password = null, bool forceCrlUpdate = false)
 		{
 			List<Meldung> result = new List<Meldung>();
 
 			X509Certificate2 x509Certificate = null;
 			if(certificate == null)
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.EAV__NO_CERTIFICATE));
+				result.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatFehlt));
 				return result;
 			}
 
@@ -83,12 +83,12 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung
 			catch (CryptographicException)
 			{
 				x509Certificate?.Dispose();
-				result.Add(Meldungen.GetMeldung(ErrorCode.EAV__WRONG_CERTIFICATE_PASSWORD));
+				result.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatUngueltigOderFalschesKennwort));
 			}
 			return result;
 		}
 
-		internal static List<Meldung> ValidateCertificateBsnrLanr(X509Certificate2 certificate, string bsnr, string lanr, bool validateLanr, bool validateBsnr)
+		internal static List<Meldung> ValidateCertificateBsnrLanr(X509Certificate2 certificate, string bsnr, string lanr, bool validateLanr = false, bool validateBsnr = true)
 		{
 			List<Meldung> result = new List<Meldung>();
 			string subjectName = certificate.SubjectName.Name;
@@ -104,13 +104,13 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung
 			// A subject without O= yields null, which never equals a non-null BSNR.
 			if(validateBsnr && subjectOrganisationKey != bsnr)
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.EAV__CERTIFICATE_WRONG_BSNR));
+				result.Add(Meldungen.GetMeldung(ErrorCode.BsnrNichtPassendZuZuertifikat));
 			}
 			// The LANR is compared by its first seven digits, so lanr must have at least seven
 			// characters.
 			if(validateLanr && subjectOrgaisationsEinheiKey != lanr.Substring(0, 7))
 			{
-				result.Add(Meldungen.GetMeldung(ErrorCode.EAV__CERTIFICATE_WRONG_LANR));
+				result.Add(Meldungen.GetMeldung(ErrorCode.LanrNichtPassendZuZertifikat));
 			}
 
 			return result;
@@ -209,14 +209,14 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung
 					}
 					catch(PkixCertPathBuilderException)
 					{
-						result.Add(Meldungen.GetMeldung(ErrorCode.EAV__WRONG_CERTIFICATE_BSNR_LANR, "Die Zertifikatskette ist ungültig."));
+						result.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatUngueltig, "Die Zertifikatskette ist ungültig."));
 						return result;
 					}
-					result.Add(Meldungen.GetMeldung(ErrorCode.EAV__WRONG_CERTIFICATE_BSNR_LANR, "Es wurde ein Testzertifikat verwendet."));
+					result.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatUngueltig, "Es wurde ein Testzertifikat verwendet."));
 				}
 				else
 				{
-					result.Add(Meldungen.GetMeldung(ErrorCode.EAV__WRONG_CERTIFICATE_BSNR_LANR, "Die Zertifikatskette ist ungültig."));
+					result.Add(Meldungen.GetMeldung(ErrorCode.ZertifikatUngueltig, "Die Zertifikatskette ist ungültig."));
 				}
 
 			}

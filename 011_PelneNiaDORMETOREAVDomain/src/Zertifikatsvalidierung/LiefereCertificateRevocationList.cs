@@ -49,7 +49,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung
 			}
 			catch(Exception e)
 			{
-				throw new DormetorException(e, ExceptionCode.HPMEAV_CR__CONTACTING_BACKEND_EXCEPT);
+				throw new DormetorException(e, ExceptionCode.VerbindungsFehlerZertifizierungsstelleNichtVerfuegbar);
 			}
 		}
 
@@ -78,11 +78,11 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung
 
 			if(istWeiter)
 			{
-				frontendResult.Status = ResultatStatus.WEITER;
+				frontendResult.Status = ResultatStatus.OK;
 			}
 			else
 			{
-				frontendResult.Status = ResultatStatus.FEHLER;
+				frontendResult.Status = ResultatStatus.Fehlgeschlagen;
 				frontendResult.Meldungen = new List<Meldung> { GetMeldung(bsnr, lanr, backendResponse) }.ToArray();
 			}
 
@@ -94,7 +94,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung
 			// The general EAV message for the status is preferred; otherwise a
 			// revocation-list-specific message with the status code is used.
 			return Errorhandling.GetAllgemeineMeldungEav(backendResponse?.StatusCode, bsnr, lanr) 
-				?? Meldungen.GetMeldung(ErrorCode.EAV__CERTIFICATE_REVOCATION_LIST_NICHT_MOEGLICH, backendResponse.StatusCode);
+				?? Meldungen.GetMeldung(ErrorCode.FehlerAbrufCrl, backendResponse.StatusCode);
 		}
 	}
 }
