@@ -9,6 +9,14 @@ public partial class Examples
     public partial class LiefereMedikationsinformationResultatExample
         : IExamplesProvider<LiefereMedikationsinformationResultat>
     {
+        public LiefereMedikationsinformationResultat GetExamples()
+        {
+            return new LiefereMedikationsinformationResultat
+            {
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK
+            };
+        }
     }
 
     /// <summary>

@@ -8,7 +8,7 @@ namespace PelneNia.DORMETOR.EAV.Service;
 /// Each nested type implements IExamplesProvider&lt;T&gt;, whose GetExamples result
 /// Swashbuckle.AspNetCore.Filters shows as the sample for T.
 /// </summary>
-public class Examples
+public partial class Examples
 {
     public class ErzeugeZertifikatArztContainerExample : IExamplesProvider<ErzeugeZertifikatArztContainer>
     {
@@ -56,7 +56,7 @@ public class Examples
                         KrankenkassenIk = "107018425",
                         VersichertenArt = "1"
                     },
-                    Geschlecht = PatientGeschlecht.male,
+                    Geschlecht = PatientGeschlecht.M,
                     PatientenId = "P1",
                     AktuelleVertragsteilnahmen =
                     [
@@ -82,8 +82,8 @@ public class Examples
         {
             return new()
             {
-                Status = ResultatStatus.SUCCESS,
-                UebermittlungsStatus = UebermittlungsStatus.ONLINE_SENT
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK
             };
         }
     }

@@ -16,8 +16,8 @@ namespace PelneNia.DORMETOR.EAV.Service
             {
                 var returnValue = new ErzeugeZertifikatArztResultat();
 
-                returnValue.Status = ResultatStatus.Success;
-                returnValue.UebermittlungsStatus = UebermittlungsStatus.Success;
+                returnValue.Status = ResultatStatus.OK;
+                returnValue.UebermittlungsStatus = UebermittlungsStatus.OK;
     
                 // Convert.FromBase64String throws a FormatException on malformed input, which
                 // would make generating this example fail.

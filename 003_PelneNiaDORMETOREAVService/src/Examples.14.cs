@@ -6,7 +6,7 @@ namespace PelneNia.DORMETOR.EAV.Service;
 /// <summary>
 /// This is an outer class used only to group the Swagger example providers.
 /// </summary>
-public class Examples
+public partial class Examples
 {
     /// <summary>
     /// Swashbuckle filters supply this example for the request type in the API documentation.
@@ -37,22 +37,22 @@ public class Examples
         {
             var liefereZertifikatinformationVernetzungResultat = new LiefereZertifikatinformationVernetzungResultat()
             {
-                Status = ResultatStatus.Ok,
-                UebermittlungsStatus = UebermittlungsStatus.Erfolg,
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK,
                 Zertifikationsinformationen = [
                     new Zertifikatsinformation()
                     {
                         // Both entries use the status Frei, and their certificate types differ, so
                         // each type shows up once in the example list.
                         Seriennummer = "fa1103f8-d5b4-45fa-838d-afbe27474c83",
-                        Sperrstatus = SperrstatusTyp.Frei,
-                        ZertifikatsTyp = ZertifikatsTyp.AutorC2
+                        Sperrstatus = SperrstatusTyp.Aktiv,
+                        ZertifikatsTyp = ZertifikatsTyp.Arztzertifikat
                     },
                     new Zertifikatsinformation()
                     {
                         Seriennummer = "e3c0459c-88fd-410a-b44a-9ddb12f35908",
-                        Sperrstatus = SperrstatusTyp.Frei,
-                        ZertifikatsTyp = ZertifikatsTyp.SmcB
+                        Sperrstatus = SperrstatusTyp.Aktiv,
+                        ZertifikatsTyp = ZertifikatsTyp.Betriebsstaettenzertifikat
                     }
                 ]
             };

@@ -19,7 +19,7 @@ public partial class Examples
         {
             var resultat = new ValidiereAuResultat();
             resultat.Status = ResultatStatus.OK;
-            resultat.UebermittlungsStatus = UebermittlungsStatus.GueltigeAdressenAusgegeben;
+            resultat.UebermittlungsStatus = UebermittlungsStatus.OK;
 
             return resultat;
         }

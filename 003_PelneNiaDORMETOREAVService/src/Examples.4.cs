@@ -15,5 +15,21 @@ public partial class Examples
         {
 
         }
+
+        public LiefereArztbriefeResultat GetExamples() =>
+            new()
+            {
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK,
+                Arztbriefe =
+                [
+                    new Arztbrief
+                    {
+                        DokumentIdentifikator = Guid.NewGuid().ToString(),
+                        Versichertennummer = "H768317540",
+                        AbsenderBsnr = "529998400",
+                    }
+                ]
+            };
     }
 }

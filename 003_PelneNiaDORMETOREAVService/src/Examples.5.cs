@@ -15,12 +15,9 @@ public partial class Examples
         public SendeArztbriefContainer? GetExamples() =>
             new()
             {
-                DokumentIdentifikator = "b3fa6d62-da0a-478b-845b-4a1c42e2c4d7",
                 AbsenderBsnr = "529998400",
                 Lanr = "999727300",
-                ZertifikatBetriebsstaette = SharedExamples.ZertifikatBetriebsstaette,
-                Versichertennummer = "H768317540",
-                ArztpraxisName = "Musterpraxis Dr. Beispiel",
+                ArztbriefEmpfaenger = [new ArztbriefEmpfaenger { Bsnr = "529998400" }],
                 Testuebermittlung = true,
                 ArztInformationsSystem = SharedExamples.SoftwareInformation,
             };

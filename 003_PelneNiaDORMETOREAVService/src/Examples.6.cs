@@ -292,7 +292,7 @@ public partial class Examples
                         // LiefereBearbeitungsstatusTelekonsileContainerExample, so the request and
                         // response samples stay consistent.
                         VorgangsIdentifikator = "60ffa66e-0122-4a1d-9c3d-f17dfe9f6b23",
-                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.In_Bearbeitung
+                        Bearbeitungsstatus = BearbeitungsstatusTelekonsil.Beauftragt
                     }
                 ]
             };

@@ -8,6 +8,15 @@ public partial class Examples
     public partial class SendeTelekonsilContainerExample :
         IExamplesProvider<SendeTelekonsilContainer>
     {
+        public SendeTelekonsilContainer GetExamples() =>
+            new()
+            {
+                AbsenderBsnr = "529998400",
+                Lanr = "999727300",
+                ArztInformationsSystem = SharedExamples.SoftwareInformation,
+                Testuebermittlung = true,
+                TelekonsilEmpfaenger = [new TelekonsilEmpfaenger { Lanr = "999728401" }]
+            };
     }
 
     public class SendeTelekonsilResultatExample : IExamplesProvider<SendeTelekonsilResultat>
@@ -22,8 +31,8 @@ public partial class Examples
             // TransferId; the value only illustrates the string format.
             return new SendeTelekonsilResultat
             {
-                Status = ResultatStatus.Verarbeitet,
-                UebermittlungsStatus = UebermittlungsStatus.Erfolgreich,
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK,
                 TransferId = Guid.NewGuid().ToString()
             };
         }
@@ -40,7 +49,7 @@ public partial class Examples
                 Lanr = "999727300",
                 ArztInformationsSystem = SharedExamples.SoftwareInformation,
                 Testuebermittlung = true,
-                TelekonsilTyp = TelekonsilTyp.Neu, // Etwas egal da Testübermittlung
+                TelekonsilTyp = TelekonsilTyp.Adressiert, // Etwas egal da Testübermittlung
                 ZertifikatBetriebsstaette = SharedExamples.ZertifikatBetriebsstaette
             };
         }
@@ -53,15 +62,15 @@ public partial class Examples
         {
             return new LiefereTelekonsilMetainformationenResultat
             {
-                Status = ResultatStatus.Verarbeitet,
-                UebermittlungsStatus = UebermittlungsStatus.Erfolgreich,
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK,
                 TelekonsileMetainformationen =
                 [
                     new TelekonsileMetainformation
                     {
                         // The single list entry shows one consultation in state Angelegt; its
                         // identifiers are new Guid strings on each call.
-                        BearbeitungsstatusTelekonsil = BearbeitungsstatusTelekonsil.Angelegt,
+                        BearbeitungsstatusTelekonsil = BearbeitungsstatusTelekonsil.Beauftragt,
                         DokumentIdentifikator = Guid.NewGuid().ToString(),
                         LetzterBearbeitungszeitpunkt = DateTime.Now.AddDays(-10), // Der Beispielscontainer wurde vor 10 Tagen erstellt.
                         SenderArzt = "123456789",
@@ -101,8 +110,8 @@ public partial class Examples
         {
             return new PruefeVersichertenteilnahmeVernetzungResultat
             {
-                Status = ResultatStatus.Verarbeitet,
-                UebermittlungsStatus = UebermittlungsStatus.Erfolgreich,
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK,
                 IstVersichertenteilnahmeVernetzung = true
             };
         }

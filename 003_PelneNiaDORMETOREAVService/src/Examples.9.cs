@@ -11,6 +11,14 @@ public partial class Examples
     public partial class SendeMedikationsinformationContainerExample :
         IExamplesProvider<SendeMedikationsinformationContainer>
     {
+        public SendeMedikationsinformationContainer GetExamples() =>
+            new()
+            {
+                AbsenderBsnr           = "529998400",
+                Lanr                   = "999727300",
+                ArztInformationsSystem = SharedExamples.SoftwareInformation,
+                Testuebermittlung      = true
+            };
     }
 
     /// <summary>
@@ -27,8 +35,8 @@ public partial class Examples
         public SendeMedikationsinformationResultat GetExamples() =>
             new()
             {
-                Status              = ResultatStatus.Erfolg,
-                UebermittlungsStatus = UebermittlungsStatus.Erfolg,
+                Status              = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK,
                 TransferId          = Guid.NewGuid().ToString()
             };
     }
@@ -44,7 +52,7 @@ public partial class Examples
             {
                 AbsenderBsnr           = "529998400",
                 Lanr                   = "999727300",
-                ArztInformationsSystem = SoftwareInformation,
+                ArztInformationsSystem = SharedExamples.SoftwareInformation,
                 Testuebermittlung      = true,
                 Versichertennummer     = "A000100016",
                 ZertifikatBetriebsstaette = Convert.FromBase64String("UExBQ0VIT0xERVI=")

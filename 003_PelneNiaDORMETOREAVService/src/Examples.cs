@@ -8,7 +8,7 @@ namespace PelneNia.DORMETOR.EAV.Service;
 /// Suppressed because only Swashbuckle's example filters instantiate this type, via reflection.
 /// </summary>
 [SuppressMessage("ReSharper", "UnusedType.Global")]
-public class Examples
+public partial class Examples
 {
     public class TransferResultatExample : IExamplesProvider<TransferResultat>
     {
@@ -19,7 +19,7 @@ public class Examples
             // A fresh GUID per call, so each rendering of the documentation shows a different
             // transfer ID.
             ret.TransferId = Guid.NewGuid().ToString();
-            ret.UebermittlungsStatus = UebermittlungsStatus.Gestartet;
+            ret.UebermittlungsStatus = UebermittlungsStatus.OK;
 
             return ret;
         }
