@@ -1,0 +1,4 @@
+-- Testzeilen der Diagnosendatenbank: ICD-10-GM 2026 (OID 1.2.276.0.76.5.530) mit einigen Codes.
+INSERT INTO DiagnoseKatalog (DiagnoseKatalogID, IcdKatalog, OID) VALUES (1, 'ICD10GM2026', '1.2.276.0.76.5.530');
+INSERT INTO DiagnoseCode (DiagnoseCodeID, IcdCode) VALUES (1, 'J06.9'), (2, 'M54.5'), (3, 'J66.8'), (4, 'L40.0');
+INSERT INTO DiagnoseCodeKatalog (DiagnoseCodeID, DiagnoseKatalogID) VALUES (1, 1), (2, 1), (3, 1), (4, 1);
