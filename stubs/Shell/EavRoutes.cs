@@ -119,6 +119,9 @@ public static class EavRoutes
         lock (Sperre)
         {
             var liste = Liste("zertifikate");
+            // Ein neues Zertifikat löst die bisherigen desselben Inhabers ab; sie kommen auf die Sperrliste.
+            foreach (var bisher in liste.Where(z => Text(z!["typ"]) == typ && Text(z!["bsnr7"]) == bsnr7 && (typ == "betriebsstaette" || Text(z!["lanr7"]) == lanr7)))
+                bisher!["gesperrt"] = true;
             liste.Add(new JsonObject { ["typ"] = typ, ["bsnr7"] = bsnr7, ["lanr7"] = lanr7, ["zertifikatsuid"] = zertifikatsuid.ToString(), ["pubkey"] = Convert.ToBase64String(zertifikat) });
             Speichere("zertifikate", liste);
         }
@@ -536,7 +539,9 @@ public static class EavRoutes
     {
         var gruppenImKontext = Verzeichnis["empfaengergruppen"]?[kontext]?.AsArray().Select(g => int.Parse(Text(g!["id"]))).ToHashSet() ?? [];
         bool Enthaelt(JsonNode? wert, string teil) => teil == "" || Text(wert).Contains(teil, StringComparison.CurrentCultureIgnoreCase);
-        string arztname = Text(suche["arztname"]), lanr7 = Text(suche["lanr7"]), bsnr7 = Text(suche["bsnr7"]), gruppe = Text(suche["empfaengergruppe"]);
+        // LANR und BSNR werden an ihren ersten sieben Stellen erkannt (auch wenn neunstellig angegeben).
+        string Sieben(JsonNode? wert) => Text(wert).Length > 7 ? Text(wert)[..7] : Text(wert);
+        string arztname = Text(suche["arztname"]), lanr7 = Sieben(suche["lanr7"]), bsnr7 = Sieben(suche["bsnr7"]), gruppe = Text(suche["empfaengergruppe"]);
 
         var treffer = Praxen.Where(p => p["empfaengergruppen"]?.AsArray().Any(g => gruppenImKontext.Contains(g!.GetValue<int>())) == true)
             .Where(p => nachKennung
