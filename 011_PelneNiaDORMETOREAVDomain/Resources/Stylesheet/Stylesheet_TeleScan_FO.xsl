@@ -44,7 +44,7 @@
               </xsl:call-template>
               <xsl:call-template name="zeile">
                 <xsl:with-param name="name">Versichertennr.</xsl:with-param>
-                <xsl:with-param name="wert" select="hl7:recordTarget/hl7:patientRole/hl7:id/@extension"/>
+                <xsl:with-param name="wert" select="string(hl7:recordTarget/hl7:patientRole/hl7:id/@extension)"/>
               </xsl:call-template>
               <xsl:call-template name="zeile">
                 <xsl:with-param name="name">Absender</xsl:with-param>
@@ -66,7 +66,7 @@
               </xsl:for-each>
               <xsl:call-template name="zeile">
                 <xsl:with-param name="name">Konsilstatus</xsl:with-param>
-                <xsl:with-param name="wert" select="hl7:documentationOf/hl7:serviceEvent/hl7:code/@code"/>
+                <xsl:with-param name="wert" select="string(hl7:documentationOf/hl7:serviceEvent/hl7:code/@code)"/>
               </xsl:call-template>
               <xsl:call-template name="zeile">
                 <xsl:with-param name="name">Vorgang</xsl:with-param>

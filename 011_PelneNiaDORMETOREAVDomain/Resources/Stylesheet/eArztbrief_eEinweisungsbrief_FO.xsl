@@ -47,7 +47,7 @@
               </xsl:call-template>
               <xsl:call-template name="zeile">
                 <xsl:with-param name="name">Versichertennr.</xsl:with-param>
-                <xsl:with-param name="wert" select="hl7:recordTarget/hl7:patientRole/hl7:id/@extension"/>
+                <xsl:with-param name="wert" select="string(hl7:recordTarget/hl7:patientRole/hl7:id/@extension)"/>
               </xsl:call-template>
               <xsl:call-template name="zeile">
                 <xsl:with-param name="name">Absender</xsl:with-param>

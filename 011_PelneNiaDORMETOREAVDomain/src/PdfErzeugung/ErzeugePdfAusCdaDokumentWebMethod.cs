@@ -159,7 +159,28 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
             // closed.
             pdf.Save(ms2);
 
-            return ms2.ToArray();
+            // PdfSharpCore schreibt beim Speichern seinen eigenen Namen vor den Producer; der
+            // Producer wird deshalb mit einer inkrementellen Aktualisierung des Info-Objekts gesetzt.
+            return SetzeProducer(ms2.ToArray(), pdf.Info.Title, pdf.Info.Author, producerDescription);
+        }
+
+        private static byte[] SetzeProducer(byte[] pdf, string titel, string autor, string producer)
+        {
+            string text = System.Text.Encoding.Latin1.GetString(pdf);
+            string trailer = text[text.LastIndexOf("trailer", StringComparison.Ordinal)..];
+            var info = System.Text.RegularExpressions.Regex.Match(trailer, @"/Info\s+(\d+)\s+(\d+)\s+R");
+            string startxref = System.Text.RegularExpressions.Regex.Match(trailer, @"startxref\s+(\d+)").Groups[1].Value;
+            string rest = System.Text.RegularExpressions.Regex.Replace(
+                System.Text.RegularExpressions.Regex.Match(trailer, @"<<(.*)>>", System.Text.RegularExpressions.RegexOptions.Singleline).Groups[1].Value, @"/Prev\s+\d+", "");
+
+            static string Hex(string wert) => $"<FEFF{Convert.ToHexString(System.Text.Encoding.BigEndianUnicode.GetBytes(wert ?? ""))}>";
+
+            var objekt = $"\n{info.Groups[1].Value} {info.Groups[2].Value} obj\n<</Title{Hex(titel)}/Author{Hex(autor)}/Producer{Hex(producer)}>>\nendobj\n";
+            int xref = pdf.Length + objekt.Length;
+            var aktualisierung = objekt
+                + $"xref\n{info.Groups[1].Value} 1\n{pdf.Length + 1:D10} {int.Parse(info.Groups[2].Value):D5} n \n"
+                + $"trailer\n<<{rest.Trim()}/Prev {startxref}>>\nstartxref\n{xref}\n%%EOF\n";
+            return [.. pdf, .. System.Text.Encoding.ASCII.GetBytes(aktualisierung)];
         }
 
         private static List<byte[]> ExtractAttachedPdfs(CdaDocument cdaDoc)
