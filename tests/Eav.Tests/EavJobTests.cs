@@ -53,6 +53,9 @@ public class EavJobTests(EavUmgebung eav) : IClassFixture<EavUmgebung>
 
         brief["NurPrueflauf"] = true;
         Assert.Equal("OK", Status(await eav.Post("arztbriefe/versand", brief)));
+        brief["CdaDokument"] = cda.Replace("code=\"J66.8\"", "code=\"J99.8\"");
+        Assert.Equal(["E002031"], Codes(await eav.Post("arztbriefe/versand", brief)));
+        brief["CdaDokument"] = cda;
         brief["PdfDokument"] = Convert.ToBase64String(Encoding.UTF8.GetBytes("Dies ist kein PDF-Dokument."));
         Assert.Equal(["E001091"], Codes(await eav.Post("arztbriefe/versand", brief)));
 
@@ -177,11 +180,21 @@ public class EavJobTests(EavUmgebung eav) : IClassFixture<EavUmgebung>
     }
 
     [Fact]
-    public async Task Telekonsil_senden_prueft_den_Konsilstatus() =>
-        Assert.Equal("Fehlgeschlagen", Status(await MitBetriebsstaette("telekonsile/versand", new()
+    public async Task Telekonsil_senden_prueft_Konsilstatus_und_Signatur()
+    {
+        var cda = EavUmgebung.Datei("telekonsil.xml");
+        var konsil = new JsonObject
         {
-            ["CdaDokument"] = EavUmgebung.Datei("arztbrief.xml"), ["TelekonsilEmpfaenger"] = new JsonArray(new JsonObject { ["Lanr"] = "999681201" }),
-        })));
+            ["CdaDokument"] = cda, ["NurPrueflauf"] = true, ["ZertifikatBetriebsstaette"] = Betriebsstaettenzertifikat,
+            ["TelekonsilEmpfaenger"] = new JsonArray(new JsonObject { ["Lanr"] = "999727300" }),
+        };
+        Assert.Equal("OK", Status(await eav.Post("telekonsile/versand", konsil, "529995400", "999681201")));
+        konsil["CdaDokument"] = cda.Replace("BEAUFTRAGT", "ARCHIVIERT");
+        Assert.Equal(["E002180"], Codes(await eav.Post("telekonsile/versand", konsil, "529995400", "999681201")));
+        konsil["CdaDokument"] = cda;
+        konsil["NurPrueflauf"] = false;
+        Assert.Equal(["E002049"], Codes(await eav.Post("telekonsile/versand", konsil, "529995400", "999681201")));
+    }
 
     [Fact]
     public async Task Telekonsile_abrufen_prueft_das_Betriebsstaettenzertifikat() =>
