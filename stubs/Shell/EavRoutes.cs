@@ -168,8 +168,9 @@ public static class EavRoutes
             var dokid = Text(dokument["dokid"]);
             if (liste.Any(d => Text(d!["dokid"]) == dokid))
                 return Results.StatusCode(409);
+            // Ohne hinterlegten Einmalschlüssel könnte der Empfänger das Dokument nicht entschlüsseln.
             if (!File.Exists(Pfad("sth", dokid + ".json")))
-                return Results.StatusCode(412);
+                return Results.StatusCode(424);
             dokument["sender_bsnr7"] = Header(request, "X-BSNR7");
             dokument["sender_lanr7"] = Header(request, "X-LANR7");
             dokument["token"] = Guid.NewGuid().ToString();
