@@ -203,7 +203,7 @@ public class Core
             // A maintenance window is expected and not a fault, so it is logged at information
             // level and skips the generic error path below.
             this.logger.LogInformation(ex, $"Wartungsfenster: {ex.Message}");
-            // OhneZustellung on the result marks that nothing was delivered, which lets callers
+            // Wartung on the result marks that nothing was delivered, which lets callers
             // tell a maintenance refusal from a failed transmission.
             return new()
             {

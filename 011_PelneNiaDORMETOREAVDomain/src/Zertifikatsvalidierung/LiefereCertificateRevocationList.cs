@@ -73,7 +73,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung
 			};
 
 			// 204 No Content counts as success with a null list, so callers must allow
-			// CertificateRevocationList to be null under WEITER.
+			// CertificateRevocationList to be null under OK.
 			bool istWeiter = backendResponse.StatusCode == HttpStatusCode.OK || backendResponse.StatusCode == HttpStatusCode.NoContent;
 
 			if(istWeiter)

@@ -3,7 +3,7 @@ using PelneNia.DORMETOR.Contracts;
 namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung
 {
 	/// <summary>
-	/// CertificateRevocationList may be null even when Status is WEITER.
+	/// CertificateRevocationList may be null even when Status is OK.
 	/// </summary>
 	public class LiefereCertificateRevocationListFrontendResult: AbstractResultat
 	{
