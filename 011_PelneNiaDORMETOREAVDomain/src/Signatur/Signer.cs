@@ -204,7 +204,7 @@ internal class Signer : ISigner
         {
             // Every failure, including unsupported algorithms and a missing private key, is
             // wrapped in one DormetorException.
-            throw new DormetorException(e, ExceptionCode.InternerFehler);
+            throw new DormetorException(e, ExceptionCode.InternerFehler, nameof(SignCdaDocument));
         }
     }
 
