@@ -36,7 +36,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
                 return new ErzeugePdfAusCdaDokumentResultat
                 {
                     Meldungen = intermeldungen.ToArray(),
-                    Status = ResultatStatus.Fehler
+                    Status = ResultatStatus.Fehlgeschlagen
                 };
             }
 
@@ -46,8 +46,8 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
             return new ErzeugePdfAusCdaDokumentResultat
             {
                 ErzeugtesPdf = pdf,
-                Status = ResultatStatus.Erfolg,
-                UebermittlungsStatus = UebermittlungsStatus.Erfolg
+                Status = ResultatStatus.OK,
+                UebermittlungsStatus = UebermittlungsStatus.OK
             };
         }
 
@@ -64,7 +64,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
 
             if (cdaDokument is null)
             {
-                return [Meldungen.GetMeldung(ErrorCode.ValidatorErrorCdaEncodingSystem)]; // help:ValidatorErrorCdaEncodingSystem
+                return [Meldungen.GetMeldung(ErrorCode.CdaDokumentFehlt)]; // help:ValidatorErrorCdaEncodingSystem
             }
 
             // Only these three template IDs have a stylesheet in GetTransformedXmlFo; this check
@@ -73,7 +73,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
                 cdaDokument.TemplateIdOfDocument != "1.2.276.0.76.10.1035" &&
                 cdaDokument.TemplateIdOfDocument != "1.2.276.0.76.10.1034")
             {
-                return [Meldungen.GetMeldung(ErrorCode.ValidatorUnbekanntertypTemplateId)]; // help:UnbekanntertypTemplateId
+                return [Meldungen.GetMeldung(ErrorCode.PdfErzeugungCdaTypNichtUnterstuetzt)]; // help:UnbekanntertypTemplateId
             }
 
             meldungen.AddRange(new SchemaValidator().Validate(cdaDokument.XDocument, "CDA_Pharm_SDTC.xsd"));
@@ -127,7 +127,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
             // The producer is set again because the merge rewrites the document metadata.
             string producerDescription = $"{"NORRONEX-Prüfmodul"} {configuration.SoftwareVersionJahr}-Q{configuration.SoftwareVersionQuartal}";
 
-            pdf.Info.Producer = producerDescription;
+            pdf.Info.Elements.SetString("/Producer", producerDescription);
 
             try
             {
@@ -148,7 +148,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
             }
             catch (PdfReaderException ioException)
             {
-                throw new DormetorException(ioException, ExceptionCode.PdfErzeugungWorkerInvalidInputData);
+                throw new DormetorException(ioException, ExceptionCode.FehlerhaftesDateiformatErhalten);
             }
             finally
             {
@@ -159,7 +159,28 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
             // closed.
             pdf.Save(ms2);
 
-            return ms2.ToArray();
+            // PdfSharpCore schreibt beim Speichern seinen eigenen Namen vor den Producer; der
+            // Producer wird deshalb mit einer inkrementellen Aktualisierung des Info-Objekts gesetzt.
+            return SetzeProducer(ms2.ToArray(), pdf.Info.Title, pdf.Info.Author, producerDescription);
+        }
+
+        private static byte[] SetzeProducer(byte[] pdf, string titel, string autor, string producer)
+        {
+            string text = System.Text.Encoding.Latin1.GetString(pdf);
+            string trailer = text[text.LastIndexOf("trailer", StringComparison.Ordinal)..];
+            var info = System.Text.RegularExpressions.Regex.Match(trailer, @"/Info\s+(\d+)\s+(\d+)\s+R");
+            string startxref = System.Text.RegularExpressions.Regex.Match(trailer, @"startxref\s+(\d+)").Groups[1].Value;
+            string rest = System.Text.RegularExpressions.Regex.Replace(
+                System.Text.RegularExpressions.Regex.Match(trailer, @"<<(.*)>>", System.Text.RegularExpressions.RegexOptions.Singleline).Groups[1].Value, @"/Prev\s+\d+", "");
+
+            static string Hex(string wert) => $"<FEFF{Convert.ToHexString(System.Text.Encoding.BigEndianUnicode.GetBytes(wert ?? ""))}>";
+
+            var objekt = $"\n{info.Groups[1].Value} {info.Groups[2].Value} obj\n<</Title{Hex(titel)}/Author{Hex(autor)}/Producer{Hex(producer)}>>\nendobj\n";
+            int xref = pdf.Length + objekt.Length;
+            var aktualisierung = objekt
+                + $"xref\n{info.Groups[1].Value} 1\n{pdf.Length + 1:D10} {int.Parse(info.Groups[2].Value):D5} n \n"
+                + $"trailer\n<<{rest.Trim()}/Prev {startxref}>>\nstartxref\n{xref}\n%%EOF\n";
+            return [.. pdf, .. System.Text.Encoding.ASCII.GetBytes(aktualisierung)];
         }
 
         private static List<byte[]> ExtractAttachedPdfs(CdaDocument cdaDoc)
