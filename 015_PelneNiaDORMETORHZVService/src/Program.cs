@@ -42,8 +42,6 @@ public class Program
 
         // add specific services
         builder.Services.AddScoped<IDatabaseCache, DatabaseCache>();
-        // Request types: only [Required] members are required (the build enables nullable annotations).
-        builder.Services.Configure<Microsoft.AspNetCore.Mvc.MvcOptions>(o => o.SuppressImplicitRequiredAttributeForNonNullableReferenceTypes = true);
 
         // add https kestrel server for local self-signed certificate at port 183
         builder.WebHost.ConfigureKestrel(serverOptions => 

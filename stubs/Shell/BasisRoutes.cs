@@ -82,7 +82,7 @@ public static class BasisRoutes
         api.MapGet("/health/v1/{env}/hzv", (string env) =>
         {
             var fenster = AktivesWartungsfenster(env, "hzv");
-            return Results.Json(new { KonnektivitaetVorhanden = fenster is null, Message = fenster?["message"]?.GetValue<string>() ?? "" });
+            return Results.Json(new { KonnektivitaetVorhanden = fenster is null, Message = fenster?["message"]?.GetValue<string>() ?? "" }, new System.Text.Json.JsonSerializerOptions());
         });
 
         // age-Verschlüsselung: AES-GCM mit einem Schlüssel, den die Shell in ihrem Datenordner hält.
