@@ -9,8 +9,8 @@ public partial class Examples
     {
         /// <summary>
         /// Request example for sending a letter; Testuebermittlung is true so the sample describes
-        /// a test transfer, and certificate and software details come from SharedExamples to stay
-        /// identical across examples.
+        /// a test transfer to one recipient practice, and the software details come from SharedExamples
+        /// to stay identical across examples.
         /// </summary>
         public SendeArztbriefContainer? GetExamples() =>
             new()

@@ -9,7 +9,7 @@ using Stellvertreter = PelneNia.DORMETOR.Contracts.Stellvertreter;
 
 namespace PelneNia.DORMETOR.Backend;
 
-public static class BackendTransformer
+public class BackendTransformer
 {
     public static containerType TransformContainer(VertragsContainer frontendContainer, bool istTestuebermittlung, IConfiguration configuration, string requestId)
     {
@@ -45,7 +45,7 @@ public static class BackendTransformer
         return container;
     }
 
-    public static kontextTypeSoftware TransformSoftwareinformation(this SoftwareInformation softwareInformation, IConfiguration configuration)
+    public static kontextTypeSoftware TransformSoftwareinformation(SoftwareInformation softwareInformation, IConfiguration configuration)
     {
             kontextTypeSoftware software = new kontextTypeSoftware
             {

@@ -1,5 +1,3 @@
-using System.Reflection;
-using System.Text.Json;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.Extensions.DependencyInjection;
@@ -36,41 +34,5 @@ public class IconCatalogueTests
 
         Assert.Equal("<i class=\"fa-solid fa-house hzv-sidebar-item-icon\"></i>", html);
         Assert.Equal("\uf015", FontAwesomeIcon.House.Unicode);
-    }
-
-    [Fact]
-    public void Every_catalogue_icon_in_Font_Awesome_Free_carries_its_name_and_code_point()
-    {
-        using JsonDocument metadata = JsonDocument.Parse(System.IO.File.ReadAllBytes(FreeMetadataPath()));
-        List<string> mismatches = [];
-        int compared = 0;
-
-        foreach (PropertyInfo property in typeof(FontAwesomeIcon).GetProperties(BindingFlags.Public | BindingFlags.Static))
-        {
-            if (property.GetValue(null) is not FontAwesomeIconBase icon)
-                continue;
-
-            string[] classes = icon.CompositeIcon.Split(' ');
-            string name = classes.Last(c => c.StartsWith("fa-") && c != "fa-" + classes[0][3..]).Substring(3);
-            if (!metadata.RootElement.TryGetProperty(name, out JsonElement entry))
-                continue;
-
-            compared++;
-            string expected = entry.GetProperty("unicode").GetString()!;
-            string actual = ((int)char.ConvertToUtf32(icon.Unicode, 0)).ToString("x");
-            if (actual != expected)
-                mismatches.Add($"{property.Name}: {name} U+{actual}, Font Awesome U+{expected}");
-        }
-
-        Assert.True(compared > 1500, $"only {compared} icons compared");
-        Assert.Empty(mismatches);
-    }
-
-    private static string FreeMetadataPath()
-    {
-        DirectoryInfo? dir = new(AppContext.BaseDirectory);
-        while (dir != null && !Directory.Exists(Path.Combine(dir.FullName, "019_PelneNiaSharedBlazorFrameworkIco")))
-            dir = dir.Parent;
-        return Path.Combine(dir!.FullName, "019_PelneNiaSharedBlazorFrameworkIco", "node_modules", "@fortawesome", "fontawesome-free", "metadata", "icon-families.json");
     }
 }

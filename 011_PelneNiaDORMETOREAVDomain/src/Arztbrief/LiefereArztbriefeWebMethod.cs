@@ -142,8 +142,8 @@ internal static class LiefereArztbriefeWebMethod
             if (!backendResponseSuccessful)
             {
                 // Every backend status other than 200 or 204 is reported as
-                // AbruflimitUeberschritten, whatever the actual cause. The message falls back to
-                // UnbekannterFehler when no general EAV message matches the status.
+                // FachlicheVerletzung, whatever the actual cause. The message falls back to
+                // FehlerAbrufenArztbriefe when no general EAV message matches the status.
                 resultat.UebermittlungsStatus = UebermittlungsStatus.FachlicheVerletzung;
                 resultat.Status = ResultatStatus.Fehlgeschlagen;
                 resultat.Meldungen[0] = Errorhandling.GetAllgemeineMeldungEav(backendResponse?.StatusCode, bsnr, lanr) ??
@@ -152,7 +152,7 @@ internal static class LiefereArztbriefeWebMethod
             else
             {
                 // The whole call is a real error only when no letter converted. With mixed results
-                // it reports KeineVerarbeitungDurchFrontend and one message per failed letter.
+                // it reports TeilweiseVerarbeitet and one message per failed letter.
                 var otkError = arztbriefInformationen.All(info =>
                     info.ConversionStatus != Constants.ConversionStatus.Ok);
                 resultat.Status = otkError ? ResultatStatus.Fehlgeschlagen : ResultatStatus.TeilweiseVerarbeitet;

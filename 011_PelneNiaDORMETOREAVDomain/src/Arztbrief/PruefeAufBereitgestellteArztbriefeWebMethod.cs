@@ -81,8 +81,8 @@ internal static class PruefeAufBereitgestellteArztbriefeWebMethod
 
         resultat.IstArztbriefBereitgestellt = false;
         resultat.Status = ResultatStatus.Fehlgeschlagen;
-        // Every other status is reported as AbruflimitUeberschritten, with exactly one message:
-        // the general EAV message for the status, else FehlerBeiAbrufArztbrief.
+        // Every other status is reported as FachlicheVerletzung, with exactly one message:
+        // the general EAV message for the status, else FehlerPruefungBereitgestellteArztbriefe.
         resultat.UebermittlungsStatus = UebermittlungsStatus.FachlicheVerletzung;
         Meldung[]? meldungen = [
             Errorhandling.GetAllgemeineMeldungEav(backendResponse?.StatusCode, bsnr, lanr) ??

@@ -116,8 +116,8 @@ internal static class SendeMedikationsinformationPflegearztWebMethod
     }
 
     /// <summary>
-    /// Only 200 counts as success. The listed client-side codes and 493 are marked Erfolgreich,
-    /// while all other codes are marked Endgueltig.
+    /// Only 200 counts as success. The listed client-side codes and 493 are marked OK,
+    /// while all other codes are marked InternerFehler.
     /// </summary>
     private static SendeMedikationsinformationPflegearztResultat SetFrontendResultat(IBackendHttpResponse backendResponse, string bsnr, string lanr)
     {

@@ -55,8 +55,8 @@ internal static class SendeMedikationsinformationWebMethod
         {
             resultat.Status = ResultatStatus.Fehlgeschlagen;
 
-            // These codes are marked Erfolgreich despite the error status; every other non-200
-            // code is marked Endgueltig.
+            // These codes are marked OK despite the error status; every other non-200
+            // code is marked InternerFehler.
             var retryStatus = new[] { 400, 401, 403, 404, 406, 409, 423, 424, 500 };
             resultat.UebermittlungsStatus = retryStatus.Select(code => (HttpStatusCode)code).Contains(backendResponse.StatusCode) ? UebermittlungsStatus.OK
                                                                                                                                    : UebermittlungsStatus.InternerFehler;

@@ -234,7 +234,7 @@ internal static class LiefereBearbeitungsstatusTelekonsileWebMethod
     }
 
     /// <summary>
-    /// Ok when every response is positive; Abbruch when none is; OkMitHinweis when both kinds
+    /// OK when every response is positive; Fehlgeschlagen when none is; TeilweiseVerarbeitet when both kinds
     /// occur, with messages only for the non-positive ones.
     /// </summary>
     private static LiefereBearbeitungsstatusTelekonsileResultat SetFrontendResultat(
@@ -254,7 +254,7 @@ internal static class LiefereBearbeitungsstatusTelekonsileWebMethod
         }
         else
         {
-            // Example: 3 responses, 2 with code 231 and 1 with 404, give OkMitHinweis and one
+            // Example: 3 responses, 2 with code 231 and 1 with 404, give TeilweiseVerarbeitet and one
             // message.
             resultat.Status = backendResponses.All(code => !PositiveStatusCodes.Contains(code.Value.StatusCode))
                 ? ResultatStatus.Fehlgeschlagen

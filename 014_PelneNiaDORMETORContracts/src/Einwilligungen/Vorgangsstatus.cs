@@ -3,7 +3,8 @@ using System.Text.Json.Serialization;
 namespace PelneNia.DORMETOR.Contracts.Einwilligungen
 {
 	/// <summary>
-	/// Values are explicit and jump from 10 to 20 for the cancellation reasons tied to time limits.
+	/// Values are explicit and jump from 10 to 20 for the cancellation reasons tied to time limits, and to 30-33
+	/// for delivery and review states; 0 is Unbekannt.
 	/// </summary>
 	[JsonConverter(typeof(JsonStringEnumConverter))]
 	public enum Vorgangsstatus
