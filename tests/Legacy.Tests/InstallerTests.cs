@@ -48,6 +48,7 @@ public class InstallerTests(InstallerHost host) : IClassFixture<InstallerHost>
 
     [Theory]
     [InlineData("fehlt", null, 2)]
+    [InlineData("defekt", null, 2)]
     [InlineData("AppInstallPath", null, 3)]
     [InlineData("Testversion", null, 4)]
     [InlineData("Uebertragungsweg", 0, 5)]
@@ -63,10 +64,12 @@ public class InstallerTests(InstallerHost host) : IClassFixture<InstallerHost>
         if (feld == "VertragsidentifikatorListe") konfiguration[feld] = wert == null ? new JsonArray() : new JsonArray((string)wert);
         Daten.Schreibe(host.Ordner, konfiguration);
         if (feld == "fehlt") File.Delete(Path.Combine(host.Ordner, "InstallationConfiguration.json"));
+        if (feld == "defekt") File.WriteAllText(Path.Combine(host.Ordner, "InstallationConfiguration.json"), "{\"Port\":");
 
         string antwort = host.Installiere(testversion: feld == "Testversion");
 
         Assert.StartsWith(code + ";", antwort);
         Assert.Equal($"Stopped;{code}", host.Client.GetStringAsync("status").Result);
+        Assert.Contains($"Installation beendet: {code};", File.ReadLines(Path.Combine(host.Ordner, "dormetor_installer.log")).Last());
     }
 }

@@ -7,7 +7,7 @@ namespace PelneNia.Dormetor.Global
 {
     /// <summary>
     /// Die Installationskonfiguration (InstallationConfiguration.json im AppDataPath), bei jedem Zugriff neu gelesen.
-    /// Fehlt die Datei, ist jeder Wert leer.
+    /// Fehlt die Datei, ist jeder Wert leer; ist sie defekt, bleibt, was bis zum Fehler gelesen war, und Lesefehler nennt ihn.
     /// </summary>
     public class InstallationConfiguration : InstallationConfigurationEntity
     {
@@ -21,9 +21,27 @@ namespace PelneNia.Dormetor.Global
 
         public static bool KonfigurationsDateiVorhanden => File.Exists(KonfigurationsDatei);
 
-        public static InstallationConfiguration Instance =>
-            KonfigurationsDateiVorhanden
-                ? JsonConvert.DeserializeObject<InstallationConfiguration>(File.ReadAllText(KonfigurationsDatei)) ?? new InstallationConfiguration()
-                : new InstallationConfiguration();
+        [JsonIgnore]
+        public Exception Lesefehler { get; private set; }
+
+        public static InstallationConfiguration Instance
+        {
+            get
+            {
+                var konfiguration = new InstallationConfiguration();
+                try
+                {
+                    if (KonfigurationsDateiVorhanden)
+                    {
+                        JsonConvert.PopulateObject(File.ReadAllText(KonfigurationsDatei), konfiguration);
+                    }
+                }
+                catch (Exception e)
+                {
+                    konfiguration.Lesefehler = e;
+                }
+                return konfiguration;
+            }
+        }
     }
 }

@@ -58,16 +58,12 @@ namespace PelneNia.Dormetor.InstallSystem.InstallWebGui.Model.Server
 
         private InstallationResultCode Pruefe(out InstallationConfiguration konfiguration)
         {
-            konfiguration = null;
-            try
+            konfiguration = InstallationConfiguration.Instance;
+            if (konfiguration.Lesefehler != null)
             {
-                konfiguration = InstallationConfiguration.Instance;
+                InstallLog.Write(new DormetorException(konfiguration.Lesefehler, ExceptionCode.UngueltigeKonfigurationsDatei, InstallationConfiguration.KonfigurationsDatei).Message, true);
             }
-            catch (Exception e)
-            {
-                InstallLog.Write(new DormetorException(e, ExceptionCode.UngueltigeKonfigurationsDatei, InstallationConfiguration.KonfigurationsDatei).Message, true);
-            }
-            if (!InstallationConfiguration.KonfigurationsDateiVorhanden || konfiguration == null)
+            if (!InstallationConfiguration.KonfigurationsDateiVorhanden || konfiguration.Lesefehler != null)
             {
                 return InstallationResultCode.InstallConfigDefekt;
             }
