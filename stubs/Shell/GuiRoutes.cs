@@ -1,3 +1,8 @@
+// Shell stand-in: the Gui routes (module, network, certs, the vHOK installation by file and by OAuth device flow).
+// The shell keeps its vHOK store, activation key and instance data in <data folder>/gui. It reads the settings of the
+// programs it serves from <data folder>/<NAME>.settings.json, else from the settings JSON in the program's folder.
+// A .vhok file is a PKCS#12 file protected with this shell's activation key; its certificate names the VPID (CN) and
+// the BSNR (OU). The device flow's sign-in page (/device) stands for the identity provider.
 using System.Collections.Concurrent;
 using System.IO.Compression;
 using System.Net.Sockets;
@@ -9,11 +14,6 @@ using System.Text.RegularExpressions;
 
 namespace Shell;
 
-// Shell stand-in: the Gui routes (module, network, certs, the vHOK installation by file and by OAuth device flow).
-// The shell keeps its vHOK store, activation key and instance data in <data folder>/gui. It reads the settings of the
-// programs it serves from <data folder>/<NAME>.settings.json, else from the settings JSON in the program's folder.
-// A .vhok file is a PKCS#12 file protected with this shell's activation key; its certificate names the VPID (CN) and
-// the BSNR (OU). The device flow's sign-in page (/device) stands for the identity provider.
 public static class GuiRoutes
 {
     private static readonly (string Prefix, string Name)[] Programme = [("015", "HZV"), ("003", "EAV"), ("017", "AMM"), ("020", "GUI")];

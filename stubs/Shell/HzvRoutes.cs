@@ -1,3 +1,9 @@
+// Shell stand-in: the Hzv routes. Arriba keeps the started consultations (the consultation URL on this
+// shell plays the doctor's browser session and completes it), DETE keeps the procedures by id and checks
+// the secret hash on every access (both in memory). The SOAP methods of the Abrechnungsrouter get containers
+// encrypted for the data centre: the shell files them and answers from what the envelope carries
+// (method, BSNR, VPID, container GUID); partner master data and provided participant directories are read
+// from its data folder (hzv/vertragspartner/{VPID}.xml, hzv/teilnehmerverzeichnisse/{VPID}/*.xml).
 using System.Collections.Concurrent;
 using System.Text;
 using System.Text.Json;
@@ -13,12 +19,6 @@ using PelneNia.DORMETOR.Contracts.Backend;
 
 namespace Shell;
 
-// Shell stand-in: the Hzv routes. Arriba keeps the started consultations (the consultation URL on this
-// shell plays the doctor's browser session and completes it), DETE keeps the procedures by id and checks
-// the secret hash on every access (both in memory). The SOAP methods of the Abrechnungsrouter get containers
-// encrypted for the data centre: the shell files them and answers from what the envelope carries
-// (method, BSNR, VPID, container GUID); partner master data and provided participant directories are read
-// from its data folder (hzv/vertragspartner/{VPID}.xml, hzv/teilnehmerverzeichnisse/{VPID}/*.xml).
 public static class HzvRoutes
 {
     private static readonly ConcurrentDictionary<string, JsonObject> Konsultationen = new();
@@ -31,9 +31,8 @@ public static class HzvRoutes
         Abrechnungsrouter.Methoden["SendePartnerdaten_2010_Q4"] = anfrage => Abgelegt(anfrage, null);
         Abrechnungsrouter.Methoden["SendeVersichertenTeilnahmeerklaerungen_2010_Q1"] = anfrage => Abgelegt(anfrage,
             new SoapAntwort(10, $"Die Teilnahmeerklärungen (Container {anfrage.ContainerGuid}) wurden abgelegt; ihre Schlüssel sind für das Rechenzentrum verschlüsselt und werden hier nicht beantwortet.", ResultatStatusType.InternerFehler));
-        // Ohne lesbare Anfragen sind keine Teilnahmen bekannt: leere Liste.
         Abrechnungsrouter.Methoden["PruefeTeilnahmenListe_2011_Q3"] = anfrage => Abgelegt(anfrage,
-            new SoapAntwort(0, null, ResultatStatusType.OK, new PelneNia.DORMETOR.Backend.TeilnahmenListeResult.container { versichertenTeilnahme = [] }));
+            new SoapAntwort(12, $"Die Teilnahmeanfragen (Container {anfrage.ContainerGuid}) wurden abgelegt; sie sind für das Rechenzentrum verschlüsselt und werden hier nicht beantwortet.", ResultatStatusType.InternerFehler));
         Abrechnungsrouter.Methoden["PruefeTeilnahmeListeValvilor_2013_Q1"] = Abrechnungsrouter.Methoden["PruefeTeilnahmenListe_2011_Q3"];
         Abrechnungsrouter.Methoden["LiefereVertragspartnerDaten_2024_Q2"] = LiefereVertragspartnerDaten;
         Abrechnungsrouter.Methoden["LiefereBereitgestellteDokumente_2016_Q4"] = LiefereBereitgestellteDokumente;

@@ -70,8 +70,9 @@ public class AuftragTests(HzvDienst dienst)
     public void Teilnahmepruefung_fragt_beide_Rechenzentren()
     {
         var resultat = dienst.Post("api/versichertenteilnahmen/pruefungen", $$"""{ {{Absender}}, "Testuebermittlung":false, "Teilnahmeanfragen":[ {"AbfrageDatum":"2026-05-20T00:00:00","KrankenkassenIK":"108018007","PatientenId":"P1","Versichertennummer":"A123456789","VertragsIdentifikatoren":["HZV_BW"]}, {"AbfrageDatum":"2026-05-20T00:00:00","KrankenkassenIK":"108018007","PatientenId":"P2","Versichertennummer":"A987654321","VertragsIdentifikatoren":["FAV_BW"]}] }""");
-        Assert.Equal("OK", (string)resultat["uebermittlungsStatus"]!);
-        Assert.Empty(resultat["teilnahmeResultate"]!.AsArray());
+        // Die Shell legt die verschlüsselten Anfragen ab und meldet, dass sie sie nicht beantworten kann.
+        Assert.Equal("Fehlgeschlagen", (string)resultat["status"]!);
+        Assert.Equal(["12"], Codes(resultat));
 
         var fehler = dienst.Post("api/versichertenteilnahmen/pruefungen", $$"""{ {{Absender}}, "Testuebermittlung":false, "Teilnahmeanfragen":[] }""");
         Assert.Equal(["E000072"], Codes(fehler));
