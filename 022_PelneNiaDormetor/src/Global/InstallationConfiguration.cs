@@ -7,7 +7,7 @@ namespace PelneNia.Dormetor.Global
 {
     /// <summary>
     /// Die Installationskonfiguration (InstallationConfiguration.json im AppDataPath), bei jedem Zugriff neu gelesen.
-    /// Fehlt die Datei, ist jeder Wert leer; ist sie defekt, bleibt, was bis zum Fehler gelesen war, und Lesefehler nennt ihn.
+    /// Fehlt die Datei oder ist sie defekt, ist jeder Wert leer; Lesefehler nennt dann den Fehler beim Lesen.
     /// </summary>
     public class InstallationConfiguration : InstallationConfigurationEntity
     {
@@ -28,19 +28,16 @@ namespace PelneNia.Dormetor.Global
         {
             get
             {
-                var konfiguration = new InstallationConfiguration();
                 try
                 {
-                    if (KonfigurationsDateiVorhanden)
-                    {
-                        JsonConvert.PopulateObject(File.ReadAllText(KonfigurationsDatei), konfiguration);
-                    }
+                    return KonfigurationsDateiVorhanden
+                        ? JsonConvert.DeserializeObject<InstallationConfiguration>(File.ReadAllText(KonfigurationsDatei)) ?? new InstallationConfiguration()
+                        : new InstallationConfiguration();
                 }
                 catch (Exception e)
                 {
-                    konfiguration.Lesefehler = e;
+                    return new InstallationConfiguration { Lesefehler = e };
                 }
-                return konfiguration;
             }
         }
     }
