@@ -31,9 +31,12 @@ public static class Setup
         if (Assembly.GetEntryAssembly()?.GetName().Name != "dotnet-swagger")
             return false;
 
+        // dotnet-swagger übergibt nur --applicationName (die Dienst-Assembly), keine Einstellungen: die DORMETOR-Version
+        // ist hier unbekannt, das Dokument trägt die Version der Assembly.
         var builder = WebApplication.CreateBuilder(args);
-        builder.Services.AddControllers();
-        builder.Services.AddSwaggerGen(o => o.SwaggerDoc("v1", new OpenApiInfo { Title = applicationName, Version = "v1" }));
+        var assembly = Assembly.Load(builder.Environment.ApplicationName);
+        SwaggerServices(builder, assembly, Path.GetDirectoryName(assembly.Location), applicationName,
+            assembly.GetName().Version.ToString());
         builderAction?.Invoke(builder);
         builder.Build();
         return true;
@@ -83,18 +86,18 @@ public static class Setup
         builder.Services.AddScoped<IPersistenceService, Persistence.Service>();
         builder.Services.AddScoped<IBackendService, Backend.Service>();
         builder.Services.AddHttpClient(HttpClientTypes.RestHzv.ToString(),
-                client => client.Timeout = TimeSpan.FromSeconds(configuration.BackendTimeoutSeconds))
-            .ConfigurePrimaryHttpMessageHandler(() => new HttpClientHandler
-            {
-                // Die Shell auf localhost nutzt ein selbst signiertes Zertifikat.
-                ServerCertificateCustomValidationCallback = HttpClientHandler.DangerousAcceptAnyServerCertificateValidator
-            });
+                client => client.Timeout = TimeSpan.FromSeconds(configuration.BackendTimeoutSeconds));
+        SwaggerServices(builder, assembly, applicationFolder, applicationName, configuration.SoftwareVersion);
+    }
 
+    private static void SwaggerServices(WebApplicationBuilder builder, Assembly assembly, string applicationFolder,
+        string applicationName, string version)
+    {
         // Die Container prüfen fehlende Angaben selbst (Validator); ihre Beispiele senden null für optionale Texte.
         builder.Services.AddControllers(o => o.SuppressImplicitRequiredAttributeForNonNullableReferenceTypes = true);
         builder.Services.AddSwaggerGen(options =>
         {
-            options.SwaggerDoc("v1", new OpenApiInfo { Title = applicationName, Version = configuration.SoftwareVersion });
+            options.SwaggerDoc("v1", new OpenApiInfo { Title = applicationName, Version = version });
             var xmlDokumentation = Path.Combine(applicationFolder, assembly.GetName().Name + ".xml");
             if (File.Exists(xmlDokumentation))
                 options.IncludeXmlComments(xmlDokumentation);
