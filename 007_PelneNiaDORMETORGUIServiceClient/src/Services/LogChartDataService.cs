@@ -49,7 +49,8 @@ public class LogChartDataService : ILogChartDataService
         var aggregatedLines = selectedRaw
         .SelectMany(s => s.Lines)
         .GroupBy(kvp => kvp.Key, kvp => kvp.Value)
-        .ToDictionary(g => g.Key, g => g.SelectMany(list => list).OrderBy(p => p.ActualDate).ToList());
+        .ToDictionary(g => g.Key, g => g.SelectMany(list => list).GroupBy(p => p.ActualDate).OrderBy(d => d.Key)
+        .Select(d => new DataPoint { ActualDate = d.Key, Value = d.Sum(p => p.Value) }).ToList());
         foreach (var (lineName, points) in aggregatedLines)
         {
             vm.Series.Add(new ChartSeriesModel
