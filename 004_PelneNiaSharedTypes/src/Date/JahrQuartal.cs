@@ -41,13 +41,25 @@ public class JahrQuartal : IEquatable<JahrQuartal>, IComparable<JahrQuartal> {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public Jahr Jahr {
         get { return _jahr; }
-        // Each assignment recomputes every bound, so setting both properties runs Set twice.
-        set { Set(value, Quartal); }
+        // Once the quarter is set, each assignment recomputes every bound.
+        set {
+            if (!_quartal.IsInitialized()) {
+                _jahr = value;
+            } else {
+                Set(value, _quartal);
+            }
+        }
     }
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public Quartal Quartal {
         get { return _quartal; }
-        set { Set(Jahr, value); }
+        set {
+            if (!_jahr.IsInitialized()) {
+                _quartal = value;
+            } else {
+                Set(_jahr, value);
+            }
+        }
     }
     public DateOnly ErsterTag {
         get { return _ersterTag; }
@@ -109,8 +121,8 @@ public class JahrQuartal : IEquatable<JahrQuartal>, IComparable<JahrQuartal> {
         }
     }
     /// <summary>
-    /// Set is not called here, so the date bounds stay at their defaults until Jahr or Quartal is
-    /// assigned.
+    /// Set is not called here, so the date bounds stay at their defaults until both Jahr and
+    /// Quartal are assigned.
     /// </summary>
     public JahrQuartal() {
     }
