@@ -40,13 +40,14 @@ namespace PelneNia.Shared.Types.Utilities {
 				throw new ArgumentException("params.Recipients darf nicht null sein.");
 			}
 
+			MailMessage? msg = null;
 			try {
-				var smtp = new SmtpClient(@params.Server ?? DefaultServer) {
+				using var smtp = new SmtpClient(@params.Server ?? DefaultServer) {
 					Port = @params.Port ?? DefaultPort,
 					Credentials = string.IsNullOrEmpty(@params.User) ? null : new NetworkCredential(@params.User, @params.Pass)
 				};
 				
-				var msg = new MailMessage {
+				msg = new MailMessage {
 					From = new MailAddress(@params.Sender),
 					Subject = @params.Subject
 				};
@@ -70,7 +71,7 @@ namespace PelneNia.Shared.Types.Utilities {
 					.ForEach(entry => msg.Attachments.Add(new Attachment(entry)));
 
 				// The dictionary key becomes the attachment name. The streams belong to the
-				// caller; the message is never disposed here, so they stay open.
+				// caller; they are detached before the message is disposed, so they stay open.
 				@params.StreamAttachments?.ToList()
 					.ForEach(entry => msg.Attachments.Add(new Attachment(entry.Value, entry.Key)));
 
@@ -80,6 +81,13 @@ namespace PelneNia.Shared.Types.Utilities {
 				smtp.Send(msg);
 			} catch (Exception ex) {
 				handleException?.Invoke(ex);
+			} finally {
+				if (msg != null) {
+					foreach (var attachment in msg.Attachments.Where(a => @params.StreamAttachments?.ContainsValue(a.ContentStream) == true).ToList()) {
+						msg.Attachments.Remove(attachment);
+					}
+					msg.Dispose();
+				}
 			}
 		}
 
