@@ -32,7 +32,7 @@ public class BackendSoapClient : IDisposable
             channelFactory.Credentials.ServiceCertificate.SslCertificateAuthentication =
                 new X509ServiceCertificateAuthentication
                 {
-                    CertificateValidationMode = X509CertificateValidationMode.None,
+                    CertificateValidationMode = X509CertificateValidationMode.ChainTrust,
                     RevocationMode = System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck
                 };
         }
