@@ -343,9 +343,11 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
 
         var newState = FormState.InstallationState.Status.Status ?? string.Empty;
         
-        // Only a status that changed and belongs to the timeline is queued for rendering. Failure
-        // statuses leave the timeline as it is.
-        if (newState != previousState && statusToStepIndex.TryGetValue(newState, out var newStateIndex))
+        // Only a status that changed, or any status while no step is rendered or queued yet, and
+        // that belongs to the timeline is queued for rendering. Failure statuses leave the
+        // timeline as it is.
+        var nothingShown = renderedTimelineInstallStep == TimelineStepIndices.Undefined && queuedStatusUpdates.Count == 0;
+        if ((newState != previousState || nothingShown) && statusToStepIndex.TryGetValue(newState, out var newStateIndex))
         {
             QueueStatusRender(newStateIndex);
         }
