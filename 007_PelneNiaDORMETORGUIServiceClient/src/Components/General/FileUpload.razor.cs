@@ -31,10 +31,10 @@ public partial class FileUpload : ComponentBase
 
     private async Task HandleFilesSelected(InputFileChangeEventArgs e)
     {
-        // In multi mode GetMultipleFiles(10) caps the list at ten, and a larger selection raises
-        // an exception.
+        // In multi mode the list is capped at ten; any files beyond the first ten are
+        // ignored.
         selectedFiles = AllowMultiple
-            ? e.GetMultipleFiles(10).ToList()
+            ? e.GetMultipleFiles(e.FileCount).Take(10).ToList()
             : new List<IBrowserFile> { e.File };
             
             // Names are copied out so the list rendered shows the latest selection only.
