@@ -392,9 +392,6 @@ public partial class Overview : IDisposable
             return;
         }
         
-        // The index is looked up before the await. AllCerts can be replaced by a reload while the
-        // request is pending, and the write-back then targets that position.
-        var index = AllCerts.IndexOf(cert);
         // The certificate counts as unavailable until the response says otherwise. A null response
         // or an exception leaves it at false.
         cert.IsAvailable = false;
@@ -415,7 +412,13 @@ public partial class Overview : IDisposable
             });
         }
         
-        AllCerts[index] = cert;
+        // The index is looked up after the await. AllCerts can be replaced by a reload while the
+        // request is pending, and the write-back then only targets the current list.
+        var index = AllCerts.IndexOf(cert);
+        if (index >= 0)
+        {
+            AllCerts[index] = cert;
+        }
     }
 
     /// <summary>
