@@ -90,7 +90,7 @@ public class FileLogger : ILogger {
     }
     public void Log<TState>(LogLevel logLevel, EventId eventId, TState state, Exception? exception,
         Func<TState, Exception?, string> formatter) {
-        // Only Information, Error and Debug are written; Trace, Warning, Critical and None fall
+        // Information, Warning, Error, Critical and Debug are written; Trace and None fall
         // through to the default branch and are dropped.
         switch (logLevel) {
             default:
@@ -99,8 +99,10 @@ public class FileLogger : ILogger {
             case LogLevel.Information:
                 WriteLogMessage(LogLevel.Information, state!.ToString()!);
                 break;
+            case LogLevel.Warning:
+            case LogLevel.Critical:
             case LogLevel.Error:
-                WriteLogMessage(LogLevel.Error, exception == null ? state!.ToString()! : $"{state}\n{exception}");
+                WriteLogMessage(logLevel, exception == null ? state!.ToString()! : $"{state}\n{exception}");
                 break;
 
             case LogLevel.Debug:
