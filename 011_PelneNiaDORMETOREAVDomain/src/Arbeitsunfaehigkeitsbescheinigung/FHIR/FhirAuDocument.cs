@@ -295,8 +295,8 @@ namespace PelneNia.DORMETOR.EAV.Domain.Arbeitsunfaehigkeitsbescheinigung.FHIR
         }
 
         /// <summary>
-        /// Returns only the date part; null, empty, shorter than eight characters, or not in
-        /// yyyy-MM-dd format all give DateTime.MinValue.
+        /// Returns only the date part; null, empty, shorter than eight characters, or not
+        /// starting with a yyyy-MM-dd date all give DateTime.MinValue.
         /// </summary>
         internal static DateTime GetDateTime(string? dateTimeString)
         {
@@ -312,7 +312,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Arbeitsunfaehigkeitsbescheinigung.FHIR
                     return DateTime.MinValue.Date;
                 }
 
-                if (!DateTime.TryParseExact(value, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal, out var dateTime))
+                if (!DateTime.TryParseExact(value.Length > 10 ? value.Substring(0, 10) : value, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal, out var dateTime))
                 {
                     return DateTime.MinValue.Date;
                 }
