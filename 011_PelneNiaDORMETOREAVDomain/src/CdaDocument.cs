@@ -250,7 +250,7 @@ namespace PelneNia.DORMETOR.EAV.Domain
         /// </summary>
         protected DateTime ExtractSigningDate(XElement signatureNode)
         {
-            var signingTime = signatureNode.XPathSelectElement(
+            var signingTime = signatureNode?.XPathSelectElement(
                 "ds:Object/xades:QualifyingProperties/xades:SignedProperties/xades:SignedSignatureProperties/xades:SigningTime",
                 Hl7NamespaceManager)?.Value;
             if (signingTime == null)
