@@ -206,6 +206,10 @@ internal static class SendeDokumentenAbrufbestaetigungWebMethod
             // in the headers.
             return request.Put(backendContainer);
         }
+        catch (MaintainanceException)
+        {
+            throw;
+        }
         catch (Exception e)
         {
             throw new DormetorException(e, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
