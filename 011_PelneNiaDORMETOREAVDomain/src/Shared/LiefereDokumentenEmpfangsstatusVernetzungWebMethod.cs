@@ -87,6 +87,11 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
             {
                 throw;
             }
+            catch (AggregateException ex) when (ex.Flatten().InnerExceptions.OfType<MaintainanceException>().Any())
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.Flatten().InnerExceptions.OfType<MaintainanceException>().First()).Throw();
+                throw;
+            }
             catch (Exception ex)
             {
                 throw new DormetorException(ex, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
