@@ -147,16 +147,16 @@ namespace PelneNia.DORMETOR.EAV.Domain.Shared
             return backendBetriebsstaetten.OrderBy(backendEmpfaengerVernetzungBetriebsstaette => backendEmpfaengerVernetzungBetriebsstaette.Bezeichnung ?? string.Empty)
                                           .Select(backendEmpfaengerVernetzungBetriebsstaette => new BetriebsstaetteVernetzung
                                           {
-                                              Bsnr = backendEmpfaengerVernetzungBetriebsstaette.BSNR7.PadRight(9, '0'),
+                                              Bsnr = backendEmpfaengerVernetzungBetriebsstaette.BSNR7?.PadRight(9, '0'),
                                               Bezeichnung = backendEmpfaengerVernetzungBetriebsstaette.Bezeichnung,
-                                              Adresse = backendEmpfaengerVernetzungBetriebsstaette.Adresse.Replace("status=Primary $ addr=", string.Empty)
+                                              Adresse = backendEmpfaengerVernetzungBetriebsstaette.Adresse?.Replace("status=Primary $ addr=", string.Empty)
                                                                                                           .Replace("status=Primary$addr=", string.Empty),
                                               Aerzte = backendEmpfaengerVernetzungBetriebsstaette.EmpfaengerVernetzungArztListe?.Where(backendEmpfaengerVernetzungArzt => !string.IsNullOrEmpty(backendEmpfaengerVernetzungArzt.Name))
                                                                                                 .OrderBy(backendEmpfaengerVernetzungArzt => backendEmpfaengerVernetzungArzt.Name)
                                                                                                 .Select(backendEmpfaengerVernetzungArzt => new ArztVernetzung
                                                                                                 {
                                                                                                     Bezeichnung = backendEmpfaengerVernetzungArzt.Name,
-                                                                                                    Lanr = backendEmpfaengerVernetzungArzt.LANR7.PadRight(9, '0'),
+                                                                                                    Lanr = backendEmpfaengerVernetzungArzt.LANR7?.PadRight(9, '0'),
                                                                                                 }).ToArray() ?? []
                                           }).ToArray();
         }
