@@ -92,7 +92,8 @@ internal static class LiefereBearbeitungsstatusTelekonsileWebMethod
             try
             {
                 // Task.Result inside the continuation rethrows a failure of SendRequest wrapped in
-                // an AggregateException, which the outer catch turns into an DormetorException.
+                // an AggregateException, which the outer catches unwrap for a maintenance exception
+                // and otherwise turn into an DormetorException.
                 Task.WaitAll(vorgangsIdentifikatoren
                     .Select(vorgangsId => Task.Run(
                             () => SendRequest(vorgangsId, tokenSource, token, backendService, backendContainer))
@@ -120,6 +121,11 @@ internal static class LiefereBearbeitungsstatusTelekonsileWebMethod
         catch (MaintainanceException)
         {
             throw;
+        }
+        catch (AggregateException exception) when (exception.Flatten().InnerExceptions
+                                                       .Any(inner => inner is MaintainanceException))
+        {
+            throw exception.Flatten().InnerExceptions.First(inner => inner is MaintainanceException);
         }
         catch (Exception exception)
         {
