@@ -54,6 +54,12 @@ internal static class ErzeugeZertifikatBetriebsstaetteWebMethod
             return (caCertResponse, meldungen);
         }
 
+        if (caCertResponse == null)
+        {
+            meldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerBackendCommonName));
+            return (caCertResponse, meldungen);
+        }
+
         // Special characters become "_" and the name is then cut. In test mode the limit is 59, so
         // appending " TEST" (5 characters) gives at most 64. For example, a 70-character name
         // becomes 59 + 5 = 64.
