@@ -353,6 +353,8 @@ public class ArzneimittelJsonConverter : JsonConverter<Arzneimittel>
             case ArzneimittelPzn arzneimittelPzn:
                 writer.WritePropertyName("pzn");
                 writer.WriteStringValue(arzneimittelPzn.Pzn);
+                writer.WritePropertyName("preis");
+                writer.WriteNumberValue(arzneimittelPzn.Preis);
                 break;
             // Free-text drugs carry "name" and no "pzn", which is how Read tells the two subtypes
             // apart.
