@@ -38,7 +38,7 @@ public class MaintainanceException : Exception
             return "Wartungsfenster vorhanden...";
         }
 
-        return referenzen is not null ? string.Format(meldung, referenzen) : meldung;
+        return referenzen is not null && referenzen.Length > 0 ? string.Format(meldung, referenzen) : meldung;
     }
 
     /// <summary>
