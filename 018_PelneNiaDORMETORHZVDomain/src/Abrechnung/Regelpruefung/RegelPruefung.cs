@@ -125,10 +125,11 @@ internal static class RegelPruefung
         }
         else
         {
-            // Assumes the ranges are ordered and non-empty, because Last() throws on an empty
-            // list. A date after the last range's end gives E_0140, and every other miss gives
+            // Assumes the ranges are ordered; an empty list has no last range.
+            // A date after the last range's end gives E_0140, and every other miss gives
             // E_0141.
-            ErrorCode errorCode = leistung.Datum > leistungsgueltigkeiten.Last().Ceiling
+            ErrorCode errorCode = leistungsgueltigkeiten.Count > 0 &&
+                                  leistung.Datum > leistungsgueltigkeiten.Last().Ceiling
                 ? ErrorCode.AbrechnungszifferNichtMehrGueltig
                 : ErrorCode.AbrechnungszifferNochNichtGueltig;
 
