@@ -131,13 +131,13 @@ internal static class RegelValidator
                 founddatumBis = AddWorkingDays(founddatumBis, zeitraumAnzahlEinheitenNach);
                 break;
             case ZeiteinheitZeitraum.Kalenderwoche:
-                // Week numbers come from the current culture and are compared without the year, so
-                // windows that cross a year boundary do not line up.
-                int wochenbezug = GetKalenderWoche(bezugsDatum);
+                // Weeks run Monday to Sunday and are counted continuously from 1 January 0001, a
+                // Monday, so windows that cross a year boundary line up.
+                int wochenbezug = (int)(bezugsDatum.Date.Ticks / TimeSpan.TicksPerDay / 7);
                 int wochenNachVon = wochenbezug - zeitraumAnzahlEinheitenVor;
                 int wochenNachBis = wochenbezug + zeitraumAnzahlEinheitenNach;
 
-                int wochenVergleichsdatum = GetKalenderWoche(vergleichsDatum);
+                int wochenVergleichsdatum = (int)(vergleichsDatum.Ticks / TimeSpan.TicksPerDay / 7);
                 return wochenVergleichsdatum >= wochenNachVon && wochenVergleichsdatum <= wochenNachBis;
             case ZeiteinheitZeitraum.Kalendermonat:
                 // Months are counted as Year*12+Month, so ranges cross years correctly; for
