@@ -199,7 +199,7 @@ internal static class StarteAbrechnungContainerValidator
             {
                 KassenIk = int.Parse(dok.Patient.Versicherungsnachweis.KrankenkassenIk),
                 PatientId = dok.Patient.PatientenId,
-                Leistungen = [.. dok.Leistungen.Select(Bedingungsauswertung.Leistung.Create)]
+                Leistungen = [.. dok.Leistungen?.Select(Bedingungsauswertung.Leistung.Create) ?? []]
             }),
             kvRegion,
             persistenceService,
