@@ -90,10 +90,9 @@ namespace PelneNia.DORMETOR.HZV.Domain.Abrechnung
             // Die Abrechnungsdokumentation
 
             AbrechnungsDokumentation dokumentation = container.Dokumentationen[0];
-            // Only the first documentation decides whether the service list is filled. If it has
-            // no services, the "{leistungenListe}" placeholder is left unreplaced, even when later
-            // documentations do have services. An empty Dokumentationen list throws here.
-            if (dokumentation?.Leistungen?.Count() > 0)
+            // The service list is filled when any documentation has services. An empty
+            // Dokumentationen list throws here.
+            if (container.Dokumentationen.Any(doc => doc?.Leistungen?.Count() > 0))
             {
                 Dictionary<string, string> resources = GetXmlFoResources();
 
