@@ -135,7 +135,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Arriba.Pdf
                     currentObject = new PdfStreamObject
                     {
                         AllBytes = bytes,
-                        StreamStartIndex = currentLine.StartIndex + lines[i].Content.Length,
+                        StreamStartIndex = lines[i].StartIndex + lines[i].Content.Length,
                         ObjectDefinition = currentObject.ObjectDefinition,
                         ObjectNumber = currentObject.ObjectNumber,
                         ObjectStartIndex = currentObject.ObjectStartIndex,
