@@ -122,9 +122,10 @@ public class PdfFontObject
         Dictionary<string, List<(string originalKey, char originalValue)>> duplicateKeys)
     {
         // A bfrange line "<0010> <0012> <0041>" yields 16, 18 and 65, mapping 0010, 0011 and 0012
-        // to 'A', 'B' and 'C'. Only the single-start-value form is handled; an array destination
-        // fails to parse as hex.
-        List<int> values = line.Split(['<', '>', ' '], StringSplitOptions.RemoveEmptyEntries).Select(hex =>
+        // to 'A', 'B' and 'C'. An array destination "[<0041> <0042> <0043>]" gives one value per
+        // code instead.
+        bool isArrayDestination = line.Contains('[');
+        List<int> values = line.Split(['<', '>', ' ', '[', ']'], StringSplitOptions.RemoveEmptyEntries).Select(hex =>
             Convert.ToInt32(hex, 16))
             .ToList();
         for (int i = 0; values[0] + i <= values[1]; i++)
@@ -132,7 +133,7 @@ public class PdfFontObject
             // Range keys are always four hex digits, matching the four-digit chunks the content
             // reader looks up.
             string key = (values[0] + i).ToString("X4");
-            char value = Convert.ToChar(values[2] + i);
+            char value = Convert.ToChar(isArrayDestination ? values[2 + i] : values[2] + i);
             if (resultMap.ContainsKey(key))
             {
                 if (!duplicateKeys.ContainsKey(key))
