@@ -215,22 +215,32 @@ internal class PdfObjectDefinition
 	/// <param name="definition">Definition des PDF Dictionaries</param>
 	private static int GetIndexOfClosingDictionaryBracket(string definition)
 	{
-		// Only every second '<' or '>' is kept, so each pair "<<" or ">>" counts once; the
-		// returned index is that of the first '>' of the matching ">>".
-		var evenIndexesWithClosingOrOpeningCharacter = definition
-			.Select((c, i) => (c, i))
-			.Where(t => t.c is '<' or '>')
-			.Where((t, i) => i % 2 == 0);
-
+		// Each pair "<<" or ">>" counts once and a single hex string such as <005d> is skipped;
+		// the returned index is that of the first '>' of the matching ">>".
 		var counter = 0;
-		return evenIndexesWithClosingOrOpeningCharacter
-			.First(t =>
+		for (int i = 0; i < definition.Length; i++)
+		{
+			if (definition[i] == '<' && i + 1 < definition.Length && definition[i + 1] == '<')
 			{
-				counter += t.c == '<' ? 1 : -1;
-				// The opening bracket at index 0 leaves the counter at 1, so it never matches
-				// itself.
-				return counter == 0 && t.i != 0;
-			}).i;
+				counter++;
+				i++;
+			}
+			else if (definition[i] == '<')
+			{
+				i = definition.IndexOf('>', i);
+				if (i == -1)
+					break;
+			}
+			else if (definition[i] == '>' && i + 1 < definition.Length && definition[i + 1] == '>')
+			{
+				counter--;
+				if (counter == 0)
+					return i;
+				i++;
+			}
+		}
+
+		throw new InvalidOperationException("Keine schließende Klammer '>>' für das Dictionary gefunden. Ausschnitt: '" + definition + "'.");
 	}
 
 	/// <summary>
