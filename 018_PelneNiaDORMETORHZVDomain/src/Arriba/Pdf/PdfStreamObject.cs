@@ -102,12 +102,13 @@ internal class PdfStreamObject : PdfObject
                 Dictionary<string, char> toUnicode = CIDToUnicodeMaps![currentFont];
 
                 // Only hex strings made of four-digit upper-case groups are read; each group must
-                // exist in the current font's map or the lookup throws.
+                // exist in the current font's map or the lookup throws. The hex strings of one text
+                // line, e.g. of a TJ array, give one text.
                 IEnumerable<string> lineData = Regex.Matches(line, "<(?:[0-9A-F]{4})*>")
                     .Select(m => new string(m.Value.Skip(1).SkipLast(1).ToArray())!);
 
-                resultStringList.AddRange(
-                    lineData.Select(s => new string(s.Chunk(4).Select(c => toUnicode[new string(c)]).ToArray())));
+                resultStringList.Add(string.Concat(
+                    lineData.Select(s => new string(s.Chunk(4).Select(c => toUnicode[new string(c)]).ToArray()))));
             }
         }
 
@@ -161,10 +162,12 @@ internal class PdfStreamObject : PdfObject
                 continue;
             }
 
+            // The new font is selected just for this text, and the original font line is repeated
+            // afterwards so later text keeps its font.
+            string fontLine = allLines[currentFontLineIndex];
+            replacedLines.Add(Regex.Replace(fontLine, @"\/F\d*", newFont));
             replacedLines.Add(HexReplace(line, currentFont, placeholder, newText, newFont));
-            // The font line was already added to the output, so it is rewritten in place by index
-            // to name the new font.
-            replacedLines[currentFontLineIndex] = Regex.Replace(replacedLines[currentFontLineIndex], @"\/F\d*", newFont);
+            replacedLines.Add(fontLine);
             modified = true;
         }
 
@@ -236,16 +239,18 @@ internal class PdfStreamObject : PdfObject
     {
         Dictionary<string, char> toUnicode = CIDToUnicodeMaps![currentFont];
 
-        // The greedy pattern takes everything from the first "<" to the last ">", so a line
-        // holding several hex strings is decoded as one span.
-        string currentString = new(Regex.Match(line, "<.*>").Value.Skip(1).SkipLast(1).Chunk(4).Select(chunk =>
-            toUnicode[new string(chunk)]).ToArray());
+        // Each hex string on the line is decoded on its own, so values between them are kept.
+        return Regex.Replace(line, "<[^<>]*>", match =>
+        {
+            string currentString = new(match.Value.Skip(1).SkipLast(1).Chunk(4).Select(chunk =>
+                toUnicode[new string(chunk)]).ToArray());
 
-        currentString = currentString.Replace(placeholder, newText);
-        // The whole rewritten text is encoded in the new font, so every character, including the
-        // untouched ones, must exist in that font's map.
-        string hexAllCharacters = string.Join("", currentString.Select(c => UnicodeToCIDMaps![newFont][c])).ToUpper();
+            currentString = currentString.Replace(placeholder, newText);
+            // The whole rewritten text is encoded in the new font, so every character, including the
+            // untouched ones, must exist in that font's map.
+            string hexAllCharacters = string.Join("", currentString.Select(c => UnicodeToCIDMaps![newFont][c])).ToUpper();
 
-        return Regex.Replace(line, "<.*>", "<" + hexAllCharacters + ">"); 
+            return "<" + hexAllCharacters + ">";
+        });
     }
 }
