@@ -31,8 +31,8 @@ internal class Encryption : IEncryption
 
     /// <summary>
     /// The input is expected as the 64-byte HMAC-SHA512 tag followed by the CBC ciphertext. The tag
-    /// is checked only after decryption, so a PKCS7 padding error surfaces as a
-    /// CryptographicException from the stream before the tag comparison is reached.
+    /// is checked before decryption, so a PKCS7 padding error can only surface as a
+    /// CryptographicException from the stream once the tag comparison has passed.
     /// </summary>
     public byte[] Decrypt(byte[] keyData, byte[] encrypted)
     {
@@ -50,8 +50,21 @@ internal class Encryption : IEncryption
         var encryptedMessage = encrypted.Skip(HmacHashSize).ToArray();
         byte[] decrypted;
 
-        // This instance hashes the ciphertext as it flows through on its way to the decryptor.
+        // This instance hashes the ciphertext before anything is decrypted.
         var overallHmac = new HMACSHA512(ExtraceFromKey(keyData, KeyPart.HmacKey));
+
+        var decryptedHmac = overallHmac.ComputeHash(encryptedMessage);
+        
+        // The expected tag is HMAC(hmacKey, HMAC(hmacKey, ciphertext) || full 176-byte key data).
+        // A fresh instance is needed because the first one has already been finalized.
+        overallHmac = new HMACSHA512(ExtraceFromKey(keyData, KeyPart.HmacKey));
+        decryptedHmac = overallHmac.ComputeHash(CreateOverallHmac(decryptedHmac, keyData));
+
+        // This is a fixed-time comparison. A tag shorter than 64 bytes never matches.
+        if (!CryptographicOperations.FixedTimeEquals(decryptedHmac, hmac))
+        {
+            throw new CryptographicException("HMAC not as expected.");
+        }
 
         using var aes = CreateAes(ExtraceFromKey(keyData, KeyPart.InitialVector), ExtraceFromKey(keyData, KeyPart.AesKey));
         var decryptor = aes.CreateDecryptor(aes.Key, aes.IV);
@@ -59,28 +72,14 @@ internal class Encryption : IEncryption
         using (var msDecrypt = new MemoryStream())
         {
             using (var decrypt = new CryptoStream(msDecrypt, decryptor, CryptoStreamMode.Write))
-            using (var hmacCrypt = new CryptoStream(decrypt, overallHmac, CryptoStreamMode.Write))
             using (var msEncrypt = new MemoryStream(encryptedMessage))
             {
-                // Disposing the stream chain finalizes both the HMAC and the AES padding; only
-                // after that are Hash and msDecrypt complete.
-                msEncrypt.CopyTo(hmacCrypt);
+                // Disposing the stream chain finalizes the AES padding; only after that is
+                // msDecrypt complete.
+                msEncrypt.CopyTo(decrypt);
             }
 
             decrypted = msDecrypt.ToArray();
-        }
-
-        var decryptedHmac = overallHmac.Hash;
-        
-        // The expected tag is HMAC(hmacKey, HMAC(hmacKey, ciphertext) || full 176-byte key data).
-        // A fresh instance is needed because the first one has already been finalized.
-        overallHmac = new HMACSHA512(ExtraceFromKey(keyData, KeyPart.HmacKey));
-        decryptedHmac = overallHmac.ComputeHash(CreateOverallHmac(decryptedHmac, keyData));
-
-        // This is an ordinary sequence comparison. A tag shorter than 64 bytes never matches.
-        if (!decryptedHmac.SequenceEqual(hmac))
-        {
-            throw new CryptographicException("HMAC not as expected.");
         }
 
         return decrypted;
