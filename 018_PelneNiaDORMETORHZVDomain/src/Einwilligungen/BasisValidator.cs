@@ -119,7 +119,7 @@ public static class BasisValidator
 
         // This runs even when the value is blank, so a missing birth date also reports the format
         // error. Parsing uses German culture, so day-first input such as "31.12.1980" is accepted.
-        if (!DateOnly.TryParse(container.Geburtsdatum, CultureInfo.GetCultureInfo("de_DE"), DateTimeStyles.None, out _))
+        if (!DateOnly.TryParse(container.Geburtsdatum, CultureInfo.GetCultureInfo("de-DE"), DateTimeStyles.None, out _))
             meldungen.Add(Meldungen.GetMeldung(ErrorCode.UngueltigesGeburtsdatum));
 
         if (container.InhaltPdf == null || container.InhaltPdf.Count == 0)
