@@ -141,7 +141,7 @@ public static partial class PdfUtilities
             {
                 try
                 {
-                    var bytes = Convert.FromBase64String(xhtml);
+                    var bytes = Convert.FromBase64String(xhtml.Substring(xhtml.IndexOf(',') + 1));
                     using var imgStream = new MemoryStream(bytes);
                     var ximg = XImage.FromStream(imgStream);
 
