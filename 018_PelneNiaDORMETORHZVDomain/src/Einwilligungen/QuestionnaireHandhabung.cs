@@ -18,6 +18,9 @@ public static class QuestionnaireHandhabung
     /// inputs.
     /// </summary>
     private static string[] disallowedLinkIds = {
+        "ArztOderPraxisname",
+        "BSNR",
+        "LANR",
         "PatientAnrede",
         "PatientNachname",
         "PatientVorname",
@@ -182,7 +185,7 @@ public static class QuestionnaireHandhabung
 
         var parser = new FhirJsonParser();
         QuestionnaireResponse qr = parser.Parse<QuestionnaireResponse>(questionnaireResponse);
-        foreach(QuestionnaireResponse.ItemComponent item in qr.Item)
+        foreach(QuestionnaireResponse.ItemComponent item in AlleItems(qr.Item))
         {
             if(disallowedLinkIds.Contains(item.LinkId)) continue;
 
@@ -196,6 +199,20 @@ public static class QuestionnaireHandhabung
         return eingaben;
     }
 
+
+    private static IEnumerable<QuestionnaireResponse.ItemComponent> AlleItems(List<QuestionnaireResponse.ItemComponent> items)
+    {
+        foreach (var item in items)
+        {
+            yield return item;
+
+            if (item.Item != null)
+            {
+                foreach (var kind in AlleItems(item.Item))
+                    yield return kind;
+            }
+        }
+    }
 
     /// <summary>
     /// Depth-first search that returns the first item with a matching linkId, including items
