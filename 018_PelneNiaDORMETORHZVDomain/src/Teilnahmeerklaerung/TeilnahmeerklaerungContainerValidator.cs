@@ -58,13 +58,13 @@ internal class TeilnahmeerklaerungContainerValidator
                 container.Teilnahmeerklaerungen.Select(te => te.PatientenId),
                 ReferenzTyp.Patient));
 
-        meldungen.AddRange(CheckMultipleTeilnahmeerklaerungen(container.Teilnahmeerklaerungen));
-
         foreach (var teilnahmeerklaerung in container.Teilnahmeerklaerungen)
         {
             meldungen.AddRange(ValidateTeilnahmeerklaerung(teilnahmeerklaerung, persistenceService,
                 container.VertragsIdentifikator, databaseService, container.AbsenderBsnr));
         }
+
+        meldungen.AddRange(CheckMultipleTeilnahmeerklaerungen(container.Teilnahmeerklaerungen));
 
         meldungen.AddRange(ValidateOptionaleAngaben(container, databaseCache, databaseService, persistenceService));
 
@@ -280,11 +280,11 @@ internal class TeilnahmeerklaerungContainerValidator
     {
         List<Meldung> meldungen = [];
 
-        // Declarations with Diagnosen set to null pass without a message, while an empty array is
-        // an error. Only the empty case is reported for a specialist contract.
-        foreach (var teilnahmeerklaerung in teilnahmeerklaerungen.Where(te => te.Diagnosen != null))
+        // Declarations with Diagnosen set to null or to an empty array are an error for a
+        // specialist contract.
+        foreach (var teilnahmeerklaerung in teilnahmeerklaerungen)
         {
-            if (teilnahmeerklaerung.Diagnosen!.Length == 0)
+            if (teilnahmeerklaerung.Diagnosen == null || teilnahmeerklaerung.Diagnosen.Length == 0)
             {
                 meldungen.Add(Meldungen.GetMeldung(ErrorCode.DiagnoseListeNichtLeer));
             }
