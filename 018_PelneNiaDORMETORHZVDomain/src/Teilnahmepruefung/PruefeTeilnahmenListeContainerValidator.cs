@@ -174,6 +174,6 @@ internal class PruefeTeilnahmenListeContainerValidator
             }
         }
 
-        return (eventOnlyValidateWELDELORId, eventOnlyValidateMediId);
+        return (eventOnlyValidateMediId, eventOnlyValidateWELDELORId);
     }
 }
