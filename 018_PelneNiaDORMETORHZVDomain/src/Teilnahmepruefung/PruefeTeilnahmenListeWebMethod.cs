@@ -143,7 +143,7 @@ internal static class PruefeTeilnahmenListeWebMethod
             // GetBaseException unwraps the nested AggregateExceptions, so an DormetorException from the
             // backend propagates unchanged. Every other failure is logged and wrapped as an
             // internal backend error.
-            if (e.GetBaseException() is DormetorException) throw;
+            if (e.GetBaseException() is DormetorException dormetorException) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw(dormetorException);
 
             logger.LogError("Fehler beim Versand von Teilnahmeprüfungen: " + e);
             throw new DormetorException(e, ExceptionCode.VerbindungsFehler);
