@@ -158,8 +158,8 @@ internal class LiefereVertragspartner
         }
 
         // More than one partner for one identifier is treated as an unknown identifier. An empty
-        // partner array reaches the index below.
-        if (vertragspartnerDatenContainer.vertragspartner.Length > 1)
+        // or missing partner array (XmlSerializer leaves it null) is treated the same way.
+        if (vertragspartnerDatenContainer.vertragspartner?.Length != 1)
         {
             throw new DormetorException(null, ExceptionCode.UngueltigeAnzahlVertragspartner);
         }
