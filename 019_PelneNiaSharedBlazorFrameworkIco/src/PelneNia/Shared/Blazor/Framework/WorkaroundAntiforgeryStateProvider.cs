@@ -15,6 +15,7 @@ namespace PelneNia.Shared.Blazor.Framework;
 public class WorkaroundAntiforgeryStateProvider(PersistentComponentState persistentComponentState)
     : AntiforgeryStateProvider
 {
+    private AntiforgeryRequestToken? _token;
     /// <summary>
     /// Get antiforgery token from the PersistentComponentState during prerendering.
     /// </summary>
@@ -23,7 +24,8 @@ public class WorkaroundAntiforgeryStateProvider(PersistentComponentState persist
         // The key has to match the one under which the server persisted the token during
         // prerendering. If nothing was persisted, TryTakeFromJson returns false and the token
         // stays null.
-        persistentComponentState.TryTakeFromJson("KSztT84gAiV0IO/UBRRpOm8K4jqEf+1JzvVOCMBlsiU=", out AntiforgeryRequestToken? token);
-        return token;
+        if (_token is null)
+            persistentComponentState.TryTakeFromJson("KSztT84gAiV0IO/UBRRpOm8K4jqEf+1JzvVOCMBlsiU=", out _token);
+        return _token;
     }
 }
