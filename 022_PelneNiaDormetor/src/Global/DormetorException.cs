@@ -93,9 +93,9 @@ namespace PelneNia.Dormetor.Global
                     lastSoapResponse = lastSoapResponse.Substring(0, 2048) +
                                        $"| +++ snip +++ Length was: {lastSoapResponse.Length}";
                 }
-                // Exception.Data.Add throws when the key already exists, so a DormetorException
-                // passed through this method a second time with a response fails here.
-                exc.Data.Add("LastSoapResponse", lastSoapResponse);
+                // A DormetorException passed through this method a second time with a response
+                // keeps the most recent response.
+                exc.Data["LastSoapResponse"] = lastSoapResponse;
 
             }
 
