@@ -28,9 +28,9 @@ namespace PelneNia.Dormetor.Global
                 details.Data = new List<Tuple<string, string>>();
                 foreach (DictionaryEntry item in dormetorException.Data)
                 {
-                    // Keys and values are converted with ToString, so a null value in Data throws
-                    // here.
-                    details.Data.Add(Tuple.Create(item.Key.ToString(), item.Value.ToString()));
+                    // Keys and values are converted with ToString, and a null value in Data stays
+                    // null here.
+                    details.Data.Add(Tuple.Create(item.Key.ToString(), item.Value?.ToString()));
                 }
 
             }
