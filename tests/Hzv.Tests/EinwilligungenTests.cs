@@ -42,6 +42,20 @@ public class EinwilligungenTests(HzvDienst dienst)
     }
 
     [Fact]
+    public void Patienteneingaben_aus_Gruppen_ohne_Praxisdaten()
+    {
+        var erstellt = dienst.Post("api/einwilligungen/vorgaenge", $$"""{"Vorgangsvorlagenidentifikator":"EINW_HZV","Kopfdaten":{{Kopfdaten}}}""", Kopf);
+        var pfad = $"api/einwilligungen/vorgaenge/{erstellt["vorgangsidentifikator"]}";
+        (string, string)[] kopf = [.. Kopf, ("X-Einwilligungen-Vorgang-Secret", (string)erstellt["secret"]!)];
+        var pdf = dienst.Get(pfad + "/dokumente/vorausgefuellte", kopf)["dokumente"]![0]!["inhaltPdf"];
+
+        // Die Antwort des Patienten steht in einer Gruppe; die vorausgefüllte BSNR der Praxis ist keine Patienteneingabe.
+        var antwort = """{"resourceType":"QuestionnaireResponse","status":"completed","item":[{"linkId":"BSNR","answer":[{"valueString":"521111100"}]},{"linkId":"Zustimmung","item":[{"linkId":"Einwilligung","answer":[{"valueBoolean":true}]}]}]}""";
+        dienst.Post(pfad + "/ergebnis", $$"""{"Dokumente":[{"Dokumentenvorlagenidentifikator":"EINW_HZV_DOK","InhaltPdfResponse":"{{pdf}}", "InhaltQuestionnaireResponse":"{{Convert.ToBase64String(Encoding.UTF8.GetBytes(antwort))}}"}]}""", kopf);
+        Assert.Equal("""[{"Schluessel":"Einwilligung","Wert":"true"}]""", (string)dienst.Get(pfad + "/ergebnis", kopf)["dokumente"]![0]!["patienteneingaben"]!);
+    }
+
+    [Fact]
     public void Vorausgefuellte_Dokumente_Belegexemplar_und_geschuetztes_PDF()
     {
         var questionnaire = dienst.Post("api/einwilligungen/vorausgefuellte/EINW_HZV/questionnaires", $$"""{"Kopfdaten":{{Kopfdaten}}}""", Kopf)["dokumente"]![0]!;
