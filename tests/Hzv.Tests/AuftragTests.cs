@@ -159,4 +159,13 @@ public class AuftragTests(HzvDienst dienst)
 
         Assert.Equal(["E001116"], Codes(dienst.Get($"api/arriba/konsultation/{Guid.NewGuid()}", kopf)));
     }
+
+    [Fact]
+    public void Teilnahmeerklaerungen_desselben_Versicherten_in_anderer_Schreibweise_sind_nicht_eindeutig()
+    {
+        // Die Versichertennummer wird vor der Prüfung in Großbuchstaben gesetzt; beide Erklärungen gelten demselben Versicherten.
+        string Erklaerung(string id, string nummer) => $$"""{"PatientenId":"{{id}}","Nachname":"Musterfrau","Vorname":"Erika", "Geburtsdatum":"1970-04-12","KassenIk":"108018007","KopfDatum":"2026-05-18T00:00:00","Versichertennummer":"{{nummer}}","IstArztwechsel":false}""";
+        var resultat = dienst.Post("api/versichertenteilnahmen/erklaerungen", $$"""{ {{Absender}}, "VertragsIdentifikator":"HZV_BW", "Testuebermittlung":false, "Teilnahmeerklaerungen":[{{Erklaerung("P1", "A123456789")}}, {{Erklaerung("P2", "a123456789")}}] }""");
+        Assert.Equal(["E000139"], Codes(resultat));
+    }
 }
