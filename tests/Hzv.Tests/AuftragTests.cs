@@ -168,4 +168,11 @@ public class AuftragTests(HzvDienst dienst)
         var resultat = dienst.Post("api/versichertenteilnahmen/erklaerungen", $$"""{ {{Absender}}, "VertragsIdentifikator":"HZV_BW", "Testuebermittlung":false, "Teilnahmeerklaerungen":[{{Erklaerung("P1", "A123456789")}}, {{Erklaerung("P2", "a123456789")}}] }""");
         Assert.Equal(["E000139"], Codes(resultat));
     }
+
+    [Fact]
+    public void Teilnahmeerklaerung_zum_Facharztvertrag_braucht_Diagnosen()
+    {
+        var resultat = dienst.Post("api/versichertenteilnahmen/erklaerungen", $$"""{ {{Absender}}, "VertragsIdentifikator":"FAV_BW", "Testuebermittlung":false, "Teilnahmeerklaerungen":[{"PatientenId":"P1","Nachname":"Musterfrau","Vorname":"Erika", "Geburtsdatum":"1970-04-12","KassenIk":"108018007","KopfDatum":"2026-05-18T00:00:00","Versichertennummer":"A123456789","IstArztwechsel":false}] }""");
+        Assert.Equal(["E001105"], Codes(resultat));
+    }
 }
