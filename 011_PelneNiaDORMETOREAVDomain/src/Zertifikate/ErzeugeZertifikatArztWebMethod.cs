@@ -132,7 +132,13 @@ internal static class ErzeugeZertifikatArztWebMethod
         var arztInformationValidationMeldungen = arztinformationen.ValidationMeldungen;
         if (arztInformationValidationMeldungen.Count > 0) return (arztinformation, arztInformationValidationMeldungen);
 
-        // Non-null is assumed because an empty message list means the lookup returned status OK.
+        // An OK lookup with an empty array gives no entry, which is reported like a failed lookup.
+        if (arztinformation == null)
+        {
+            arztInformationValidationMeldungen.Add(Meldungen.GetMeldung(ErrorCode.FehlerBackendCommonName));
+            return (arztinformation, arztInformationValidationMeldungen);
+        }
+
         string formatedCommonName = Regex.Replace(arztinformation!.CommonName, RegexConstants.RegexSonderzeichen, "_");
 
         // Test names are cut to 59 characters so that the appended " TEST" (5 characters) still
