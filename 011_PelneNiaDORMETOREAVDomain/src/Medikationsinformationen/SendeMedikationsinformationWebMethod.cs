@@ -95,7 +95,7 @@ internal static class SendeMedikationsinformationWebMethod
     /// <summary>
     /// The CDA is encrypted for the Hauskomet data-processing centre's public certificate, chosen
     /// by test flag, LANR7 and BSNR7. A failure fetching that certificate is reported as a
-    /// connection error.
+    /// connection error; a maintenance window passes through.
     /// </summary>
     internal static SendeMedikationsinformationBackendContainer TransformFrontendToBackend(SendeMedikationsinformationContainer container,
                                                                                            CdaHauskometDocument cdaDocument,
@@ -115,6 +115,10 @@ internal static class SendeMedikationsinformationWebMethod
         try
         {
             publicCertificate = Datenverarbeitungsstellen.GetPublicCertificate(Datenverarbeitungsstelle.Hauskomet, backendContainer.IstTest, backendContainer.LANR7, backendContainer.BSNR7, backendService, configuration);
+        }
+        catch (MaintainanceException)
+        {
+            throw;
         }
         catch (Exception exception)
         {
