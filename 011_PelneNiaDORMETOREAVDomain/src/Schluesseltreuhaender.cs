@@ -77,6 +77,10 @@ internal class Schluesseltreuhaender : ISchluesseltreuhaender
                 backendService,
                 configuration);
         }
+        catch (MaintainanceException)
+        {
+            throw;
+        }
         catch (Exception e)
         {
             throw new DormetorException(e, ExceptionCode.VerbindungsFehlerZentraleInfrastrukturNichtVerfuegbar);
