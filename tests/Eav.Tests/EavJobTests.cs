@@ -46,6 +46,14 @@ public class EavJobTests(EavUmgebung eav) : IClassFixture<EavUmgebung>
     }
 
     [Fact]
+    public async Task Arbeitsunfaehigkeit_mit_Uhrzeit_im_Ausstellungsdatum()
+    {
+        var au = EavUmgebung.Datei("au.xml").Replace("<date value=\"2026-12-10\" />", "<date value=\"2026-12-10T12:30:02+01:00\" />")
+            .Replace("c038e978-a9f4-4656-b889-737b5c444cc9", "d7a1c2e4-5b6f-4a8e-9c0d-1e2f3a4b5c6d");
+        Assert.Equal("OK", Status(await eav.Post("arbeitsunfaehigkeitsbescheinigungen/validierung", new() { ["FhirDokument"] = au })));
+    }
+
+    [Fact]
     public async Task Arztbrief_Prueflauf_nimmt_das_eigene_PDF_an_und_der_Versand_prueft_die_Signatur()
     {
         var cda = EavUmgebung.Datei("arztbrief.xml");
