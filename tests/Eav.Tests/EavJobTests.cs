@@ -90,6 +90,22 @@ public class EavJobTests(EavUmgebung eav) : IClassFixture<EavUmgebung>
     }
 
     [Fact]
+    public async Task Empfangsstatus_waehrend_eines_Wartungsfensters()
+    {
+        var fenster = Path.Combine(eav.ShellOrdner, "wartungsfenster.json");
+        File.WriteAllText(fenster, "[{\"target\":\"eav\",\"env\":\"test\",\"message\":\"Wartung\",\"starts_at\":\"2020-01-01T00:00:00\",\"ends_at\":\"2099-01-01T00:00:00\"}]");
+        try
+        {
+            var antwort = await eav.Post("dokumente/empfangsstatus", new() { ["DokumentTyp"] = "Arztbrief", ["DokumentIdentifikatoren"] = new JsonArray("b3fa6d62-da0a-478b-845b-4a1c42e2c4d7") });
+            Assert.Equal("Wartung", antwort["uebermittlungsStatus"]!.ToString());
+        }
+        finally
+        {
+            File.Delete(fenster);
+        }
+    }
+
+    [Fact]
     public async Task Abrufbestaetigung_eines_nicht_abgelegten_Dokuments()
     {
         var antwort = await eav.Post("dokumente/abrufbestaetigung", new()
