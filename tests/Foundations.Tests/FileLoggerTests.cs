@@ -24,6 +24,23 @@ public class FileLoggerTests : IDisposable
     }
 
     [Fact]
+    public void SchreibtWarnungenUndKritischeFehler()
+    {
+        var configuration = Settings.Configuration(Settings.Json(directory));
+        Directory.CreateDirectory(Path.GetDirectoryName(configuration.LogFilePath)!);
+        using var provider = new FileLoggerProvider(configuration);
+        var logger = provider.CreateLogger("PelneNia.DORMETOR.Test");
+
+        logger.LogWarning("Backend langsam");
+        logger.LogCritical("Datenbank fehlt");
+
+        var zeilen = File.ReadAllLines(configuration.LogFilePath);
+        Assert.Equal(2, zeilen.Length);
+        Assert.Matches(@" \[WARNING\] \[\d{3}\] Backend langsam$", zeilen[0]);
+        Assert.Matches(@" \[CRITICAL\] \[\d{3}\] Datenbank fehlt$", zeilen[1]);
+    }
+
+    [Fact]
     public void RotiertUndBehaeltEinArchiv()
     {
         var configuration = Settings.Configuration(Settings.Json(directory));
