@@ -46,6 +46,14 @@ public class EavJobTests(EavUmgebung eav) : IClassFixture<EavUmgebung>
     }
 
     [Fact]
+    public async Task Arbeitsunfaehigkeit_mit_Uhrzeit_im_Ausstellungsdatum()
+    {
+        var au = EavUmgebung.Datei("au.xml").Replace("<date value=\"2026-12-10\" />", "<date value=\"2026-12-10T12:30:02+01:00\" />")
+            .Replace("c038e978-a9f4-4656-b889-737b5c444cc9", "d7a1c2e4-5b6f-4a8e-9c0d-1e2f3a4b5c6d");
+        Assert.Equal("OK", Status(await eav.Post("arbeitsunfaehigkeitsbescheinigungen/validierung", new() { ["FhirDokument"] = au })));
+    }
+
+    [Fact]
     public async Task Arztbrief_Prueflauf_nimmt_das_eigene_PDF_an_und_der_Versand_prueft_die_Signatur()
     {
         var cda = EavUmgebung.Datei("arztbrief.xml");
@@ -79,6 +87,22 @@ public class EavJobTests(EavUmgebung eav) : IClassFixture<EavUmgebung>
         var antwort = await eav.Post("dokumente/empfangsstatus", new() { ["DokumentTyp"] = "Arztbrief", ["DokumentIdentifikatoren"] = new JsonArray("b3fa6d62-da0a-478b-845b-4a1c42e2c4d7") });
         Assert.Equal("NichtZugestellt", antwort["empfangsstatusDokumente"]![0]!["empfangsstatusTypDokument"]!.ToString());
         Assert.Equal(["E002043"], Codes(await eav.Post("dokumente/empfangsstatus", new() { ["DokumentTyp"] = "Arztbrief", ["DokumentIdentifikatoren"] = new JsonArray("keine-guid") })));
+    }
+
+    [Fact]
+    public async Task Empfangsstatus_waehrend_eines_Wartungsfensters()
+    {
+        var fenster = Path.Combine(eav.ShellOrdner, "wartungsfenster.json");
+        File.WriteAllText(fenster, "[{\"target\":\"eav\",\"env\":\"test\",\"message\":\"Wartung\",\"starts_at\":\"2020-01-01T00:00:00\",\"ends_at\":\"2099-01-01T00:00:00\"}]");
+        try
+        {
+            var antwort = await eav.Post("dokumente/empfangsstatus", new() { ["DokumentTyp"] = "Arztbrief", ["DokumentIdentifikatoren"] = new JsonArray("b3fa6d62-da0a-478b-845b-4a1c42e2c4d7") });
+            Assert.Equal("Wartung", antwort["uebermittlungsStatus"]!.ToString());
+        }
+        finally
+        {
+            File.Delete(fenster);
+        }
     }
 
     [Fact]
