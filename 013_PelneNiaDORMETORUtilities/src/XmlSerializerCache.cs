@@ -17,8 +17,8 @@ public class XmlSerializerCache
         if (cache.TryGetValue(key, out var serializer))
             return serializer;
 
-        var xserz = new XmlSerializer(type, extraTypes);
-        cache.TryAdd(key, xserz);
-        return xserz;
+        var newSerializer = new XmlSerializer(type, extraTypes);
+        cache.TryAdd(key, newSerializer);
+        return newSerializer;
     }
 }
