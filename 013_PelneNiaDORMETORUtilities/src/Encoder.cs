@@ -11,7 +11,7 @@ public static class Encoder
         
         do 
         {
-            int r = (int)(val % (long)@base);
+            int r = (int)(val % @base);
             char n = charSet[r];
             output = n + output;
             val = val / @base;
