@@ -310,7 +310,7 @@ namespace PelneNia.DORMETOR.HZV.Domain
 
                 string exceptionText = "Interner Fehler";
                 string exceptionCode = "X000007";
-                var ustatus = UebermittlungsStatus.InternerFehler;
+                var uebermittlungsStatus = UebermittlungsStatus.InternerFehler;
 
                 // Order matters. The innermost exception is checked first, then the outer one. A
                 // MaintainanceException is recognised only as the innermost exception; anywhere
@@ -326,7 +326,7 @@ namespace PelneNia.DORMETOR.HZV.Domain
                     exceptionCode = maintainanceException.ExceptionId;
                     // Maintenance is the only case reported as NichtErreichbar. Every other
                     // failure keeps Abgelehnt.
-                    ustatus = UebermittlungsStatus.Wartung;
+                    uebermittlungsStatus = UebermittlungsStatus.Wartung;
                 }
                 else if (e is DormetorException exex)
                 {
@@ -346,7 +346,7 @@ namespace PelneNia.DORMETOR.HZV.Domain
                             Art = Meldungsart.Fehler,
                             Code = exceptionCode,
                             Nachricht = exceptionText,
-                            UebermittlungsStatus = ustatus
+                            UebermittlungsStatus = uebermittlungsStatus
                         }
                     ]
                 };
