@@ -315,10 +315,10 @@ namespace PelneNia.DORMETOR.HZV.Domain
                 // Order matters. The innermost exception is checked first, then the outer one. A
                 // MaintainanceException is recognised only as the innermost exception; anywhere
                 // else it becomes the generic internal error.
-                if (baseException is DormetorException hpmexception)
+                if (baseException is DormetorException dormetorException)
                 {
-                    exceptionText = hpmexception.Message;
-                    exceptionCode = hpmexception.ExceptionId;
+                    exceptionText = dormetorException.Message;
+                    exceptionCode = dormetorException.ExceptionId;
                 }
                 else if (baseException is MaintainanceException maintainanceException)
                 {
@@ -328,10 +328,10 @@ namespace PelneNia.DORMETOR.HZV.Domain
                     // failure keeps Abgelehnt.
                     uebermittlungsStatus = UebermittlungsStatus.Wartung;
                 }
-                else if (e is DormetorException exex)
+                else if (e is DormetorException outerDormetorException)
                 {
-                    exceptionText = exex.Message;
-                    exceptionCode = exex.ExceptionId;
+                    exceptionText = outerDormetorException.Message;
+                    exceptionCode = outerDormetorException.ExceptionId;
                 }
 
                 // Here the transmission status is set only inside the Meldung, not on the result.
