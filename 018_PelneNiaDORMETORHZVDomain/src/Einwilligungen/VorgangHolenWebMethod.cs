@@ -248,7 +248,7 @@ internal static class VorgangHolenWebMethod
                 {
                     foreach (var dokument in response.Dokumente)
                     {
-                        var blubbi = new Dokument()
+                        var ergebnisDokument = new Dokument()
                         {
                             Dokumentenvorlagenidentifikator = dokument.Dokumentenvorlagenidentifikator,
                             Signaturdatum = dokument.Signaturdatum,
@@ -259,20 +259,20 @@ internal static class VorgangHolenWebMethod
                         // default otherwise. The comparison is exact, including case.
                         if (dokument.Unterschriftenleistung == "Muss" || dokument.Unterschriftenleistung == "Kann")
                         {
-                            blubbi.IstUnterschrieben = dokument.Signaturdatum != null;
+                            ergebnisDokument.IstUnterschrieben = dokument.Signaturdatum != null;
                         }
 
                         if (dokument.InhaltPdfResponse != null)
                         {
-                            blubbi.InhaltPdfResponse = backendService.Decrypt(dokument.InhaltPdfResponse, secret);
+                            ergebnisDokument.InhaltPdfResponse = backendService.Decrypt(dokument.InhaltPdfResponse, secret);
                         }
 
                         if (dokument.InhaltQuestionnaireResponse != null)
                         {
-                            blubbi.InhaltQuestionnaireResponse = backendService.Decrypt(dokument.InhaltQuestionnaireResponse, secret);
+                            ergebnisDokument.InhaltQuestionnaireResponse = backendService.Decrypt(dokument.InhaltQuestionnaireResponse, secret);
                         }
 
-                        container3.Dokumente.Add(blubbi);
+                        container3.Dokumente.Add(ergebnisDokument);
                     }
                 }
 
