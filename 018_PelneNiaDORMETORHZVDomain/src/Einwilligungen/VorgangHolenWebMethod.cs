@@ -171,7 +171,7 @@ internal static class VorgangHolenWebMethod
             // PDF. Documents without a questionnaire are skipped, so the list may be shorter than
             // the backend's list.
             case Antworteinschraenkung.VorausgefuelltePdfs:
-                var container4 = new VorausgefuellteDokumenteResultat()
+                var pdfResultat = new VorausgefuellteDokumenteResultat()
                 {
                     Status = ResultatStatus.OK,
                     Dokumente = [],
@@ -185,7 +185,7 @@ internal static class VorgangHolenWebMethod
                         {
                             var decryptedQuestionnaireResponse = backendService.Decrypt(dokument.InhaltQuestionnaire, secret);
 
-                            container4.Dokumente.Add(new Dokument()
+                            pdfResultat.Dokumente.Add(new Dokument()
                             {
                                 InhaltPdf = PdfUtilities.GenerierePdfAusQuestionnaire(System.Text.Encoding.UTF8.GetString(decryptedQuestionnaireResponse)),
                                 Dokumentenvorlagenidentifikator = dokument.Dokumentenvorlagenidentifikator,
@@ -194,7 +194,7 @@ internal static class VorgangHolenWebMethod
                     }
                 }
 
-                return container4;
+                return pdfResultat;
 
             case Antworteinschraenkung.Vorgangsstatus:
 
@@ -216,7 +216,7 @@ internal static class VorgangHolenWebMethod
 
             case Antworteinschraenkung.Ergebnis:
 
-                var container3 = new VorgangHolenResultat()
+                var ergebnisResultat = new VorgangHolenResultat()
                 {
                     Status = ResultatStatus.OK,
                     Vorgangsstatus = response.Vorgangsstatus,
@@ -272,14 +272,14 @@ internal static class VorgangHolenWebMethod
                             ergebnisDokument.InhaltQuestionnaireResponse = backendService.Decrypt(dokument.InhaltQuestionnaireResponse, secret);
                         }
 
-                        container3.Dokumente.Add(ergebnisDokument);
+                        ergebnisResultat.Dokumente.Add(ergebnisDokument);
                     }
                 }
 
                 // This repeats the Status already set in the initializer.
-                container3.Status = ResultatStatus.OK;
+                ergebnisResultat.Status = ResultatStatus.OK;
 
-                return container3;
+                return ergebnisResultat;
 
             // An unknown restriction value is handled like Keine.
             case Antworteinschraenkung.Keine:
