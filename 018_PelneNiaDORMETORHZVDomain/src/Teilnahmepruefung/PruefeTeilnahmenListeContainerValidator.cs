@@ -42,10 +42,10 @@ internal class PruefeTeilnahmenListeContainerValidator
 
         // When any request names a contract that is unknown or not valid today, only those 0004
         // messages are returned and every other finding is dropped.
-        string sCode4 = Meldungen.GetErrorId(ErrorCode.MethodeNichtUnterstuetzt);
-        if (meldungen.Exists(m => m.Code == sCode4))
+        string methodeNichtUnterstuetztCode = Meldungen.GetErrorId(ErrorCode.MethodeNichtUnterstuetzt);
+        if (meldungen.Exists(m => m.Code == methodeNichtUnterstuetztCode))
         {
-            return meldungen.Where(m => m.Code == sCode4).ToList();
+            return meldungen.Where(m => m.Code == methodeNichtUnterstuetztCode).ToList();
         }
 
         return meldungen;
