@@ -157,11 +157,7 @@ namespace PelneNia.DORMETOR.HZV.Domain.Arriba.Pdf
                     currentObject.ObjectBytes = bytes[currentObject.ObjectStartIndex..currentLine.StartIndex];
                     document.Objects.Add(currentObject);
 
-                    PdfDocument pdfDocument = document;
-                    var allObjects = document.Objects;
-                    var lines2 = lines;
-                    int num = i;
-                    pdfDocument.XRefAndTrailer = new(allObjects, lines2.Slice(num, lines2.Count - num));
+                    document.XRefAndTrailer = new(document.Objects, lines.Slice(i, lines.Count - i));
 
                     break;
                 }
