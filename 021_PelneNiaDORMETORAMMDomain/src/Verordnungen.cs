@@ -18,13 +18,13 @@ internal static class Verordnungen
         // read and TransferId stays unset.
         if (frontendContainer.NurPrueflauf)
         {
-            var resultat1 = new VerordnungsdatenUebermittlungResultat();
-            resultat1.Status = ResultatStatus.OK;
-            resultat1.UebermittlungsStatus = UebermittlungsStatus.KeineAngabe;
+            var prueflaufResultat = new VerordnungsdatenUebermittlungResultat();
+            prueflaufResultat.Status = ResultatStatus.OK;
+            prueflaufResultat.UebermittlungsStatus = UebermittlungsStatus.KeineAngabe;
             // UebermittlungsStatus is KeineAngabe, yet Status is OK, because a check run counts as success
             // even though nothing was sent.
-            resultat1.Uebermittlungsprotokoll = [];
-            return resultat1;
+            prueflaufResultat.Uebermittlungsprotokoll = [];
+            return prueflaufResultat;
         }
 
         var requestId = headerService.GetHeader("X-RequestId");
@@ -120,10 +120,10 @@ internal static class Verordnungen
                     return pingResultat;
                 }
 
-                var pingResultat1 = new VerordnungsdatenUebermittlungResultat();
-                pingResultat1.Status = ResultatStatus.OK;
-                pingResultat1.UebermittlungsStatus = UebermittlungsStatus.OK;
-                return pingResultat1;
+                var pingOkResultat = new VerordnungsdatenUebermittlungResultat();
+                pingOkResultat.Status = ResultatStatus.OK;
+                pingOkResultat.UebermittlungsStatus = UebermittlungsStatus.OK;
+                return pingOkResultat;
             }
 
             var sendeRequestContainer = new sendeRequestContainer
