@@ -535,28 +535,28 @@ internal static class Substitutionen
             var sortedList = kvp.Value.ToList();
             sortedList.Sort((left, right) =>
             {
-                int num;
+                int vergleich;
                 // Only left's ATC is checked. Lists under the original ATC sort by category, then
                 // AkkConf; other lists sort by the first ingredient's raw strength, then AkkConf.
                 if (left.AtcCode.Id == ursprungsAtc.Id)
                 {
-                    num = left.ArzneimittelKategorie.CompareTo(right.ArzneimittelKategorie);
-                    if (num == 0)
+                    vergleich = left.ArzneimittelKategorie.CompareTo(right.ArzneimittelKategorie);
+                    if (vergleich == 0)
                     {
-                        num = AkkConf(left, right);
+                        vergleich = AkkConf(left, right);
                     }
 
-                    return num;
+                    return vergleich;
                 }
 
                 // First() throws for a drug without ingredients.
-                num = left.Wirkstoffe.First().WirkstaerkeWert.CompareTo(right.Wirkstoffe.First().WirkstaerkeWert);
-                if (num == 0)
+                vergleich = left.Wirkstoffe.First().WirkstaerkeWert.CompareTo(right.Wirkstoffe.First().WirkstaerkeWert);
+                if (vergleich == 0)
                 {
-                    num = AkkConf(left, right);
+                    vergleich = AkkConf(left, right);
                 }
 
-                return num;
+                return vergleich;
             });
             return sortedList;
         });
@@ -702,41 +702,41 @@ internal static class Substitutionen
     /// </summary>
     internal static int AkkConf(ArzneimittelInformation left, ArzneimittelInformation right)
     {
-        var num = 0;
-        // Categories without a case leave num at 0 and go straight to the name comparison.
+        var vergleich = 0;
+        // Categories without a case leave vergleich at 0 and go straight to the name comparison.
         switch (left.ArzneimittelKategorie)
         {
             case ArzneimittelKategorie.Gruen:
-                num = left.Sortierreihenfolge.CompareTo(right.Sortierreihenfolge);
-                if (num == 0)
+                vergleich = left.Sortierreihenfolge.CompareTo(right.Sortierreihenfolge);
+                if (vergleich == 0)
                 {
-                    num = left.Zuzahlung.CompareTo(right.Zuzahlung);
+                    vergleich = left.Zuzahlung.CompareTo(right.Zuzahlung);
                 }
 
                 break;
             case ArzneimittelKategorie.Blau:
             case ArzneimittelKategorie.GruenBerechnet:
-                num = left.ApothekenVerkaufspreis.CompareTo(right.ApothekenVerkaufspreis);
+                vergleich = left.ApothekenVerkaufspreis.CompareTo(right.ApothekenVerkaufspreis);
                 break;
         }
 
-        if (num == 0)
+        if (vergleich == 0)
         {
             // Ordinal comparison makes the order independent of culture.
-            num = string.Compare(left.Bezeichnung, right.Bezeichnung, StringComparison.Ordinal);
-            if (num == 0)
+            vergleich = string.Compare(left.Bezeichnung, right.Bezeichnung, StringComparison.Ordinal);
+            if (vergleich == 0)
             {
-                num = string.Compare(left.PackungsgroesseMengeneinheit, right.PackungsgroesseMengeneinheit,
+                vergleich = string.Compare(left.PackungsgroesseMengeneinheit, right.PackungsgroesseMengeneinheit,
                     StringComparison.Ordinal);
-                if (num == 0)
+                if (vergleich == 0)
                 {
                     // The pack size is compared last, numerically where possible.
-                    num = CompareAsNumber(left.PackungsgroesseWert, right.PackungsgroesseWert, 'X');
+                    vergleich = CompareAsNumber(left.PackungsgroesseWert, right.PackungsgroesseWert, 'X');
                 }
             }
         }
 
-        return num;
+        return vergleich;
     }
 
     /// <summary>
