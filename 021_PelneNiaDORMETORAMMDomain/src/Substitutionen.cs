@@ -281,7 +281,7 @@ internal static class Substitutionen
             gruenBerechnetArzneimittelInformationen =
                 GetWirkstoffgleicheArzneimittelInformationen(argument, gruenBerechnetArzneimittelInformationen);
 
-            // The category is overwritten with the target category. Sorting (AkkConf) and
+            // The category is overwritten with the target category. Sorting (CompareByKategorieBezeichnungUndPackung) and
             // SkipSubstitutionsparameter then treat these drugs as GruenBerechnet whatever
             // category the loaded information had.
             gruenBerechnetArzneimittelInformationen.ForEach(arzneimittelInformation =>
@@ -537,13 +537,13 @@ internal static class Substitutionen
             {
                 int vergleich;
                 // Only left's ATC is checked. Lists under the original ATC sort by category, then
-                // AkkConf; other lists sort by the first ingredient's raw strength, then AkkConf.
+                // CompareByKategorieBezeichnungUndPackung; other lists sort by the first ingredient's raw strength, then CompareByKategorieBezeichnungUndPackung.
                 if (left.AtcCode.Id == ursprungsAtc.Id)
                 {
                     vergleich = left.ArzneimittelKategorie.CompareTo(right.ArzneimittelKategorie);
                     if (vergleich == 0)
                     {
-                        vergleich = AkkConf(left, right);
+                        vergleich = CompareByKategorieBezeichnungUndPackung(left, right);
                     }
 
                     return vergleich;
@@ -553,7 +553,7 @@ internal static class Substitutionen
                 vergleich = left.Wirkstoffe.First().WirkstaerkeWert.CompareTo(right.Wirkstoffe.First().WirkstaerkeWert);
                 if (vergleich == 0)
                 {
-                    vergleich = AkkConf(left, right);
+                    vergleich = CompareByKategorieBezeichnungUndPackung(left, right);
                 }
 
                 return vergleich;
@@ -700,7 +700,7 @@ internal static class Substitutionen
     /// <summary>
     /// Vergleicht zwei Arzneimittel nach Kategorie-abhängigen Kriterien, Bezeichnung und Packungsgröße
     /// </summary>
-    internal static int AkkConf(ArzneimittelInformation left, ArzneimittelInformation right)
+    internal static int CompareByKategorieBezeichnungUndPackung(ArzneimittelInformation left, ArzneimittelInformation right)
     {
         var vergleich = 0;
         // Categories without a case leave vergleich at 0 and go straight to the name comparison.
