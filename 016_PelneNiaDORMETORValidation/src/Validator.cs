@@ -52,26 +52,26 @@ namespace PelneNia.DORMETOR.Validation
 
 						public static (string BSNR, string SystemOID, List<Meldung>) GetValidatedHeaderInformations(IHeaderService headerService)
 		{
-			string header = headerService.GetHeader("X-Systemoid");
-			string header2 = headerService.GetHeader("X-AbsenderBsnr");
+			string systemOid = headerService.GetHeader("X-Systemoid");
+			string bsnr = headerService.GetHeader("X-AbsenderBsnr");
 			List<Meldung> list = new List<Meldung>();
 			// A missing header gets its own message. Only a present value is checked for format,
 			// so one header never yields two messages.
-			if (string.IsNullOrEmpty(header2))
+			if (string.IsNullOrEmpty(bsnr))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.BsnrHeaderNichtVorhanden));
 			}
-			else if (!Validate(header2, 9, 9, isNumeric: true, isMandatory: true))
+			else if (!Validate(bsnr, 9, 9, isNumeric: true, isMandatory: true))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerBsnr));
 			}
-			if (string.IsNullOrEmpty(header))
+			if (string.IsNullOrEmpty(systemOid))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.SystemOidHeaderNichtVorhanden));
 			}
 			// The raw header values are returned even when invalid. Callers must check the message
 			// list before using them.
-			return (BSNR: header2, SystemOID: header, list);
+			return (BSNR: bsnr, SystemOID: systemOid, list);
 		}
 
 						public static List<Meldung> ValidateVertragspartner(string vertragspartneridentifikator, string absenderBsnr)
