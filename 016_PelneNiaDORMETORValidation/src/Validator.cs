@@ -52,8 +52,8 @@ namespace PelneNia.DORMETOR.Validation
 
 						public static (string BSNR, string SystemOID, List<Meldung>) GetValidatedHeaderInformations(IHeaderService headerService)
 		{
-			string systemOid = headerService.GetHeader("X-Systemoid");
-			string bsnr = headerService.GetHeader("X-AbsenderBsnr");
+			string systemOid = headerService.GetHeader(HeaderSystemOID);
+			string bsnr = headerService.GetHeader(HeaderBSNR);
 			List<Meldung> list = new List<Meldung>();
 			// A missing header gets its own message. Only a present value is checked for format,
 			// so one header never yields two messages.
