@@ -29,9 +29,8 @@ namespace PelneNia.DORMETOR.Validation
 				};
 			}
 			List<Meldung> list = new List<Meldung>();
-			Guid result;
 			// The system OID must parse as a GUID.
-			if (!Guid.TryParse(softwareInformation.SystemOid, out result))
+			if (!Guid.TryParse(softwareInformation.SystemOid, out _))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerPvsSystemOid));
 			}
@@ -87,13 +86,12 @@ namespace PelneNia.DORMETOR.Validation
 						public static List<Meldung> ValidateVertragspartneridentifikator(string vertragspartneridentifikator)
 		{
 			List<Meldung> list = new List<Meldung>();
-			// TryParse writes into result. The value is not used after the check.
-			Vertragspartneridentifikator result;
+			// TryParse writes into a discard. The value is not used after the check.
 			if (string.IsNullOrEmpty(vertragspartneridentifikator))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.KeinVertragspartneridentifikatorUebermittelt));
 			}
-			else if (!Vertragspartneridentifikator.TryParse(vertragspartneridentifikator, null, out result))
+			else if (!Vertragspartneridentifikator.TryParse(vertragspartneridentifikator, null, out _))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerVertragspartneridentifikator));
 			}
