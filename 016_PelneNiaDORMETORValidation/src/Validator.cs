@@ -101,16 +101,16 @@ namespace PelneNia.DORMETOR.Validation
 						public static List<Meldung> ValidateDokumentationen(IDokumentation[] dokumentationen, string vertragsidentifikator)
 		{
 			List<Meldung> list = new List<Meldung>();
-			int num = 0;
+			int index = 0;
 			// Null entries are reported by index but still counted, so the index matches the
 			// position in the array. They are then skipped in the checks below.
 			foreach (IDokumentation dokumentation in dokumentationen)
 			{
 				if (dokumentation == null)
 				{
-					list.Add(Meldungen.GetMeldung(ErrorCode.ElementDarfNichtNullSein, $"Dokumentationen[{num}]"));
+					list.Add(Meldungen.GetMeldung(ErrorCode.ElementDarfNichtNullSein, $"Dokumentationen[{index}]"));
 				}
-				num++;
+				index++;
 			}
 			// Null patients yield null IDs here, and GroupBy groups nulls together. Several
 			// documentations without a patient can therefore report a duplicate ID.
