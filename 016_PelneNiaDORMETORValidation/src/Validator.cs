@@ -120,8 +120,7 @@ namespace PelneNia.DORMETOR.Validation
 			list.AddRange(CheckDuplicatePatients((from d in dokumentationen
 				where d != null
 				select d.Patient)));
-			IDokumentation[] array = dokumentationen;
-			foreach (IDokumentation iDokumentation in array)
+			foreach (IDokumentation iDokumentation in dokumentationen)
 			{
 				if (iDokumentation != null)
 				{
