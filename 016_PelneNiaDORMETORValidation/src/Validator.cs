@@ -124,11 +124,11 @@ namespace PelneNia.DORMETOR.Validation
 			{
 				if (iDokumentation != null)
 				{
-					List<Meldung> list2 = ValidatePatient(iDokumentation.Patient, vertragsidentifikator);
+					List<Meldung> patientMeldungen = ValidatePatient(iDokumentation.Patient, vertragsidentifikator);
 					// Each documentation's IstValide flag reflects only its own patient checks.
 					// Duplicate-ID and duplicate-insurance messages above do not clear it.
-					iDokumentation.IstValide = list2.Count == 0;
-					list.AddRange(list2);
+					iDokumentation.IstValide = patientMeldungen.Count == 0;
+					list.AddRange(patientMeldungen);
 				}
 			}
 			return list;
