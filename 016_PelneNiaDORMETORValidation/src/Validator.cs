@@ -151,12 +151,11 @@ namespace PelneNia.DORMETOR.Validation
 			{
 				Referenz[] vorhandeneReferenzen = item.Select(delegate(Patient p)
 				{
-										Referenz obj = new Referenz
+										return new Referenz
 					{
 						Id = p.PatientenId,
 						ReferenzTyp = ReferenzTyp.Patient
 					};
-					return obj;
 				}).ToArray();
 				// Every member of a group shares the same key, so the first member's values
 				// describe the whole group.
