@@ -429,15 +429,15 @@ namespace PelneNia.DORMETOR.Validation
 			// 7), modulo 11. For "12345678": 1+4+9+16+25+36+49 = 140, and 140 % 11 = 8, which
 			// matches the last digit. A remainder of 10 can never equal one digit, so such a
 			// number always fails.
-			string text = pzn.Substring(0, 7);
-						int num = 0;
+			string ersteSiebenZiffern = pzn.Substring(0, 7);
+						int summe = 0;
 			for (int i = 0; i < 7; i++)
 			{
-				num += Convert.ToInt32(text.Substring(i, 1)) * (i + 1);
+				summe += Convert.ToInt32(ersteSiebenZiffern.Substring(i, 1)) * (i + 1);
 			}
-			int num2 = num % 11;
-			int num3 = Convert.ToInt32(pzn.Substring(7, 1));
-			if (num2 == num3)
+			int berechnetePruefziffer = summe % 11;
+			int angegebenePruefziffer = Convert.ToInt32(pzn.Substring(7, 1));
+			if (berechnetePruefziffer == angegebenePruefziffer)
 			{
 				return new List<Meldung>();
 			}
