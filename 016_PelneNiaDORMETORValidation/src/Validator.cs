@@ -456,9 +456,9 @@ namespace PelneNia.DORMETOR.Validation
 				// as 1 January 2024. Any too-short, non-numeric or impossible date ends in the
 				// catch and returns false.
 				int year = Convert.ToInt32(input.Substring(0, 4));
-				int num = Math.Max(Convert.ToInt32(input.Substring(4, 2)), 1);
-				int num2 = Math.Max(Convert.ToInt32(input.Substring(6, 2)), 1);
-				result = new DateTime(year, num, num2);
+				int month = Math.Max(Convert.ToInt32(input.Substring(4, 2)), 1);
+				int day = Math.Max(Convert.ToInt32(input.Substring(6, 2)), 1);
+				result = new DateTime(year, month, day);
 				return true;
 			}
 			catch
