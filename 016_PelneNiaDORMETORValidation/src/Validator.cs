@@ -29,9 +29,8 @@ namespace PelneNia.DORMETOR.Validation
 				};
 			}
 			List<Meldung> list = new List<Meldung>();
-			Guid result;
 			// The system OID must parse as a GUID.
-			if (!Guid.TryParse(softwareInformation.SystemOid, out result))
+			if (!Guid.TryParse(softwareInformation.SystemOid, out _))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerPvsSystemOid));
 			}
@@ -52,26 +51,26 @@ namespace PelneNia.DORMETOR.Validation
 
 						public static (string BSNR, string SystemOID, List<Meldung>) GetValidatedHeaderInformations(IHeaderService headerService)
 		{
-			string header = headerService.GetHeader("X-Systemoid");
-			string header2 = headerService.GetHeader("X-AbsenderBsnr");
+			string systemOid = headerService.GetHeader(HeaderSystemOID);
+			string bsnr = headerService.GetHeader(HeaderBSNR);
 			List<Meldung> list = new List<Meldung>();
 			// A missing header gets its own message. Only a present value is checked for format,
 			// so one header never yields two messages.
-			if (string.IsNullOrEmpty(header2))
+			if (string.IsNullOrEmpty(bsnr))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.BsnrHeaderNichtVorhanden));
 			}
-			else if (!Validate(header2, 9, 9, isNumeric: true, isMandatory: true))
+			else if (!Validate(bsnr, 9, 9, isNumeric: true, isMandatory: true))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerBsnr));
 			}
-			if (string.IsNullOrEmpty(header))
+			if (string.IsNullOrEmpty(systemOid))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.SystemOidHeaderNichtVorhanden));
 			}
 			// The raw header values are returned even when invalid. Callers must check the message
 			// list before using them.
-			return (BSNR: header2, SystemOID: header, list);
+			return (BSNR: bsnr, SystemOID: systemOid, list);
 		}
 
 						public static List<Meldung> ValidateVertragspartner(string vertragspartneridentifikator, string absenderBsnr)
@@ -87,13 +86,12 @@ namespace PelneNia.DORMETOR.Validation
 						public static List<Meldung> ValidateVertragspartneridentifikator(string vertragspartneridentifikator)
 		{
 			List<Meldung> list = new List<Meldung>();
-			// TryParse writes into result. The value is not used after the check.
-			Vertragspartneridentifikator result;
+			// TryParse writes into a discard. The value is not used after the check.
 			if (string.IsNullOrEmpty(vertragspartneridentifikator))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.KeinVertragspartneridentifikatorUebermittelt));
 			}
-			else if (!Vertragspartneridentifikator.TryParse(vertragspartneridentifikator, null, out result))
+			else if (!Vertragspartneridentifikator.TryParse(vertragspartneridentifikator, null, out _))
 			{
 				list.Add(Meldungen.GetMeldung(ErrorCode.FormatfehlerVertragspartneridentifikator));
 			}
@@ -103,16 +101,16 @@ namespace PelneNia.DORMETOR.Validation
 						public static List<Meldung> ValidateDokumentationen(IDokumentation[] dokumentationen, string vertragsidentifikator)
 		{
 			List<Meldung> list = new List<Meldung>();
-			int num = 0;
+			int index = 0;
 			// Null entries are reported by index but still counted, so the index matches the
 			// position in the array. They are then skipped in the checks below.
 			foreach (IDokumentation dokumentation in dokumentationen)
 			{
 				if (dokumentation == null)
 				{
-					list.Add(Meldungen.GetMeldung(ErrorCode.ElementDarfNichtNullSein, $"Dokumentationen[{num}]"));
+					list.Add(Meldungen.GetMeldung(ErrorCode.ElementDarfNichtNullSein, $"Dokumentationen[{index}]"));
 				}
-				num++;
+				index++;
 			}
 			// Null patients yield null IDs here, and GroupBy groups nulls together. Several
 			// documentations without a patient can therefore report a duplicate ID.
@@ -122,16 +120,15 @@ namespace PelneNia.DORMETOR.Validation
 			list.AddRange(CheckDuplicatePatients((from d in dokumentationen
 				where d != null
 				select d.Patient)));
-			IDokumentation[] array = dokumentationen;
-			foreach (IDokumentation iDokumentation in array)
+			foreach (IDokumentation iDokumentation in dokumentationen)
 			{
 				if (iDokumentation != null)
 				{
-					List<Meldung> list2 = ValidatePatient(iDokumentation.Patient, vertragsidentifikator);
+					List<Meldung> patientMeldungen = ValidatePatient(iDokumentation.Patient, vertragsidentifikator);
 					// Each documentation's IstValide flag reflects only its own patient checks.
 					// Duplicate-ID and duplicate-insurance messages above do not clear it.
-					iDokumentation.IstValide = list2.Count == 0;
-					list.AddRange(list2);
+					iDokumentation.IstValide = patientMeldungen.Count == 0;
+					list.AddRange(patientMeldungen);
 				}
 			}
 			return list;
@@ -154,12 +151,11 @@ namespace PelneNia.DORMETOR.Validation
 			{
 				Referenz[] vorhandeneReferenzen = item.Select(delegate(Patient p)
 				{
-										Referenz obj = new Referenz
+										return new Referenz
 					{
 						Id = p.PatientenId,
 						ReferenzTyp = ReferenzTyp.Patient
 					};
-					return obj;
 				}).ToArray();
 				// Every member of a group shares the same key, so the first member's values
 				// describe the whole group.
@@ -433,15 +429,15 @@ namespace PelneNia.DORMETOR.Validation
 			// 7), modulo 11. For "12345678": 1+4+9+16+25+36+49 = 140, and 140 % 11 = 8, which
 			// matches the last digit. A remainder of 10 can never equal one digit, so such a
 			// number always fails.
-			string text = pzn.Substring(0, 7);
-						int num = 0;
+			string ersteSiebenZiffern = pzn.Substring(0, 7);
+						int summe = 0;
 			for (int i = 0; i < 7; i++)
 			{
-				num += Convert.ToInt32(text.Substring(i, 1)) * (i + 1);
+				summe += Convert.ToInt32(ersteSiebenZiffern.Substring(i, 1)) * (i + 1);
 			}
-			int num2 = num % 11;
-			int num3 = Convert.ToInt32(pzn.Substring(7, 1));
-			if (num2 == num3)
+			int berechnetePruefziffer = summe % 11;
+			int angegebenePruefziffer = Convert.ToInt32(pzn.Substring(7, 1));
+			if (berechnetePruefziffer == angegebenePruefziffer)
 			{
 				return new List<Meldung>();
 			}
@@ -460,9 +456,9 @@ namespace PelneNia.DORMETOR.Validation
 				// as 1 January 2024. Any too-short, non-numeric or impossible date ends in the
 				// catch and returns false.
 				int year = Convert.ToInt32(input.Substring(0, 4));
-				int num = Math.Max(Convert.ToInt32(input.Substring(4, 2)), 1);
-				int num2 = Math.Max(Convert.ToInt32(input.Substring(6, 2)), 1);
-				result = new DateTime(year, num, num2);
+				int month = Math.Max(Convert.ToInt32(input.Substring(4, 2)), 1);
+				int day = Math.Max(Convert.ToInt32(input.Substring(6, 2)), 1);
+				result = new DateTime(year, month, day);
 				return true;
 			}
 			catch

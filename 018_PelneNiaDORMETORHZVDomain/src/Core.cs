@@ -310,15 +310,15 @@ namespace PelneNia.DORMETOR.HZV.Domain
 
                 string exceptionText = "Interner Fehler";
                 string exceptionCode = "X000007";
-                var ustatus = UebermittlungsStatus.InternerFehler;
+                var uebermittlungsStatus = UebermittlungsStatus.InternerFehler;
 
                 // Order matters. The innermost exception is checked first, then the outer one. A
                 // MaintainanceException is recognised only as the innermost exception; anywhere
                 // else it becomes the generic internal error.
-                if (baseException is DormetorException hpmexception)
+                if (baseException is DormetorException dormetorException)
                 {
-                    exceptionText = hpmexception.Message;
-                    exceptionCode = hpmexception.ExceptionId;
+                    exceptionText = dormetorException.Message;
+                    exceptionCode = dormetorException.ExceptionId;
                 }
                 else if (baseException is MaintainanceException maintainanceException)
                 {
@@ -326,12 +326,12 @@ namespace PelneNia.DORMETOR.HZV.Domain
                     exceptionCode = maintainanceException.ExceptionId;
                     // Maintenance is the only case reported as NichtErreichbar. Every other
                     // failure keeps Abgelehnt.
-                    ustatus = UebermittlungsStatus.Wartung;
+                    uebermittlungsStatus = UebermittlungsStatus.Wartung;
                 }
-                else if (e is DormetorException exex)
+                else if (e is DormetorException outerDormetorException)
                 {
-                    exceptionText = exex.Message;
-                    exceptionCode = exex.ExceptionId;
+                    exceptionText = outerDormetorException.Message;
+                    exceptionCode = outerDormetorException.ExceptionId;
                 }
 
                 // Here the transmission status is set only inside the Meldung, not on the result.
@@ -346,7 +346,7 @@ namespace PelneNia.DORMETOR.HZV.Domain
                             Art = Meldungsart.Fehler,
                             Code = exceptionCode,
                             Nachricht = exceptionText,
-                            UebermittlungsStatus = ustatus
+                            UebermittlungsStatus = uebermittlungsStatus
                         }
                     ]
                 };
