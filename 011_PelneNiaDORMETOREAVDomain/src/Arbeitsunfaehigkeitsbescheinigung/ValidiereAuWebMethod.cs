@@ -74,9 +74,9 @@ namespace PelneNia.DORMETOR.EAV.Domain.Arbeitsunfaehigkeitsbescheinigung
                     Data = dataToSend
                 };
 
-                IBackendHttpRequest statingaWantsKeyRequest = backendService.CreateEavBackendHttpRequest("/zi/api/eau/metainformationen/v1.0", configuration.IstTest);
-                statingaWantsKeyRequest.AddStandardHeaders(configuration.IstTest, Guid.NewGuid(), lanr, bsnr, container.ArztInformationsSystem.SystemOid);
-                statingaWantsKeyRequest.Post(encryptedData);
+                IBackendHttpRequest metainformationenRequest = backendService.CreateEavBackendHttpRequest("/zi/api/eau/metainformationen/v1.0", configuration.IstTest);
+                metainformationenRequest.AddStandardHeaders(configuration.IstTest, Guid.NewGuid(), lanr, bsnr, container.ArztInformationsSystem.SystemOid);
+                metainformationenRequest.Post(encryptedData);
             }
             catch (MaintainanceException)
             {
