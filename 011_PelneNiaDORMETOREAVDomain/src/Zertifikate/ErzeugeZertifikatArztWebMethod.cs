@@ -77,7 +77,7 @@ internal static class ErzeugeZertifikatArztWebMethod
 
         if (container.ArztIdentifikation.ArztIdentifikationZertifikat != null)
         {
-            var arztint = container.ArztIdentifikation.ArztIdentifikationZertifikat;
+            var arztIdentifikationZertifikat = container.ArztIdentifikation.ArztIdentifikationZertifikat;
             return new ErzeugeZertifikatArztBackendContainer
             {
                 MessageId = Guid.NewGuid(),
@@ -85,7 +85,7 @@ internal static class ErzeugeZertifikatArztWebMethod
                 LANR7 = container.Lanr[..7],
                 CertificateSigningRequest = csrData.CsrPem,
                 ZertifikatsGuid = csrData.Guid,
-                Signatur = CertificateValidator.SignSha256(arztint.ZertifikatArzt, arztint.Kennwort, csrData.CsrPem)
+                Signatur = CertificateValidator.SignSha256(arztIdentifikationZertifikat.ZertifikatArzt, arztIdentifikationZertifikat.Kennwort, csrData.CsrPem)
             };
         }
 
