@@ -121,7 +121,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
         private static byte[] MergePdfs(byte[] mainPdf, List<byte[]> attachedPdfs, IConfiguration configuration)
         {
             using MemoryStream ms = new MemoryStream(mainPdf);
-            using MemoryStream ms2 = new MemoryStream();
+            using MemoryStream mergedPdfStream = new MemoryStream();
 
             var pdf = PdfReader.Open(ms);
             // The producer is set again because the merge rewrites the document metadata.
@@ -135,15 +135,15 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
                 // unreadable attachment fails the whole request as invalid input.
                 attachedPdfs.ForEach(file =>
                 {
-                    using MemoryStream mss = new MemoryStream(file);
-                    var pdf2 = PdfReader.Open(mss, PdfDocumentOpenMode.Import);
+                    using MemoryStream attachmentStream = new MemoryStream(file);
+                    var attachmentPdf = PdfReader.Open(attachmentStream, PdfDocumentOpenMode.Import);
 
-                    foreach (var page in pdf2.Pages)
+                    foreach (var page in attachmentPdf.Pages)
                     {
                         pdf.AddPage(page);
                     }
 
-                    pdf2.Close();
+                    attachmentPdf.Close();
                 });
             }
             catch (PdfReaderException ioException)
@@ -157,11 +157,11 @@ namespace PelneNia.DORMETOR.EAV.Domain.PdfErzeugung
 
             // Saves after Close in the finally block, so the document must still be savable once
             // closed.
-            pdf.Save(ms2);
+            pdf.Save(mergedPdfStream);
 
             // PdfSharpCore schreibt beim Speichern seinen eigenen Namen vor den Producer; der
             // Producer wird deshalb mit einer inkrementellen Aktualisierung des Info-Objekts gesetzt.
-            return SetzeProducer(ms2.ToArray(), pdf.Info.Title, pdf.Info.Author, producerDescription);
+            return SetzeProducer(mergedPdfStream.ToArray(), pdf.Info.Title, pdf.Info.Author, producerDescription);
         }
 
         private static byte[] SetzeProducer(byte[] pdf, string titel, string autor, string producer)
