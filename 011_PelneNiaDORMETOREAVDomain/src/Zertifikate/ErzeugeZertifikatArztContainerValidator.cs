@@ -87,7 +87,7 @@ internal static class ErzeugeZertifikatArztContainerValidator
             };
         }
 
-        if (kennwort.ToCharArray().Length < 4)
+        if (kennwort.ToCharArray().Length < MinimaleKennwortLaenge)
         {
             return new List<Meldung>
             {
@@ -95,7 +95,7 @@ internal static class ErzeugeZertifikatArztContainerValidator
             };
         }
 
-        if (kennwort.ToCharArray().Length > 32)
+        if (kennwort.ToCharArray().Length > MaximaleKennwortLaenge)
         {
             return new List<Meldung>
             {
