@@ -116,8 +116,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
 			PemWriter pemWriter = new PemWriter(sw);
 			pemWriter.WriteObject(certificationSigningRequest);
 			pemWriter.Writer.Flush();
-			// The base64 round trip returns the same UTF-8 bytes of the PEM text.
-			return Convert.FromBase64String(Convert.ToBase64String(Encoding.UTF8.GetBytes(sw.ToString())));
+			return Encoding.UTF8.GetBytes(sw.ToString());
 		}
 	}
 }
