@@ -75,12 +75,12 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikate
 			SecureRandom globalRng = new SecureRandom(new CryptoApiRandomGenerator());
 			RsaKeyPairGenerator keyGenerator = new RsaKeyPairGenerator();
 			// A 4096-bit RSA key; generating it can take noticeable time.
-			keyGenerator.Init(new KeyGenerationParameters(globalRng, 4096));
+			keyGenerator.Init(new KeyGenerationParameters(globalRng, Constants.EncryptionKeySize.Strength4096));
 			KeyPair = keyGenerator.GenerateKeyPair();
 
 			// Signed with RSASSA-PSS (SHA-256, MGF1); the key usage goes in the PKCS#9 extension
 			// request.
-			Pkcs10CertificationRequest certificationRequest = new Pkcs10CertificationRequest("SHA256WITHRSAANDMGF1",
+			Pkcs10CertificationRequest certificationRequest = new Pkcs10CertificationRequest(Constants.EncryptionAlgorithm.SHA256WITHRSAANDMGF1,
 				new X509Name(subject.Keys.ToList(), subject.Values.ToList()),
 				KeyPair.Public,
 				new DerSet(
