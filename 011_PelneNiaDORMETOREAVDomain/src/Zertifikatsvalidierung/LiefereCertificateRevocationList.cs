@@ -20,8 +20,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Zertifikatsvalidierung
 			LiefereCertificateRevocationListBackendContainer backendContainer = TransformFrontEndToBackEnd(bsnr, lanr, configuration.IstTest || istTestuebermittlung);
 			IBackendHttpResponse backendResponse = SendData(backendContainer, backendService);
 			byte[] certificateRevocationList = TransformBackEndToFrontEnd(backendResponse);
-			LiefereCertificateRevocationListFrontendResult frontendResult = SetFrontEndResultat(certificateRevocationList, backendResponse, bsnr, lanr);
-			return frontendResult;
+			return SetFrontEndResultat(certificateRevocationList, backendResponse, bsnr, lanr);
 		}
 
 		private static LiefereCertificateRevocationListBackendContainer TransformFrontEndToBackEnd(string bsnr, string lanr, bool istTest)
