@@ -298,8 +298,7 @@ internal static class ErzeugeZertifikatArztWebMethod
         using var cert = Certificate.LoadCertificateFromByteArray(arztIdentifikationZertifikatType.ZertifikatArzt, arztIdentifikationZertifikatType.Kennwort, X509KeyStorageFlags.DefaultKeySet);
         if (cert != null)
         {
-            var idNummer = CertificateAttributExtractor.GetZertifikatUid(cert.Subject);
-            return idNummer;
+            return CertificateAttributExtractor.GetZertifikatUid(cert.Subject);
         }
 
         return null;
