@@ -40,9 +40,7 @@ internal static class ErzeugeZertifikatBetriebsstaetteWebMethod
         var backendContainer = TransformFrontendToBackend(container, caCertResponse, certificateSigningRequester);
         var backendCsrResponse = SendCsr(backendContainer, istTestuebermittlung, backendService);
         var zertifikatBetriebstaette = GetZertifikatBetriebstaette(backendCsrResponse, certificateSigningRequester);
-        var frontendResponse = SetFrontendResultat(container, zertifikatBetriebstaette, backendCsrResponse);
-
-        return frontendResponse;
+        return SetFrontendResultat(container, zertifikatBetriebstaette, backendCsrResponse);
     }
 
     private static (LiefereArztinformationResponseContent? caCertResponse, List<Meldung> meldungen) GetLiefereArztinformationResponseContent(ErzeugeZertifikatBetriebsstaetteContainer container, bool istTestuebermittlung, IBackendService backendService, ILogger logger)
@@ -162,8 +160,7 @@ internal static class ErzeugeZertifikatBetriebsstaetteWebMethod
         {
             var backendRequest = backendService.CreateEavBackendHttpRequest("/zi/api/certificate/betriebsstaette/v1.2", istTestuebermittlung);
             backendRequest.AddStandardHeaders(istTestuebermittlung, backendContainer.MessageId, backendContainer.LANR7, backendContainer.BSNR7, null);
-            var backendResponse = backendRequest.Post(backendContainer);
-            return backendResponse;
+            return backendRequest.Post(backendContainer);
         }
         catch (Exception ex)
         {
