@@ -335,9 +335,7 @@ internal class Signer : ISigner
 
         // CheckSignature without arguments uses the key from KeyInfo; it proves integrity only,
         // trust in the certificate is checked separately.
-        var validationResult = signedXml.CheckSignature();
-
-        return validationResult;
+        return signedXml.CheckSignature();
     }
 
     /// <inheritdoc />
@@ -431,8 +429,7 @@ internal class Signer : ISigner
                 }
             };
 
-            var content = XDocument.Parse(SerializeWithoutStandardNamespaces(signatureText)).Root;
-            return content;
+            return XDocument.Parse(SerializeWithoutStandardNamespaces(signatureText)).Root;
         }
     }
 
