@@ -117,7 +117,6 @@ internal static class PruefeSignaturCdaDokumentWebMethod
     private static PruefeSignaturCdaDokumentResultat SetFrontendResultat(SignaturInfoType signaturInfo)
     {
         // A signature check transmits nothing, so the transfer status is always keine.
-        var result = new PruefeSignaturCdaDokumentResultat { UebermittlungsStatus = UebermittlungsStatus.KeineAngabe, Status = ResultatStatus.OK, SignaturInfo = signaturInfo };
-        return result;
+        return new PruefeSignaturCdaDokumentResultat { UebermittlungsStatus = UebermittlungsStatus.KeineAngabe, Status = ResultatStatus.OK, SignaturInfo = signaturInfo };
     }
 }
