@@ -20,7 +20,7 @@ public partial class Examples
             // The certificate bytes are decoded from Base64 every time this method is called, so a
             // malformed string would surface only as a FormatException when the example is
             // generated, not at compile time.
-            var opb = new ErzeugeZertifikatBetriebsstaetteResultat
+            return new ErzeugeZertifikatBetriebsstaetteResultat
             {
                 Status = ResultatStatus.OK,
                 UebermittlungsStatus = UebermittlungsStatus.OK,
@@ -35,7 +35,6 @@ public partial class Examples
                     Zertifikatsinhaber = "Praxisname_129 TEST"
                 },
             };
-            return opb;
         }
     }
 
@@ -49,7 +48,7 @@ public partial class Examples
             // This sample reuses the Bsnr, issuer, serial number and three-year window of the site
             // certificate example; keeping them identical lets the documentation show the same
             // certificate seen from both operations.
-            var opb = new ExtrahiereZertifikatsinformationVernetzungResultat
+            return new ExtrahiereZertifikatsinformationVernetzungResultat
             {
                 Status = ResultatStatus.OK,
                 UebermittlungsStatus = UebermittlungsStatus.OK,
@@ -64,7 +63,6 @@ public partial class Examples
                     Zertifikatsinhaber = "Dr. Nachname_133 Vorname_133 TEST"
                 },
             };
-            return opb;
         }
     }
 
@@ -78,7 +76,7 @@ public partial class Examples
         {
             // AbsenderBsnr differs from the Bsnr in the result examples, so the request sample and
             // the response samples do not describe one consistent exchange.
-            var opb = new ExtrahiereZertifikatsinformationVernetzungContainer
+            return new ExtrahiereZertifikatsinformationVernetzungContainer
             {
                 AbsenderBsnr = "529998400",
                 ArztInformationsSystem = SharedExamples.SoftwareInformation,
@@ -86,7 +84,6 @@ public partial class Examples
                 Zertifikat = Convert.FromBase64String(
                     "MIIRwAIBAzCCEXwGCSqGSIb3DQEHAaCCEW0EghFpMIIRZTCCCmYGCSqGSIb3DQEHAaCCClcEggpTMIIKTzCCCksGCyqGSIb3DQEMCgECoIIJfjCCCXowHAYKKoZIhvcNAQwBAzAOBAhSx3uXHpXJPAICB9AEgglYjP22XieIl4orriK3VjsAn+LlytTKUs+rGbYOcEF0ku0L3JhjW2fDBs9w8YsdNOyZqc0NiEwfvG4zNasvqFyWWyl39/uzCH979ogPyelJxf8dn6La+4hv6f335Vo5/fYEC5BBI0OXdMQhHK2i4LHw8xXMo8jBz0ckyWiCB/cQvuNCaBLb7gcj/NSngvFKKgvFlImsxsIfzwtXOZawaC7hscBfBpCvihdJF4L790dDZraq8ZCMRw2EPsDY1vsOOXdM2sCjPWmeQ+EeXH7RpMBDiPvw8y5O/jcfusqJ+S9x2iCnqo4K7xXAnwZP9ys59N6M0ZAj3j81QE1rwigXwMvuWwmGsCurwVPhR6YmSBGwcrewipZ1FT204ia7/7vXsH4nPtoK64V37jebOh61ii5dHf4uTfQwgSenvrvZx0X7Y7MLWbNkauE9h3/DZ7wwlb7OZf5CcKlU4Sf8xH64LjJA3h0uuTWPxaJkUL3QmpLCoGL6s0w/Aqo42lfFrCrFQhthTYGAP/SI1hll80pHb2RtcR438lZ/A32MV9tAmufuUDENuFwBDNvHT6xP1wW1QpmdZItcfiNcSPG/mATAPzF68GdibPNy5r3GbToCofj0AMMRaTj0Fsv3u1pmCmnMgA/yeunSFAWcpqimSA9Maag00WZvGsMHhhtG+p2pJg2Po3SXgs+fCaJS9LHA9mrh0EGDWWqm2wmMK1GowUK97H9d/6bob6JlvRj2YQ3/EPrfdFW602AnzsxiscE96V+OXrpHZRLyWC+f793XaJ0XQPE8AkUHZmQSQ+T/yoMwOZNk1Fig+QsS4l40AoDaRvcK+G8awcUCOw+qAhpBPnmdNUNCBSbL6HwBOGuEF515Y2CPUh7Pq1v1ZYuBp6fPydqH68+4CBU/Y7ca0q8QoPXCQlIXxZALq0MxuswUGF60ksB1LVwl4/zhQyukiBmTFSbz7NFR9BXegOTYqAxUyv9wgpmY9142Pscv8O+67SF6EncYenIE6/gZi6dfOwEmmDB/z5vN7wwOetj7mbAHfEcVTTg076ziPImHO2cC/VnK6rTFDoiEtOx22nYM3W30d+jjIKZedejYfGEuHFJliUWqbHfBs+pEneFabJjM4ETvl6tytHtVdgvsiVhRbusA/Lc6UyYOe5C+9kicS9+DVP1/ZFl822LPbLomb9wHQaFbcgivyQKFPxoFB3H0pwAFbbYC1Lhgp5VPz6FpEW1k8odi4WOQ974UIqOawPj1sjweE44rB1gJsEylKYcS1o7o5zQeRR8ji/1W1fFm16VvmMrwMnsERz52/QvmVLh6+njkkd2/tBuS6JJ9hXcZ8oHL4+wp4LW9ysqa+CbzD+/iuCb1uJodmukzNPbkNQ7WDw1zwL8BaG3Rqigm5b8tuIIoNzTZcz236OyZSpVld+v6iq52MpBHn58j7H+tpYNn7iJnG+SdzrkmMsdirWcNO1MEK9abvyqsqA03CgAqWeoq5F+guGjpIp1B24Mq44sWWSiudaLulNixo9Z2PsZaNIraw3j/ysR4Be/RZdFJC8Q0EosVFrYI0XUrmi79rFw7iH3p+Ij2/MAJrRJEwNqQcCs+c/yiQrqWfvPyKOY8txZClUBirAW3o6B8I91N5HNkcnRETTVi5277Tw97k9EpJiwgI/U7uekU6DUJnZghDsNMnyvrsV4wwjzHRHPOgC2hPfud8tQ85g/3QxiLm1WGTI7UIAE3QQtVXiuLwxmqsMBQl9WYqd9pnZEDn4bEj2qCarO8X5sILGwDAon/Q2nkePHCjfhtlHaVG43+IoXZvZXSt/bNp1QdbK9eAM6+FO/kEk9R5sO7hThZOP26l/0KGtTRMv0mHA8QGa4yUYtdKPar4k/rrIvIbQyJRRBkR7mxUUJgzt6UlcZlUIO+6yGYpQR5cCuodGwQyvHAtpRgTCAx3aBrklK0Ms8wnax8yqir/c8+AwaVAmjWawmy6vMagZwuR0hyeLL2mUMOJpTd6S0qNLHJ/yqeUI4XJceEdfIWmjgfnaInbUVYIdqlPcqlBzfXX6uLy1mzThBmMBWLvqFcEZA6oF7/1QyFQHMnC3h9t2k1DfJSMofcONd+UoWIW6I8xbG0QG9oBERjs2WBCvE3gvqsa2rsnWrA7GVPBJG3xa/qAJAw0ozU2XP+y4GFnQWjsUte/LyYIGa0Y0euw8txsoyDVISFD+jZilBrIYqTDlewcEtzmWd+hc3KoWnLpGvGX3bnDIZ43bNfhpWg5KHXByCldNw2U8yFBKtLOtLJasYbmse+ZlKYgyphHK8ybFmk64+K13TSXUnscJ7XtkcuThHb789Csbsqy4L6VEjbNi/alHPzSdV0aQLeT8rapq+tuQj+0mSN9nQ0+cCAXBrWqFDoeyeJEaiEjlWt0jUT/s8QwPIlY5QZ6zMJwWhAZUXF+AQteHl6a7Nm55uCv4l1UEEm5gPshn6T0FVjAkRu9iwoZjla5oMDRIKJx9NKNQLyZiF25HPptIavAEj0W2u5LP/NvtedFkl51sS6TRRryco+XMVFlNg9MBrp09jOLnCY3CTuuP93l7BiQWavpwQGba7/yrM/vmWiZS6oS2kQDIa3uUTS7DWPuT4Llh2hNWKOT63IIWEsEf33jylaBDxmBv0CdmAyymLd4GPOyXi+RuymC/VlPMle0AUbYnBdH2dFjjXR9MhGe9MeVZCn8J4Ig+IUhZprdB4G67fEZs+pz81gXRciYXDDz9/1Ahx/M1wDPCSKv+sAJQQH9oTduv57A1mRmTgwyDdGnSIBN2rzxzGz8IskAp1HEX8sNg/vt1dR2UZfViQUvL5sOezHOvQRlBkdB/Cw7uiP50CJLhsySw1ZSmPslEGjS3ZEQkBG6d804tLmzFYkSf0evC4VEb7/MUmqaC8dbNGwBPSwlAO3ia259vtWSYMn0IiPeZeBdrpS9jiD/LlGP8sA3UHX6+QATz6nCTU8gOPBfKzSLNAgUpP/j+3sm+gSM65YAyvpHUldMsPRY/35aLVxgPmgY2SXfil6MPmQUfAn+jlCNg89PVQlNLhR0QFSN9MNwyOCcUsaV5WFabOQDFunXR7T6Tca0tJsscx35Aknzd0Ovk0s2tvuXYDJDMoNsKLreO7GYYNRH3GfAeJVH+RIJbCR3z/JphTBt0m6CQedd79NIj6zxbne9CAPHSQP2a6564VkLTGBuTATBgkqhkiG9w0BCRUxBgQEAQAAADAnBgkqhkiG9w0BCRQxGh4YAEsAZQB5AEMAbwBuAHQAYQBpAG4AZQByMHkGCSsGAQQBgjcRATFsHmoATQBpAGMAcgBvAHMAbwBmAHQAIABFAG4AaABhAG4AYwBlAGQAIABSAFMAQQAgAGEAbgBkACAAQQBFAFMAIABDAHIAeQBwAHQAbwBnAHIAYQBwAGgAaQBjACAAUAByAG8AdgBpAGQAZQByMIIG9wYJKoZIhvcNAQcGoIIG6DCCBuQCAQAwggbdBgkqhkiG9w0BBwEwHAYKKoZIhvcNAQwBAzAOBAhaf5Q1kRsT8gICB9CAggawtujnH4mF3VEQDzzHLrCZonzBc9rYCCFG5MDzEpLhzXPBx7YJofoCFT5hfVPrAMI4jyxT9a55iD2IBBMZ0bRFwJ5b7pLroJN0iFyGA8ho71NbHv/mNrpA0QwDDgIIK7yEZc83rKyYpsdtp4Rshh0QGJs6KQknKeGe56OcurjkmcSlRtwork4EJ+gWbhnGOtlC4Pl1dRv1APn9Yxkt/nelVOtBlRh3+H+zbrcnmQ7K3eabpOa8KwYVNVLABblLnJ6CpnL9efohCQDnwE8Q+a8XCJTN16Or2WyeAg07x7bxeT41p7JGkxT8CiCPZGrDCAuwArNr8irr9bT+bgCZL/eXiXG88rZPVLytB9DY4Kup93tTmgSjMXvvdSlGkuHAs679DhJafg3c77/3d5/YRwuxBS2IgZuhY1UpKYS5vu+tVD7vbaI4mBnN5Wcr09YtCrud90G6+73Bx8zPH5wuA9Esu9j/FIpBPHBjvKV6MX6gHw3C2acfEKqwPbYAbh0YZ2BUpZynYDw6LHUBizUcA+eq92b5cCT1PtXbOi0uY03ocoOF9dt4egPLrnIMzcP6PVMlcc/ZbuZiCwh5d+V6f8lsyEP9N9v90w6AZFmQjbEqJEkyayjAraD3bdQ7FNpOHeO7sx9+TIMq4bC4OfWNQ9yy8ib+Y4k3R7ZEst2V8lXz6sbZcDDFom9GJZ6ojBHllFKWYgoE+galO5ZG+3m6wuONwg2YIf4gmYPrOmLr9qtMvNxsgN0APqSzT5aQwMgXL9Xn9DSLj0O0jdvgFAKNC9Mc8mtJ2B2sdjUGsQKC+tCqWIGMxTyeUgZLw31kT0ebcgArOqdBaoerbXE67jFT+Rvnk7UpHcVhWG63ZlPPxgSMP2cEUiOHkD7/g76r8VMGiVj120x43h0eiAx6VqYQFK23hLpyZOwuSGTZldI2SS1ew0S4L4atWM2Lgheyx3jF9rDHVMZSuQ9hSi8A4pzKsy6gdP+B1W1jSSq6GRNIP9Ge2h0OjvFQTBPuFJhkeDqR6d2e+lkshs6ZuzPRle5XURY9VKBzY9hAokCOOb0tu+pYYa2xsz56oJ9FjFJXe7SUY09NykvATIt5BzG/s+oZI+cMu1nZ6Ta6IR8C4Rm5Q1e2WdM2wG+yccA+J+dfYSiaIi1K7diwGv9sg+KRkZ26NAirCA2ZVU3FnFWhcXizny4Dv6K6gi+QZG7rv8ElkWaLsnFVs2xu7a2NpLtyxdSXCiEtNb83CCvgwnmT68RMZzS52cxPj6/iR9BqM8tc9WKxA+m8/qgqK0DsM8jdd3qFhOpaQ5F8H7mSYemPsGz3ZQ90gJed1X+uZdoX3VizzsNFy6o/UFYpJoIQHkW+CzAbyPBG5lt4xBpNhObzVq29/thK59RLvlW0ZUX/bP4+HhYoMIsvXahM58/8uwIBC9wQ8PFT6Qw59tSQDUYe4hRHGSg5h48cHW9sJyxW8flzWdi+ErB8gr3BSF6Ro2TfpeF+Z4u49JKZUuNc6e6Gt+cm1STZJv8JHc6RTRh9H0SlXqMvGKoqqoYWv5TeJCvRt2HaKu90HDMQcIaJXBK72pQPL032gPn7wRkSScOYCr6aRjwcQVoC3gGdHYfd7iDsZ3jt0iU8r9Ni4FmXXfciJWaXi188mJRisuoVHArYqaghApdEnBJi7T7Qdb8dHNZvtF9FeQ9XKqJ0qspEJpQCSKd7IJkNH8zeBQzjj1tqj3ktvjpHDB0kp9VF18cbM4drlZUfB1xADhzUI2A/awWMerQr/lFOsKa+rc/t2dKwb3yj+g8xqf2+yBfqQMePbUFt7TqtYNx5oj8uxzmCKbB7uc1hecBkwfIM4dv+3t6I/+gacgLKriyeyKGLzG7DevaarJ6qCrOXO8mXwbExYRmagSPcOb+XxgJOGtxW9m2wz+0wLOUEDYLRfmIxqAskP+32xeR4Z86LyhCVQjI5QV+KDja2vna13a2BpvIyGfEVstXxT/CSKQ1bv24GTWCnHFoWHt8aJ0Hmh7/+VJ0A9U/HYPyopvY8WNElaK5DnTqgJPz8y20fCP0SrKFtgB2mtH60a2OQyqm7E9SSolqzDmBT500uTH9D4WPhb+/sceBvRj8gFAp8zRuT0tUd9nfKTQQjWB5pruVdPWiJYXdrkhTpUKOwsz7ftLoFnTAIEZcnzxk85tmBit0csNAEr63LnchnVK9fPsGUWUiVZ3t4wpsNH0ImiLbDBX/U6bveIb1whVwbhshstPpfVSJFdrJ0+lAGyBKoPUIvL3tnUO/6msq45je1OMyhOWQwOzAfMAcGBSsOAwIaBBQF8DNTJrxXhp+KQcBDPRk0kSpsoQQUWhZqCE1QNYJ8XL5KgihAsK/K3kYCAgfQAAAAAAAAAAA="),
             };
-            return opb;
         }
     }
 }
