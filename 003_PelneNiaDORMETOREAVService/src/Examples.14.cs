@@ -17,14 +17,13 @@ public partial class Examples
         {
             // Testuebermittlung is set to true so the example marks the request as a test
             // transmission.
-            var liefereZertifikatinformationVernetzungContainer = new LiefereZertifikatinformationVernetzungContainer()
+            return new LiefereZertifikatinformationVernetzungContainer()
             {
                 AbsenderBsnr = "529998400",
                 Lanr = "999727300",
                 ArztInformationsSystem = SharedExamples.SoftwareInformation,
                 Testuebermittlung = true
             };
-            return liefereZertifikatinformationVernetzungContainer;
         }
     }
 
@@ -35,7 +34,7 @@ public partial class Examples
     {
         public LiefereZertifikatinformationVernetzungResultat GetExamples()
         {
-            var liefereZertifikatinformationVernetzungResultat = new LiefereZertifikatinformationVernetzungResultat()
+            return new LiefereZertifikatinformationVernetzungResultat()
             {
                 Status = ResultatStatus.OK,
                 UebermittlungsStatus = UebermittlungsStatus.OK,
@@ -56,7 +55,6 @@ public partial class Examples
                     }
                 ]
             };
-            return liefereZertifikatinformationVernetzungResultat;
         }
     } 
 }
