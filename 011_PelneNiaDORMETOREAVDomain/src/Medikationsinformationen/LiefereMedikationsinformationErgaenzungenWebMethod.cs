@@ -30,7 +30,7 @@ internal static class LiefereMedikationsinformationErgaenzungenWebMethod
 
     internal static LiefereMedikationsinformationErgaenzungenBackendContainer TransformFrontendToBackend(LiefereMedikationsinformationErgaenzungenContainer container, IConfiguration configuration)
     {
-        var backendContainer = new LiefereMedikationsinformationErgaenzungenBackendContainer
+        return new LiefereMedikationsinformationErgaenzungenBackendContainer
         {
             IstTest = container.Testuebermittlung || configuration.IstTest,
             SystemOid = container.ArztInformationsSystem.SystemOid,
@@ -38,7 +38,6 @@ internal static class LiefereMedikationsinformationErgaenzungenWebMethod
             BSNR7 = container.AbsenderBsnr[..7],
             MessageId = Guid.NewGuid()
         };
-        return backendContainer;
     }
 
     private static IBackendHttpResponse SendData(LiefereMedikationsinformationErgaenzungenBackendContainer backendContainer, IBackendService backendService)

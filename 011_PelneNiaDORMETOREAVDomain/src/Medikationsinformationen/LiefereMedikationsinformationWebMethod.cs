@@ -30,7 +30,7 @@ internal static class LiefereMedikationsinformationWebMethod
 
     internal static LiefereMedikationsinformationBackendContainer TransformFrontendToBackend(LiefereMedikationsinformationContainer container, IConfiguration configuration)
     {
-        var backendContainer = new LiefereMedikationsinformationBackendContainer
+        return new LiefereMedikationsinformationBackendContainer
         {
             SystemOid = container.ArztInformationsSystem.SystemOid,
             IstTest = container.Testuebermittlung || configuration.IstTest,
@@ -39,7 +39,6 @@ internal static class LiefereMedikationsinformationWebMethod
             MessageId = Guid.NewGuid(),
             Versichertennummer = container.Versichertennummer
         };
-        return backendContainer;
     }
 
     private static IBackendHttpResponse SendData(LiefereMedikationsinformationBackendContainer backendContainer, IBackendService backendService)
