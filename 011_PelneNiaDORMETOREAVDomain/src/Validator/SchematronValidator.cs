@@ -36,7 +36,7 @@ public static class SchematronValidator
                 processor.Validate(document, out svrl);
                 XNamespace xnSvrl = "http://purl.oclc.org/dsdl/svrl";
 
-                List<Meldung> meldungen = svrl
+                return svrl
                     .Root!
                     .Elements(xnSvrl + "failed-assert")
                     .Where(e => e.Attribute("role")?.Value != "warning")
@@ -46,8 +46,6 @@ public static class SchematronValidator
                         state.Add(Meldungen.GetMeldung(ErrorCode.DokumentNichtSchematronkonform, value)); 
                         return state;
                     });
-
-                return meldungen;
             }
         }
     }
