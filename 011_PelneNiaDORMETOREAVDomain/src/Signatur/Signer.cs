@@ -96,9 +96,7 @@ internal class Signer : ISigner
             // only that message and drops anything collected earlier.
             if (!certificate.HasPrivateKey)
             {
-                var rueckgabe =
-                    new List<Meldung> { Meldungen.GetMeldung(ErrorCode.ZertifikatOhnePrivaterSchluessel) };
-                return rueckgabe;
+                return new List<Meldung> { Meldungen.GetMeldung(ErrorCode.ZertifikatOhnePrivaterSchluessel) };
             }
         }
         catch (CryptographicException)
