@@ -102,10 +102,9 @@ internal static class LiefereArztbriefeWebMethod
                 JsonSerializer.Deserialize<LiefereArztbriefBackendResponseContent>(backendResponseZi.ContentString)!;
             // ToList forces every conversion inside the try, so a key-service or parsing exception
             // for any single letter becomes a DeserializationError for the whole call.
-            var arztbriefs = deserialized.LiefereArztbriefListe.Select(arztbrief => ConvertArztbrief(arztbrief,
+            return deserialized.LiefereArztbriefListe.Select(arztbrief => ConvertArztbrief(arztbrief,
                 schluesseltreuhaender, backendContainer, container.ZertifikatBetriebsstaette, configuration,
                 backendService)).ToList();
-            return arztbriefs;
         }
         catch (Exception exception)
         {
