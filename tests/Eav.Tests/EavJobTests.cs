@@ -5,7 +5,7 @@ namespace PelneNia.DORMETOR.Eav.Tests;
 
 /// <summary>
 /// Ein Test je Route des EAV-Dienstes, durch das gestartete Programm und die Shell-Attrappe. Die Testzertifikate
-/// aus Examples.13 führen über AOK-BW-CA1 zur hinterlegten DGN-Testwurzel, sind aber abgelaufen (Kette und Gültigkeit
+/// aus Examples.ZertifikatBetriebsstaetteResultatExtrahiereZertifikatsinformation führen über AOK-BW-CA1 zur hinterlegten DGN-Testwurzel, sind aber abgelaufen (Kette und Gültigkeit
 /// werden mit der Systemuhr geprüft, nicht mit DateTimeNow); die Zertifikate der Shell-CA führen zu keiner
 /// hinterlegten Wurzel: wo ein Job das Zertifikat prüft, ist die Ablehnung der Kette die richtige Antwort.
 /// </summary>
