@@ -96,9 +96,7 @@ internal class Signer : ISigner
             // only that message and drops anything collected earlier.
             if (!certificate.HasPrivateKey)
             {
-                var rueckgabe =
-                    new List<Meldung> { Meldungen.GetMeldung(ErrorCode.ZertifikatOhnePrivaterSchluessel) };
-                return rueckgabe;
+                return new List<Meldung> { Meldungen.GetMeldung(ErrorCode.ZertifikatOhnePrivaterSchluessel) };
             }
         }
         catch (CryptographicException)
@@ -335,9 +333,7 @@ internal class Signer : ISigner
 
         // CheckSignature without arguments uses the key from KeyInfo; it proves integrity only,
         // trust in the certificate is checked separately.
-        var validationResult = signedXml.CheckSignature();
-
-        return validationResult;
+        return signedXml.CheckSignature();
     }
 
     /// <inheritdoc />
@@ -431,8 +427,7 @@ internal class Signer : ISigner
                 }
             };
 
-            var content = XDocument.Parse(SerializeWithoutStandardNamespaces(signatureText)).Root;
-            return content;
+            return XDocument.Parse(SerializeWithoutStandardNamespaces(signatureText)).Root;
         }
     }
 
