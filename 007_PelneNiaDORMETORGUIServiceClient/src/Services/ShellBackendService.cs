@@ -15,12 +15,12 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
 {
     public class ShellBackendService : IShellBackendService
     {
-        private readonly HttpClient httpCtx;
+        private readonly HttpClient httpClient;
         private readonly FerpApiKeyService ferpApiKeyService;
 
-        public ShellBackendService(HttpClient httpCtx, FerpApiKeyService ferpApiKeyService)
+        public ShellBackendService(HttpClient httpClient, FerpApiKeyService ferpApiKeyService)
         {
-            this.httpCtx = httpCtx;
+            this.httpClient = httpClient;
             this.ferpApiKeyService = ferpApiKeyService;
         }
 
@@ -29,7 +29,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
             using var request = CreateRequest(HttpMethod.Get,
                 $"certs/vhoks/install/oauth/availability?vpid={vpid}");
 
-            var response = await httpCtx.SendAsync(request);
+            var response = await httpClient.SendAsync(request);
             // A non-success status throws HttpRequestException here instead of being parsed as a
             // body.
             response.EnsureSuccessStatusCode();
@@ -50,7 +50,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
 
             // No status check here: an error response body is still deserialized, and a body that
             // isn't JSON makes DeserializeAsync throw JsonException.
-            var response = await httpCtx.SendAsync(request);
+            var response = await httpClient.SendAsync(request);
             var json = await response.Content.ReadAsStreamAsync();
             var obj = await JsonSerializer.DeserializeAsync<CertHealthResponse?>(json);
             return obj;
@@ -60,7 +60,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
         {
             using var request = CreateRequest(HttpMethod.Get, "network/endpoints/connectivity");
 
-            var response = await httpCtx.SendAsync(request);
+            var response = await httpClient.SendAsync(request);
             response.EnsureSuccessStatusCode();
 
             var json = await response.Content.ReadAsStreamAsync();
@@ -71,7 +71,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
         {
             // This call bypasses CreateRequest, so no Bearer header is attached; it relies on the
             // endpoint accepting unauthenticated requests.
-            var response = await httpCtx.GetAsync("module/info");
+            var response = await httpClient.GetAsync("module/info");
             response.EnsureSuccessStatusCode();
 
             var json = await response.Content.ReadAsStreamAsync();
@@ -83,7 +83,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
             using var request = CreateRequest(HttpMethod.Get,
                 $"certs/vhoks/install/oauth/device/status/{sessionId}");
 
-            var response = await httpCtx.SendAsync(request);
+            var response = await httpClient.SendAsync(request);
             response.EnsureSuccessStatusCode();
 
             var json = await response.Content.ReadAsStreamAsync();
@@ -95,7 +95,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
             using var request = CreateRequest(HttpMethod.Get,
                 $"module/activationKey");
 
-            var response = await httpCtx.SendAsync(request);
+            var response = await httpClient.SendAsync(request);
             response.EnsureSuccessStatusCode();
 
             var json = await response.Content.ReadAsStreamAsync();
@@ -110,7 +110,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
             using var request = CreateRequest(HttpMethod.Post,
                 $"certs/vhoks/install/oauth/device/start?vpid={vpid}&provider={provider}");
 
-            var response = await httpCtx.SendAsync(request);
+            var response = await httpClient.SendAsync(request);
             response.EnsureSuccessStatusCode();
 
             var json = await response.Content.ReadAsStreamAsync();
@@ -134,7 +134,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
             // send.
             request.Content = multiPartForm;
 
-            var response = await httpCtx.SendAsync(request);
+            var response = await httpClient.SendAsync(request);
             response.EnsureSuccessStatusCode();
 
             var json = await response.Content.ReadAsStreamAsync();
@@ -154,7 +154,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
             using var request = CreateRequest(HttpMethod.Post, "certs/vhoks/" + operation.ToString().ToLowerInvariant());
             request.Content = stringContent;
 
-            var response = await httpCtx.SendAsync(request);
+            var response = await httpClient.SendAsync(request);
             response.EnsureSuccessStatusCode();
 
             var json = await response.Content.ReadAsStreamAsync();
@@ -168,7 +168,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
 
             // Like the health check, this skips the status check; an error body that parses as
             // JSON null yields an empty list.
-            var response = await httpCtx.SendAsync(request);
+            var response = await httpClient.SendAsync(request);
 
             var json = await response.Content.ReadAsStreamAsync();
             var results = await JsonSerializer.DeserializeAsync<List<Certificate>?>(json);
@@ -182,7 +182,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
             using var request = CreateRequest(HttpMethod.Get,
                 $"module/logs");
 
-            var response = await httpCtx.SendAsync(request);
+            var response = await httpClient.SendAsync(request);
             response.EnsureSuccessStatusCode();
 
             // The raw response bytes are returned unparsed so the caller can save them as a file.
@@ -194,7 +194,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
             using var request = CreateRequest(HttpMethod.Get,
                 $"module/logs/summary");
 
-            var response = await httpCtx.SendAsync(request);
+            var response = await httpClient.SendAsync(request);
             response.EnsureSuccessStatusCode();
 
             var json = await response.Content.ReadAsStreamAsync();
@@ -208,7 +208,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
             using var request = CreateRequest(HttpMethod.Get,
                 $"module/logs/summary/{identifier}");
 
-            var response = await httpCtx.SendAsync(request);
+            var response = await httpClient.SendAsync(request);
             response.EnsureSuccessStatusCode();
 
             var json = await response.Content.ReadAsStreamAsync();
