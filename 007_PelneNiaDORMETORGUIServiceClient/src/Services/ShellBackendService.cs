@@ -52,8 +52,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
             // isn't JSON makes DeserializeAsync throw JsonException.
             var response = await httpClient.SendAsync(request);
             var json = await response.Content.ReadAsStreamAsync();
-            var obj = await JsonSerializer.DeserializeAsync<CertHealthResponse?>(json);
-            return obj;
+            return await JsonSerializer.DeserializeAsync<CertHealthResponse?>(json);
         }
 
         public async Task<ConnectivityResponse?> GetConnectivityAsync()
@@ -198,9 +197,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
             response.EnsureSuccessStatusCode();
 
             var json = await response.Content.ReadAsStreamAsync();
-            var summary = await JsonSerializer.DeserializeAsync<LogSummaryResponse?>(json);
-
-            return summary;
+            return await JsonSerializer.DeserializeAsync<LogSummaryResponse?>(json);
         }
 
         public async Task<SpecificLogSummaryResponse?> GetSpecificLogSummaryAsync(string identifier)
@@ -212,9 +209,7 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
             response.EnsureSuccessStatusCode();
 
             var json = await response.Content.ReadAsStreamAsync();
-            var summary = await JsonSerializer.DeserializeAsync<SpecificLogSummaryResponse?>(json);
-
-            return summary;
+            return await JsonSerializer.DeserializeAsync<SpecificLogSummaryResponse?>(json);
         }
 
         /// <summary>
