@@ -19,7 +19,7 @@ public class LogSummaryResponse
     /// </summary>
     public List<RawDataSet> ToRawDataList()
     {
-        var l = new List<RawDataSet>();
+        var dataSets = new List<RawDataSet>();
 
         foreach (var summary in Summaries)
         {
@@ -60,10 +60,10 @@ public class LogSummaryResponse
             ];
 
             // Output order follows Summaries; empty Series yield four empty lines.
-            l.Add(dataSet);
+            dataSets.Add(dataSet);
         }
 
-        return l;
+        return dataSets;
     }
 }
 
