@@ -1,3 +1,4 @@
+using PelneNia.DORMETOR.GUI.Domain;
 using PelneNia.DORMETOR.GUI.Service.Client.Components.General;
 using PelneNia.DORMETOR.GUI.Service.Client.Services.Contracts;
 using Microsoft.AspNetCore.Components;
@@ -169,7 +170,7 @@ public class Connectivity : ComponentBase
                 Severity = NotificationSeverity.Error,
                 Summary = "ShellAPI Ladefehler",
                 Detail = "Beim Beziehen der Konnektivitäts-Informationen ist ein Fehler aufgetreten.",
-                Duration = 10000
+                Duration = UIDefaults.NotificationDurationInMilliseconds
             });
         }
     }

@@ -1,5 +1,6 @@
 using Microsoft.AspNetCore.Components;
 using Radzen;
+using PelneNia.DORMETOR.GUI.Domain;
 using PelneNia.DORMETOR.GUI.Domain.ShellApi.Module;
 using PelneNia.DORMETOR.GUI.Service.Client.Services.Contracts;
 using PelneNia.Shared.Types;
@@ -52,7 +53,7 @@ public partial class Home
                 Severity = NotificationSeverity.Error,
                 Summary = "ShellAPI Ladefehler",
                 Detail = "Beim Beziehen der Shell-Systeminformationen ist ein Fehler aufgetreten.",
-                Duration = 10 * 1000
+                Duration = UIDefaults.NotificationDurationInMilliseconds
             });
         }
     }

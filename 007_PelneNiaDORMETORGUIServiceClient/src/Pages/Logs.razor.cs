@@ -1,4 +1,5 @@
 using System.Linq.Expressions;
+using PelneNia.DORMETOR.GUI.Domain;
 using PelneNia.DORMETOR.GUI.Domain.Chart;
 using PelneNia.DORMETOR.GUI.Domain.ShellApi.Module.Logging;
 using PelneNia.DORMETOR.GUI.Service.Client.Components.General;
@@ -229,7 +230,7 @@ public class Logs : ComponentBase
                 Severity = NotificationSeverity.Error,
                 Summary = "ShellAPI Ladefehler",
                 Detail = "Beim Beziehen der DORMETOR-Log Zusammenfassung ist ein Fehler aufgetreten.",
-                Duration = 10000
+                Duration = UIDefaults.NotificationDurationInMilliseconds
             });
         }
         
@@ -254,7 +255,7 @@ public class Logs : ComponentBase
                 Severity = NotificationSeverity.Error,
                 Summary = "ShellAPI Ladefehler",
                 Detail = "Beim Beziehen der DORMETOR-Logs ist ein Fehler aufgetreten.",
-                Duration = 10000
+                Duration = UIDefaults.NotificationDurationInMilliseconds
             });
         }
     }

@@ -4,6 +4,7 @@ using Radzen;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using PelneNia.DORMETOR.GUI.Domain;
 using PelneNia.DORMETOR.GUI.Domain.ShellApi.Certs;
 using PelneNia.DORMETOR.GUI.Domain.ShellApi.Certs.Vhoks;
 using PelneNia.DORMETOR.GUI.Service.Client.Services.Contracts;
@@ -248,7 +249,7 @@ public partial class Overview : IDisposable
                 Severity = NotificationSeverity.Error,
                 Summary = "ShellAPI Ladefehler",
                 Detail = "Beim Aufrufen des Health-Endpunkts für die Zertifikate ist ein Fehler aufgetreten.",
-                Duration = 10000
+                Duration = UIDefaults.NotificationDurationInMilliseconds
             }), TaskContinuationOptions.OnlyOnFaulted);
     }
     
@@ -270,7 +271,7 @@ public partial class Overview : IDisposable
                 Severity = NotificationSeverity.Error,
                 Summary = "ShellAPI Ladefehler",
                 Detail = "Beim Beziehen der Zertifikate ist ein Fehler aufgetreten.",
-                Duration = 10000
+                Duration = UIDefaults.NotificationDurationInMilliseconds
             });
         }
     }
@@ -405,7 +406,7 @@ public partial class Overview : IDisposable
         {
             NotificationService.Notify(new NotificationMessage
             {
-                Duration = 10000,
+                Duration = UIDefaults.NotificationDurationInMilliseconds,
                 Detail = "Beim Prüfen des Zertifikats " + cert.FileName + " ist ein Problem aufgetreten.",
                 Severity = NotificationSeverity.Error,
                 Summary = "Fehler"

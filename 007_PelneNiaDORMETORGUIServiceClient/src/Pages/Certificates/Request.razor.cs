@@ -1,3 +1,4 @@
+using PelneNia.DORMETOR.GUI.Domain;
 using PelneNia.DORMETOR.GUI.Domain.Form;
 using Microsoft.AspNetCore.Components;
 using Radzen;
@@ -55,7 +56,7 @@ public partial class Request : ComponentBase, IDisposable
                     Severity = NotificationSeverity.Error,
                     Summary = "Fehler",
                     Detail = "Der übergebene Parameter 'arztid' konnte nicht verarbeitet werden.",
-                    Duration = 10000
+                    Duration = UIDefaults.NotificationDurationInMilliseconds
                 });
 
                 return;
@@ -73,7 +74,7 @@ public partial class Request : ComponentBase, IDisposable
                     Severity = NotificationSeverity.Error,
                     Summary = "Fehler",
                     Detail = "Der übergebene Parameter 'vertragskontext' konnte nicht verarbeitet werden.",
-                    Duration = 10000
+                    Duration = UIDefaults.NotificationDurationInMilliseconds
                 });
 
                 return;

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using PelneNia.DORMETOR.GUI.Domain;
 using PelneNia.DORMETOR.GUI.Domain.Form;
 using PelneNia.DORMETOR.GUI.Domain.ShellApi.Certs.Vhoks.Install;
 using PelneNia.DORMETOR.GUI.Domain.ShellApi.Certs.Vhoks.Install.Oauth;
@@ -32,7 +33,7 @@ public partial class InstallationStep : ComponentBase
                 Severity = NotificationSeverity.Error,
                 Summary = "Fehler",
                 Detail = "Beim installieren vom vHOK ist ein Fehler aufgetreten.",
-                Duration = 10_000,
+                Duration = UIDefaults.NotificationDurationInMilliseconds,
             });
             return;
         }
@@ -61,7 +62,7 @@ public partial class InstallationStep : ComponentBase
                 Severity = NotificationSeverity.Error,
                 Summary = "Fehler",
                 Detail = "Beim installieren vom vHOK ist ein Fehler aufgetreten.",
-                Duration = 10_000,
+                Duration = UIDefaults.NotificationDurationInMilliseconds,
             });
             // On failure the step index is not advanced, so the user stays here.
             return;

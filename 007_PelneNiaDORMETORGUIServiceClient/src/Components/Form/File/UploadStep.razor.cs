@@ -1,3 +1,4 @@
+using PelneNia.DORMETOR.GUI.Domain;
 using PelneNia.DORMETOR.GUI.Domain.Form;
 using PelneNia.DORMETOR.GUI.Service.Client.Services.Contracts;
 using Microsoft.AspNetCore.Components;
@@ -37,7 +38,7 @@ public partial class UploadStep
                 Severity = NotificationSeverity.Error,
                 Summary = "ShellAPI Ladefehler",
                 Detail = "Beim Abfragen des Aktivierungsschlüssels ist ein Fehler aufgetreten.",
-                Duration = 10000
+                Duration = UIDefaults.NotificationDurationInMilliseconds
             });
         }
     }

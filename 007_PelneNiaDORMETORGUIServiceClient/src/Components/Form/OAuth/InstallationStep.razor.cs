@@ -1,3 +1,4 @@
+using PelneNia.DORMETOR.GUI.Domain;
 using PelneNia.DORMETOR.GUI.Domain.Form;
 using PelneNia.DORMETOR.GUI.Domain.ShellApi.Certs.Vhoks.Install.Oauth;
 using PelneNia.DORMETOR.GUI.Service.Client.Services.Contracts;
@@ -202,7 +203,7 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
                 Severity = NotificationSeverity.Error, Summary = "Fehler",
                 Detail =
                     "Beim Stoppen der Statusaktualisierung ist ein Fehler aufgetreten. Bitte laden Sie die Seite neu und versuchen es erneut.",
-                Duration = 10000
+                Duration = UIDefaults.NotificationDurationInMilliseconds
             });
         }
         
@@ -228,7 +229,7 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
                 Severity = NotificationSeverity.Error, Summary = "ShellAPI Ladefehler",
                 Detail =
                     "Beim Starten der vHOK Installation mit OAuth ist ein Fehler aufgetreten. Bitte versuchen Sie es zu einem späteren Zeitpunkt nochmal.",
-                Duration = 10000
+                Duration = UIDefaults.NotificationDurationInMilliseconds
             });
             isLoading = false;
             StateHasChanged();
@@ -315,7 +316,7 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
                 Severity = NotificationSeverity.Error, Summary = "Shell-API Fehler",
                 Detail =
                     "Beim Aktualisieren des Installationsstatus ist ein Fehler aufgetreten. Bitte versuchen Sie es zu einem späteren Zeitpunkt nochmal.",
-                Duration = 10000
+                Duration = UIDefaults.NotificationDurationInMilliseconds
             });
             // A failed poll ends the session: the saved progress is purged and the form goes back
             // to the start.

@@ -3,6 +3,7 @@ using Microsoft.AspNetCore.Components.Rendering;
 using Radzen;
 using Radzen.Blazor;
 using PelneNia.Shared.Types.StrongTypes;
+using PelneNia.DORMETOR.GUI.Domain;
 using PelneNia.DORMETOR.GUI.Domain.Form;
 using PelneNia.DORMETOR.GUI.Service.Client.Components.General;
 using PelneNia.DORMETOR.GUI.Service.Client.Services.Contracts;
@@ -123,7 +124,7 @@ public class ValidationStep : ComponentBase
                 Summary = "ShellAPI Ladefehler",
                 Detail =
                     "Beim Abfragen der vHOK Verfügbarkeit ist ein Fehler aufgetreten. Bitte versuchen Sie es zu einem späteren Zeitpunkt nochmal.",
-                Duration = 10000
+                Duration = UIDefaults.NotificationDurationInMilliseconds
             });
             isLoading = false;
             StateHasChanged();
