@@ -167,8 +167,8 @@ public partial class InstallationStep : ComponentBase, IAsyncDisposable
         {
             // A true result means the start call threw. The form returns to the start step with
             // the ProcessFailed banner, which replaces the banner set inside the call.
-            var success = await StartOauthInstallationAsync();
-            if (success)
+            var startFailed = await StartOauthInstallationAsync();
+            if (startFailed)
             {
                 FormState.BannerStatus = OAuthBannerStatus.InstallationFailed;
                 FormState.CurrentStepIndex = (int)OAuthFormStep.Input;

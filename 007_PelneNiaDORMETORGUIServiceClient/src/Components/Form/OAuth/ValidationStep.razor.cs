@@ -88,10 +88,10 @@ public class ValidationStep : ComponentBase
         FormState.BannerStatus = OAuthBannerStatus.Undefined;
         FormState.FailedStep = null;
 
-        var success = await ValidateVhokAvailabilityAsync();
+        var backToInput = await ValidateVhokAvailabilityAsync();
         // The helper returns true when the form should go back to the input step (index 0) and
         // false when it may go on (index 2).
-        FormState.CurrentStepIndex = success ? 0 : 2;
+        FormState.CurrentStepIndex = backToInput ? 0 : 2;
     }
 
     private async Task<bool> ValidateVhokAvailabilityAsync()
