@@ -45,10 +45,10 @@ namespace PelneNia.DORMETOR.GUI.Service.Client.Services
         /// The same instance ID always yields the same key: the HMAC-SHA256 digest is 32 bytes,
         /// which Base64 turns into 44 characters.
         /// </summary>
-        private string GenerateApiKey(string s)
+        private string GenerateApiKey(string instanceId)
         {
             using var hmac = new HMACSHA256(sharedSecret);
-            var hash = hmac.ComputeHash(Encoding.UTF8.GetBytes(s));
+            var hash = hmac.ComputeHash(Encoding.UTF8.GetBytes(instanceId));
             return Convert.ToBase64String(hash);
         }
     }
