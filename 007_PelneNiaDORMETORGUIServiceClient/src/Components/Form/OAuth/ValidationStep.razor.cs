@@ -3,6 +3,7 @@ using Microsoft.AspNetCore.Components.Rendering;
 using Radzen;
 using Radzen.Blazor;
 using PelneNia.Shared.Types.StrongTypes;
+using PelneNia.DORMETOR.GUI.Domain;
 using PelneNia.DORMETOR.GUI.Domain.Form;
 using PelneNia.DORMETOR.GUI.Service.Client.Components.General;
 using PelneNia.DORMETOR.GUI.Service.Client.Services.Contracts;
@@ -87,10 +88,10 @@ public class ValidationStep : ComponentBase
         FormState.BannerStatus = OAuthBannerStatus.Undefined;
         FormState.FailedStep = null;
 
-        var success = await ValidateVhokAvailabilityAsync();
+        var backToInput = await ValidateVhokAvailabilityAsync();
         // The helper returns true when the form should go back to the input step (index 0) and
         // false when it may go on (index 2).
-        FormState.CurrentStepIndex = success ? 0 : 2;
+        FormState.CurrentStepIndex = backToInput ? 0 : 2;
     }
 
     private async Task<bool> ValidateVhokAvailabilityAsync()
@@ -123,7 +124,7 @@ public class ValidationStep : ComponentBase
                 Summary = "ShellAPI Ladefehler",
                 Detail =
                     "Beim Abfragen der vHOK Verfügbarkeit ist ein Fehler aufgetreten. Bitte versuchen Sie es zu einem späteren Zeitpunkt nochmal.",
-                Duration = 10000
+                Duration = UIDefaults.NotificationDurationInMilliseconds
             });
             isLoading = false;
             StateHasChanged();
