@@ -5,7 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
-namespace GalvaVan {
+namespace Vogen {
 	using PelneNia.Shared.Types.StrongTypes;
 	
 		/// <summary>
