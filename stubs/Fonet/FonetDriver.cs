@@ -1,5 +1,5 @@
 // Stand-in for the FO.NET library (namespace Fonet), which no package registry serves. Own code written
-// from its callers (011 PdfErzeugung, 018 Abrechnung/UebermittlungsProtokoll), with only the members they
+// from its callers (EAV.Domain PdfErzeugung, HZV.Domain Abrechnung/UebermittlungsProtokoll), with only the members they
 // use: FonetDriver.Make(), Options, Render(foInput, pdfOutput), Dispose. It lays out a plain subset of
 // XSL-FO (see FoLayout.cs) and draws it with PdfSharpCore.
 using System.Text;

@@ -1,5 +1,5 @@
 // Stand-in for the Schematron4Net library, which no package registry serves. Own code written from its
-// caller (011 Validator/SchematronValidator.cs), with only the members it uses: LoadZipStream, Validate,
+// caller (EAV.Domain Validator/SchematronValidator.cs), with only the members it uses: LoadZipStream, Validate,
 // Dispose. It evaluates ISO Schematron (and 1.5) rules with XPath 1.0 (System.Xml.XPath): sch:include
 // (from the same zip), sch:ns, sch:let (schema, pattern and rule level), sch:pattern/sch:rule@context
 // (first matching rule per node and pattern), abstract rules with sch:extends, sch:assert and sch:report

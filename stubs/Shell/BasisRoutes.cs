@@ -29,7 +29,7 @@ public static class BasisRoutes
     }
 
     /// <summary>
-    /// Prüft die Anmeldung, wie 005 sie bildet: Basic ":" + base64(HMACSHA512(Schlüssel, Methode + URL + x-rand + x-dateTime)).
+    /// Prüft die Anmeldung, wie Backend sie bildet: Basic ":" + base64(HMACSHA512(Schlüssel, Methode + URL + x-rand + x-dateTime)).
     /// Methode ist bei SOAP die Container-Methode (X-SoapAction), sonst das HTTP-Verb.
     /// </summary>
     public static bool AnmeldungGueltig(HttpRequest request)
@@ -245,7 +245,7 @@ public class Abrechnungsrouter(IHttpContextAccessor accessor) : IAbrechnungsrout
         File.WriteAllText(BasisRoutes.Datei("hzv", anfrage.Methode, name + ".json"), JsonSerializer.Serialize(anfrage with { Daten = [] }));
     }
 
-    /// <summary>Ergebnis als XML in ein Zip mit einem Eintrag (so liest es 005 UnzipAndDeserializeDataContainer).</summary>
+    /// <summary>Ergebnis als XML in ein Zip mit einem Eintrag (so liest es Backend UnzipAndDeserializeDataContainer).</summary>
     private static DataContainer Zip(object ergebnis)
     {
         if (ergebnis is null)

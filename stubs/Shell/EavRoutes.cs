@@ -1,5 +1,5 @@
 // Stand-in for the local shell gateway (not part of this repository): the EAV routes.
-// Zentrale Infrastruktur (ZI) und Schlüsseltreuhänder (STH) der elektronischen Arztvernetzung, wie 011 sie ruft:
+// Zentrale Infrastruktur (ZI) und Schlüsseltreuhänder (STH) der elektronischen Arztvernetzung, wie EAV.Domain sie ruft:
 // eine eigene Zertifizierungsstelle (stellt Zertifikate für die CSR aus, Sperrliste), die Zertifikate der
 // Datenverarbeitungsstellen (eigene Schlüssel), Postfächer je Empfänger, Schlüsselhinterlegung (entschlüsselt den
 // Einmalschlüssel mit dem eigenen STH-Schlüssel und verschlüsselt ihn neu für das Betriebsstättenzertifikat des
@@ -81,7 +81,7 @@ public static class EavRoutes
         Liste("zertifikate").Select(z => z!).Where(z => Text(z["typ"]) == typ && Text(z["bsnr7"]) == bsnr7
                                                   && (lanr7 is null || Text(z["lanr7"]) == lanr7) && z["gesperrt"]?.GetValue<bool>() != true).ToArray();
 
-    /// <summary>RSA-OAEP mit SHA-256 und MGF1-SHA-1 über das ASCII-Base64 des Schlüssels, wie 011 PkiOaepSha256Cryptor.</summary>
+    /// <summary>RSA-OAEP mit SHA-256 und MGF1-SHA-1 über das ASCII-Base64 des Schlüssels, wie EAV.Domain PkiOaepSha256Cryptor.</summary>
     private static byte[] OaepVerschluesseln(byte[] schluessel, X509Certificate2 zertifikat)
     {
         var oaep = new OaepEncoding(new RsaEngine(), new Sha256Digest(), new Sha1Digest(), null);

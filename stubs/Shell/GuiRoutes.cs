@@ -16,7 +16,7 @@ namespace Shell;
 
 public static class GuiRoutes
 {
-    private static readonly (string Prefix, string Name)[] Programme = [("015", "HZV"), ("003", "EAV"), ("017", "AMM"), ("020", "GUI")];
+    private static readonly (string Folder, string Name)[] Programme = [("PelneNia.DORMETOR.HZV.Service", "HZV"), ("PelneNia.DORMETOR.EAV.Service", "EAV"), ("PelneNia.DORMETOR.AMM.Service", "AMM"), ("PelneNia.DORMETOR.GUI.Service", "GUI")];
     private static readonly object StoreLock = new();
     private static readonly ConcurrentDictionary<string, DeviceSession> Sessions = new();
     private static readonly JsonSerializerOptions Json = new() { WriteIndented = true };
@@ -34,7 +34,7 @@ public static class GuiRoutes
     {
         // Die GUI meldet sich (über ihren Proxy) mit ihrem BERP-Schlüssel an, den die Shell ihr in den Einstellungen mitgibt.
         var gui = app.MapGroup("").AddEndpointFilter(async (context, next) =>
-            context.HttpContext.Request.Headers.Authorization == "Bearer " + (string?)ProgramSettings("020", "GUI").Settings?["GuiBerpApiKey"]
+            context.HttpContext.Request.Headers.Authorization == "Bearer " + (string?)ProgramSettings("PelneNia.DORMETOR.GUI.Service", "GUI").Settings?["GuiBerpApiKey"]
                 ? await next(context) : Results.Unauthorized());
         gui.MapGet("/module/info", (HttpContext ctx) => ModuleInfo());
         gui.MapGet("/module/activationKey", () => new JsonObject { ["activation_key"] = ActivationKey() });
@@ -174,11 +174,11 @@ public static class GuiRoutes
     }
 
     /// <summary>The settings file of a served program: the shell's own copy, else the one beside the program.</summary>
-    private static (string? Path, JsonNode? Settings) ProgramSettings(string prefix, string name)
+    private static (string? Path, JsonNode? Settings) ProgramSettings(string folder, string name)
     {
         var path = Path.Combine(BasisRoutes.DatenOrdner, name + ".settings.json");
         if (!File.Exists(path) && RepoRoot() is { } root)
-            path = Directory.GetDirectories(root, prefix + "_*").SelectMany(d => Directory.GetFiles(d, "*.json"))
+            path = Directory.GetDirectories(root, folder).SelectMany(d => Directory.GetFiles(d, "*.json"))
                 .FirstOrDefault(f => File.ReadAllText(f).Contains("\"BackendPort\"")) ?? path;
         return File.Exists(path) ? (path, JsonNode.Parse(File.ReadAllText(path))) : (null, null);
     }
@@ -198,14 +198,14 @@ public static class GuiRoutes
 
     private static JsonObject ModuleInfo()
     {
-        var (path, gui) = ProgramSettings("020", "GUI");
+        var (path, gui) = ProgramSettings("PelneNia.DORMETOR.GUI.Service", "GUI");
         bool https = (bool?)gui?["IstHTTPS"] ?? false;
         int guiPort = (int?)gui?["Port"] ?? 0;
         string ip = System.Net.Dns.GetHostAddresses(System.Net.Dns.GetHostName())
             .FirstOrDefault(a => a.AddressFamily == AddressFamily.InterNetwork && !System.Net.IPAddress.IsLoopback(a))?.ToString() ?? "127.0.0.1";
         var services = new JsonArray();
-        foreach (var (prefix, name) in Programme)
-            if (ProgramSettings(prefix, name).Settings is { } settings && (int?)settings["Port"] is int port)
+        foreach (var (folder, name) in Programme)
+            if (ProgramSettings(folder, name).Settings is { } settings && (int?)settings["Port"] is int port)
                 services.Add(new JsonObject { ["name"] = name, ["is_available"] = Erreichbar(port), ["port"] = port });
         return new JsonObject
         {
@@ -247,7 +247,7 @@ public static class GuiRoutes
     // --- logs ---------------------------------------------------------------------------------------------------
 
     private static string LogDirectory() =>
-        Path.GetFullPath((string?)ProgramSettings("020", "GUI").Settings?["LogDirectory"] ?? "run/logs");
+        Path.GetFullPath((string?)ProgramSettings("PelneNia.DORMETOR.GUI.Service", "GUI").Settings?["LogDirectory"] ?? "run/logs");
 
     /// <summary>The log files by name; rotated files (name.&lt;ticks&gt;.log) count to their log.</summary>
     private static IEnumerable<IGrouping<string, string>> LogFiles() =>
@@ -318,7 +318,7 @@ public static class GuiRoutes
             {
                 ["Update"] = $"http://localhost:{shellPort}/module/info",
                 ["vHOK"] = $"http://localhost:{shellPort}/certs",
-                ["Abrechnungsstrecke"] = $"http://localhost:{(int?)ProgramSettings("015", "HZV").Settings?["Port"] ?? 0}/",
+                ["Abrechnungsstrecke"] = $"http://localhost:{(int?)ProgramSettings("PelneNia.DORMETOR.HZV.Service", "HZV").Settings?["Port"] ?? 0}/",
             };
         using var client = new HttpClient(new HttpClientHandler { ServerCertificateCustomValidationCallback = (_, _, _, _) => true })
         { Timeout = TimeSpan.FromSeconds(3) };
@@ -335,7 +335,7 @@ public static class GuiRoutes
             }
         }).ToArray();
         Task.WaitAll(checks);
-        var gui = ProgramSettings("020", "GUI").Settings;
+        var gui = ProgramSettings("PelneNia.DORMETOR.GUI.Service", "GUI").Settings;
         return new JsonObject
         {
             ["DormetorVersion"] = (string?)gui?["DORMETORVersion"] ?? "",

@@ -1,4 +1,4 @@
-// Stand-in for the lost ASMX web service that WsdlHelp.aspx documents: two methods over 022's error table.
+// Stand-in for the lost ASMX web service that WsdlHelp.aspx documents: two methods over PelneNia.Dormetor's error table.
 using System.Web.Services;
 using PelneNia.Dormetor.Global;
 

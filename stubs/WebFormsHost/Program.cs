@@ -1,4 +1,4 @@
-// Stand-in for the web server of the WebForms pages (001 Info.aspx, 002 WsdlHelp.aspx): IIS/xsp are not
+// Stand-in for the web server of the WebForms pages (ASP/: Info.aspx, WsdlHelp.aspx): IIS/xsp are not
 // available (Debian's xsp4 does not start on its Mono). It only does the web server's part: it puts the
 // application's assemblies into <site>/bin, starts the ASP.NET runtime for <site> and hands it every
 // HTTP request that arrives on localhost:<port>.

@@ -6,7 +6,7 @@ using PelneNia.DORMETOR.Tests.Common;
 namespace PelneNia.DORMETOR.Amm.Tests;
 
 /// <summary>
-/// Wie im README: Datenbankverzeichnis aus dem Schema von 010 und den Zeilen unter Daten/, die Shell-Attrappe,
+/// Wie im README: Datenbankverzeichnis aus dem Schema von Persistence und den Zeilen unter Daten/, die Shell-Attrappe,
 /// dann der AMM-Dienst mit seinem base64-Einstellungsargument.
 /// </summary>
 public sealed class AmmUmgebung : IDisposable
@@ -35,7 +35,7 @@ public sealed class AmmUmgebung : IDisposable
     public static (ProgramProcess, HttpClient) StarteDienst(JsonObject einstellungen, bool https = false)
     {
         var port = (int)einstellungen["Port"]!;
-        var dienst = ProgramProcess.Start(ProgramProcess.Dll("017_PelneNiaDORMETORAMMService", "PelneNia.DORMETOR.AMM.Service"),
+        var dienst = ProgramProcess.Start(ProgramProcess.Dll("PelneNia.DORMETOR.AMM.Service", "PelneNia.DORMETOR.AMM.Service"),
             port, ProgramProcess.Argument(einstellungen));
         var client = new HttpClient(new HttpClientHandler { ServerCertificateCustomValidationCallback = (_, _, _, _) => true })
         {
@@ -70,7 +70,7 @@ public sealed class AmmUmgebung : IDisposable
 
     private static void MacheDatenbanken(string ziel)
     {
-        var start = new ProcessStartInfo("bash", [Path.Combine(ProgramProcess.RepoRoot, "010_PelneNiaDORMETORPersistence", "schema", "make-db.sh"),
+        var start = new ProcessStartInfo("bash", [Path.Combine(ProgramProcess.RepoRoot, "PelneNia.DORMETOR.Persistence", "schema", "make-db.sh"),
             ziel, Path.Combine(ProgramProcess.RepoRoot, "tests", "Amm.Tests", "Daten")]) { RedirectStandardError = true };
         using var process = Process.Start(start)!;
         var fehler = process.StandardError.ReadToEnd();

@@ -5,7 +5,7 @@ using PelneNia.DORMETOR.Tests.Common;
 
 namespace PelneNia.DORMETOR.Amm.Tests;
 
-/// <summary>Regeln, nach denen Setup (008) die Einstellungen beim Start des Dienstes anwendet.</summary>
+/// <summary>Regeln, nach denen Setup (Service) die Einstellungen beim Start des Dienstes anwendet.</summary>
 public class SetupTests(AmmUmgebung umgebung) : IClassFixture<AmmUmgebung>
 {
     [Fact]

@@ -49,7 +49,7 @@ public sealed class ProgramProcess : IDisposable
         return port;
     }
 
-    /// <summary>The built dll of a project folder, e.g. ("017_PelneNiaDORMETORAMMService", "PelneNia.DORMETOR.AMM.Service").</summary>
+    /// <summary>The built dll of a project folder, e.g. ("PelneNia.DORMETOR.AMM.Service", "PelneNia.DORMETOR.AMM.Service").</summary>
     public static string Dll(string folder, string assembly)
     {
         var configuration = AppContext.BaseDirectory.Contains($"{Path.DirectorySeparatorChar}Release{Path.DirectorySeparatorChar}") ? "Release" : "Debug";

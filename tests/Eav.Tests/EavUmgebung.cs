@@ -6,7 +6,7 @@ using PelneNia.DORMETOR.Tests.Common;
 namespace PelneNia.DORMETOR.Eav.Tests;
 
 /// <summary>
-/// Wie im README: Datenbankverzeichnis aus dem Schema von 010 und den Zeilen unter data/, die Shell-Attrappe mit
+/// Wie im README: Datenbankverzeichnis aus dem Schema von Persistence und den Zeilen unter data/, die Shell-Attrappe mit
 /// dem Verzeichnis aus data/shell, dann der EAV-Dienst mit seinem base64-Einstellungsargument.
 /// </summary>
 public sealed class EavUmgebung : IDisposable
@@ -19,7 +19,7 @@ public sealed class EavUmgebung : IDisposable
 
     public EavUmgebung()
     {
-        var start = new ProcessStartInfo("bash", [Path.Combine(ProgramProcess.RepoRoot, "010_PelneNiaDORMETORPersistence", "schema", "make-db.sh"), Path.Combine(Ordner, "db"), Daten]);
+        var start = new ProcessStartInfo("bash", [Path.Combine(ProgramProcess.RepoRoot, "PelneNia.DORMETOR.Persistence", "schema", "make-db.sh"), Path.Combine(Ordner, "db"), Daten]);
         using (var process = Process.Start(start)!)
             process.WaitForExit();
         Directory.CreateDirectory(Path.Combine(ShellOrdner, "eav"));
@@ -34,7 +34,7 @@ public sealed class EavUmgebung : IDisposable
             ["LogDirectory"] = Path.Combine(Ordner, "log"), ["DatabaseDirectory"] = Path.Combine(Ordner, "db"), ["InstanceID"] = "eav-test",
             ["DORMETORVersion"] = "2026-4-0001", ["IstTestsystem"] = true, ["DateTimeNow"] = "2026-12-13T10:00:00", ["IsRemoteErrorLogActive"] = false,
         };
-        dienst = ProgramProcess.Start(ProgramProcess.Dll("003_PelneNiaDORMETOREAVService", "PelneNia.DORMETOR.EAV.Service"), port, ProgramProcess.Argument(einstellungen));
+        dienst = ProgramProcess.Start(ProgramProcess.Dll("PelneNia.DORMETOR.EAV.Service", "PelneNia.DORMETOR.EAV.Service"), port, ProgramProcess.Argument(einstellungen));
         client = new HttpClient { BaseAddress = new Uri($"http://localhost:{port}") };
     }
 

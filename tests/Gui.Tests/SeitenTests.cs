@@ -29,7 +29,7 @@ public sealed class GuiProgramm : IDisposable
             "2026-12-02 09:30:00.000 [ERROR] [004] Abrechnung fehlgeschlagen",
         ]);
         int shellPort = ProgramProcess.FreePort(), guiPort = ProgramProcess.FreePort();
-        var settings = JsonNode.Parse(File.ReadAllText(Path.Combine(ProgramProcess.RepoRoot, "020_PelneNiaDORMETORGUIService", "settings.json")))!;
+        var settings = JsonNode.Parse(File.ReadAllText(Path.Combine(ProgramProcess.RepoRoot, "PelneNia.DORMETOR.GUI.Service", "settings.json")))!;
         settings["Port"] = guiPort;
         settings["BackendPort"] = shellPort;
         settings["LogDirectory"] = Logs;
@@ -39,7 +39,7 @@ public sealed class GuiProgramm : IDisposable
         // Die statischen Dateien der Blazor-App liefert der Host aus der Build-Ausgabe nur in der Umgebung Development (README).
         System.Environment.SetEnvironmentVariable("ASPNETCORE_ENVIRONMENT", "Development");
         shell = ProgramProcess.Start(ProgramProcess.Dll("stubs/Shell", "Shell"), shellPort, shellPort.ToString(), Daten);
-        gui = ProgramProcess.Start(ProgramProcess.Dll("020_PelneNiaDORMETORGUIService", "PelneNia.DORMETOR.GUI.Service"), guiPort, ProgramProcess.Argument(settings));
+        gui = ProgramProcess.Start(ProgramProcess.Dll("PelneNia.DORMETOR.GUI.Service", "PelneNia.DORMETOR.GUI.Service"), guiPort, ProgramProcess.Argument(settings));
         Shell = new HttpClient { BaseAddress = new Uri($"http://localhost:{shellPort}/") };
         Shell.DefaultRequestHeaders.Authorization = new("Bearer", (string)settings["GuiBerpApiKey"]!);
         Url = $"http://localhost:{guiPort}/new/";

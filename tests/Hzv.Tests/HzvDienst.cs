@@ -8,7 +8,7 @@ namespace PelneNia.DORMETOR.Hzv.Tests;
 
 /// <summary>
 /// Der HZV-Dienst wie im README gestartet, mit der Shell als Gegenstelle und einem Datenbankverzeichnis aus dem
-/// Schema von 010 und den Zeilen in data/ (Vertrag 12 "HZV_BW"); Datum des Testsystems 20.05.2026.
+/// Schema von Persistence und den Zeilen in data/ (Vertrag 12 "HZV_BW"); Datum des Testsystems 20.05.2026.
 /// </summary>
 public sealed class HzvDienst : IDisposable
 {
@@ -24,7 +24,7 @@ public sealed class HzvDienst : IDisposable
     public HzvDienst()
     {
         var daten = Path.Combine(ProgramProcess.RepoRoot, "tests", "Hzv.Tests", "data");
-        var make = Process.Start("bash", [Path.Combine(ProgramProcess.RepoRoot, "010_PelneNiaDORMETORPersistence", "schema", "make-db.sh"), Path.Combine(ordner, "db"), daten])!;
+        var make = Process.Start("bash", [Path.Combine(ProgramProcess.RepoRoot, "PelneNia.DORMETOR.Persistence", "schema", "make-db.sh"), Path.Combine(ordner, "db"), daten])!;
         make.WaitForExit();
         Assert.Equal(0, make.ExitCode);
         foreach (var datei in Directory.GetFiles(Path.Combine(daten, "shell"), "*", SearchOption.AllDirectories))
@@ -36,13 +36,13 @@ public sealed class HzvDienst : IDisposable
 
         ShellPort = ProgramProcess.FreePort();
         shell = ProgramProcess.Start(ProgramProcess.Dll("stubs/Shell", "Shell"), ShellPort, ShellPort.ToString(), Path.Combine(ordner, "shell"));
-        var settings = JsonNode.Parse(File.ReadAllText(Path.Combine(ProgramProcess.RepoRoot, "015_PelneNiaDORMETORHZVService", "settings.json")))!;
+        var settings = JsonNode.Parse(File.ReadAllText(Path.Combine(ProgramProcess.RepoRoot, "PelneNia.DORMETOR.HZV.Service", "settings.json")))!;
         var port = ProgramProcess.FreePort();
         settings["Port"] = port;
         settings["BackendPort"] = ShellPort;
         settings["DatabaseDirectory"] = Path.Combine(ordner, "db");
         settings["LogDirectory"] = Path.Combine(ordner, "log");
-        hzv = ProgramProcess.Start(ProgramProcess.Dll("015_PelneNiaDORMETORHZVService", "PelneNia.DORMETOR.HZV.Service"), port, ProgramProcess.Argument(settings));
+        hzv = ProgramProcess.Start(ProgramProcess.Dll("PelneNia.DORMETOR.HZV.Service", "PelneNia.DORMETOR.HZV.Service"), port, ProgramProcess.Argument(settings));
         Client = new HttpClient { BaseAddress = new Uri($"http://localhost:{port}/"), Timeout = TimeSpan.FromMinutes(2) };
     }
 

@@ -4,7 +4,7 @@ using PelneNia.DORMETOR.Tests.Common;
 
 namespace PelneNia.Dormetor.Legacy.Tests;
 
-/// <summary>A data folder (AppDataPath) with GDB000.db from 010's schema plus data/GDB000.sql, and an installation configuration.</summary>
+/// <summary>A data folder (AppDataPath) with GDB000.db from Persistence's schema plus data/GDB000.sql, and an installation configuration.</summary>
 public static class Daten
 {
     public static string Ordner(string? ort = null)
@@ -15,7 +15,7 @@ public static class Daten
         {
             verbindung.Open();
             var befehl = verbindung.CreateCommand();
-            befehl.CommandText = File.ReadAllText(Path.Combine(ProgramProcess.RepoRoot, "010_PelneNiaDORMETORPersistence/schema/GDB000.sql"))
+            befehl.CommandText = File.ReadAllText(Path.Combine(ProgramProcess.RepoRoot, "PelneNia.DORMETOR.Persistence/schema/GDB000.sql"))
                                  + File.ReadAllText(Path.Combine(ProgramProcess.RepoRoot, "tests/Legacy.Tests/data/GDB000.sql"));
             befehl.ExecuteNonQuery();
         }

@@ -3,7 +3,7 @@ using PelneNia.DORMETOR.Tests.Common;
 
 namespace PelneNia.Dormetor.Legacy.Tests;
 
-/// <summary>The installer host (023) started as the README starts it, on its own data folder.</summary>
+/// <summary>The installer host (InstallSystem.InstallWebGui) started as the README starts it, on its own data folder.</summary>
 public sealed class InstallerHost : IDisposable
 {
     public string Ordner { get; } = Daten.Ordner();
@@ -13,7 +13,7 @@ public sealed class InstallerHost : IDisposable
     public InstallerHost()
     {
         int port = ProgramProcess.FreePort();
-        programm = ProgramProcess.Start(ProgramProcess.Dll("023_PelneNiaDormetorInstallSystemIns/Host", "PelneNia.Dormetor.InstallWebGui"), port, port.ToString(), Ordner);
+        programm = ProgramProcess.Start(ProgramProcess.Dll("PelneNia.Dormetor.InstallSystem.InstallWebGui/Host", "PelneNia.Dormetor.InstallWebGui"), port, port.ToString(), Ordner);
         Client = new HttpClient { BaseAddress = new Uri($"http://localhost:{port}/api/installer/") };
     }
 

@@ -8,7 +8,7 @@ using PelneNia.DORMETOR.Tests.Common;
 namespace PelneNia.Dormetor.Legacy.Tests;
 
 /// <summary>
-/// The pages 001 + 002 under Mono through stubs/WebFormsHost, as the README starts them, on a site folder with
+/// The pages in ASP/ under Mono through stubs/WebFormsHost, as the README starts them, on a site folder with
 /// its own App_Data; the shell's health route is answered by a listener of the test.
 /// </summary>
 public sealed class WebFormsSite : IDisposable
