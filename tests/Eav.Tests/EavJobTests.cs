@@ -43,6 +43,9 @@ public class EavJobTests(EavUmgebung eav) : IClassFixture<EavUmgebung>
 
         var ohne = await eav.Post("arbeitsunfaehigkeitsbescheinigungen/validierung", new());
         Assert.Equal(["E001012"], Codes(ohne));
+
+        var ohneCode = EavUmgebung.Datei("au.xml").Replace("<code value=\"L40.0\" />", "");
+        Assert.Equal(["E000002"], Codes(await eav.Post("arbeitsunfaehigkeitsbescheinigungen/validierung", new() { ["FhirDokument"] = ohneCode })));
     }
 
     [Fact]

@@ -144,8 +144,10 @@ public class SeitenTests(GuiProgramm programm) : IClassFixture<GuiProgramm>
         string schluessel = programm.AktivierungsSchluessel;
         var falsch = Path.Combine(programm.Daten, "falsch.txt");
         File.WriteAllText(falsch, "kein vHOK");
+        var gross = Path.Combine(programm.Daten, "gross.vhok");
+        File.WriteAllBytes(gross, new byte[51_201]);
         var result = programm.Seite("upload", schluessel, falsch, programm.Vhok("HW2FILE", "7654321", schluessel), "Installation erfolgreich",
-            programm.Vhok("HW2FREMD", "7654321", "anderer Schlüssel"));
+            programm.Vhok("HW2FREMD", "7654321", "anderer Schlüssel"), gross);
         Assert.Contains("HW2FILE", (string)result["text"]!);
         var certs = programm.Shell.GetFromJsonAsync<JsonArray>("certs").Result!;
         Assert.Contains(certs, c => (string?)c!["vpid"] == "HW2FILE");

@@ -57,16 +57,18 @@ const jobs = {
         await login.click("button[value=allow]");
         await shown("Zur Übersicht", 60000);
     },
-    // vHOK Datei-Installation: ein fremder vHOK und eine falsche Datei abgewiesen, der eigene .vhok installiert
+    // vHOK Datei-Installation: ein fremder und ein zu großer vHOK und eine falsche Datei abgewiesen, der eigene .vhok installiert
     upload: async () => {
         const open = async () => {
             await page.goto(base + "extra/vhok-installation");
             await page.waitForFunction(key => [...document.querySelectorAll("input")].some(i => i.value === key), rest[0], { timeout: 30000 });
         };
-        await open();
-        await page.setInputFiles("#fileInput", rest[4]);
-        await page.locator("#form-input-continue-btn").click();
-        await shown("Beim installieren vom vHOK ist ein Fehler aufgetreten");
+        for (const abgewiesen of rest.slice(4)) {
+            await open();
+            await page.setInputFiles("#fileInput", abgewiesen);
+            await page.locator("#form-input-continue-btn").click();
+            await shown("Beim installieren vom vHOK ist ein Fehler aufgetreten");
+        }
         await open();
         await page.setInputFiles("#fileInput", rest[1]);
         await shown("Invalides Dateiformat");

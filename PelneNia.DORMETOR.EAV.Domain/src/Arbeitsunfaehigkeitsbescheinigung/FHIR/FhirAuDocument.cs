@@ -237,7 +237,7 @@ namespace PelneNia.DORMETOR.EAV.Domain.Arbeitsunfaehigkeitsbescheinigung.FHIR
             foreach (XElement icdCodeElement in icdCodeElements)
             {
                 string? katalogJahr = icdCodeElement.XPathSelectElement("fhir:version", NamespaceManager)?.Attribute("value")?.Value;
-                string? code = icdCodeElement.XPathSelectElement("fhir:code", NamespaceManager)?.Attribute("value")?.Value;
+                string code = icdCodeElement.XPathSelectElement("fhir:code", NamespaceManager)?.Attribute("value")?.Value ?? string.Empty;
                 string? diagnosesicherheit = icdCodeElement.XPathSelectElement("fhir:extension[@url='http://fhir.de/StructureDefinition/icd-10-gm-diagnosesicherheit']/fhir:valueCoding/fhir:code", NamespaceManager)?.Attribute("value")?.Value;
                 string? lokalisation = icdCodeElement.XPathSelectElement("fhir:extension[@url='http://fhir.de/StructureDefinition/seitenlokalisation']/fhir:valueCoding/fhir:code", NamespaceManager)?.Attribute("value")?.Value;
                 

@@ -38,18 +38,17 @@ public partial class InstallationStep : ComponentBase
             return;
         }
         
-        // Reading fails if the file exceeds 51,200 bytes, and that exception is not caught by the
-        // handler below.
-        await using var vhokFileStream = FormState.UploadedVhok.OpenReadStream(51_200); // 50 KB max
-        using var memoryStream = new MemoryStream();
-        
-        await vhokFileStream.CopyToAsync(memoryStream);
-        
-        // The whole file is buffered so the backend call receives it as one byte array.
-        byte[] vhokFileBytes = memoryStream.ToArray();
-        
         try
         {
+            // Reading fails if the file exceeds 51,200 bytes; the handler below reports it.
+            await using var vhokFileStream = FormState.UploadedVhok.OpenReadStream(51_200); // 50 KB max
+            using var memoryStream = new MemoryStream();
+
+            await vhokFileStream.CopyToAsync(memoryStream);
+
+            // The whole file is buffered so the backend call receives it as one byte array.
+            byte[] vhokFileBytes = memoryStream.ToArray();
+
             installationResponse = await ShellBackendService.InstallVhokWithFileAsync(
                 vhokFileBytes,
                 FormState.UploadedVhok.Name
